@@ -1,0 +1,11 @@
+using System;
+
+namespace Unity.Entities;
+
+/// <summary>
+/// Only valid on parameters and not inherited.
+/// </summary>
+[AttributeUsage(AttributeTargets.Parameter, Inherited = false)]
+public sealed class EntityIndexInQuery : Attribute
+{
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+
+namespace AlmeRel.Core.Standalone.Internal;
+
+public enum TapEventID
+{
+	AuthorizeFinished_internal = 2001,
+	AuthorizeFinished = 2002,
+	GamePlayableStatusChanged = 4001,
+	DLCPlayableStatusChanged = 4002
+}

@@ -1,0 +1,12 @@
+using Garverel.Combat.AI;
+using Garverel.Combat.AI.Agents;
+
+namespace Garverel.Combat
+{
+    /// <summary>
+    /// Ability data for AssignEffectAction; it adds no members of its own.
+    /// </summary>
+    public class AssignEffectActionAbility : ActionAbility<AssignEffectAction>
+    {
+    }
+}

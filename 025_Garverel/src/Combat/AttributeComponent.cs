@@ -1,0 +1,28 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityGameFramework.Runtime;
+using Garverel.Lua;
+using GameFramework;
+using Unity.Mathematics;
+using Garverel.Entity;
+namespace Garverel.Combat
+{
+    public partial class AttributeComponent : Component
+    {
+       /// <summary>
+       /// Keyed by stat type so each AttributeType has one IntNumeric; the shortcut properties
+       /// below look values up here through GetNumeric.
+       /// </summary>
+       public Dictionary<AttributeType, IntNumeric> attributeTypeNumerics;
+       public CombatEntity owner;
+
+       /// <summary>
+       /// Shortcuts resolve on every access, so each read repeats the lookup rather than caching
+       /// the IntNumeric.
+       /// </summary>
+       public IntNumeric MoveSpeed => GetNumeric(AttributeType.MoveSpeed);
+       public IntNumeric HealthPoint => GetNumeric(AttributeType.HealthPoint);
+       public IntNumeric AttackPower => GetNumeric(AttributeType.AttackPower);
+       public IntNumeric LifeSteal => GetNumeric(AttributeType.LifeSteal);
+    }
+}

@@ -1,0 +1,8 @@
+using UnityGameFramework.Runtime;
+
+namespace Garverel.Combat
+{
+    public partial class CombatEntity : Entity
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+using GameFramework;
+using UnityGameFramework.Runtime;
+using Garverel.Libraries;
+
+namespace Garverel.Combat
+{
+    /// <summary>
+    /// Pairs with ExtraBulletEffectAction through the generic argument; it has no members of its
+    /// own.
+    /// </summary>
+    public class ExtraBulletEffectActionAbility : ActionAbility<ExtraBulletEffectAction>
+    { 
+    }
+}

@@ -1,0 +1,12 @@
+namespace Garverel
+{
+    /// <summary>
+    /// Default is 0 and matches the enum's default value.
+    /// </summary>
+    public enum EnumFriendApplyStatus
+    {
+        Default,
+        Enter,
+        Cancel
+    }
+}

@@ -1,0 +1,31 @@
+using cfg;
+using Cysharp.Text;
+using GameFramework.DataTable;
+using GameFramework.Directory;
+using GameFramework.ObjectPool;
+using GameFramework.Procedure;
+using GameFramework.Resource;
+using GameFramework.Utility;
+using Mirror;
+using Newtonsoft.Json;
+using OpenPanel;
+using System;
+using System.Text;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityGameFramework.Extension;
+using Button = UnityEngine.UI.Button;
+using Image = UnityEngine.UI.Image;
+using Random = UnityEngine.Random;
+
+namespace Garverel
+{
+    public partial class LoginForm : UGuiForm
+    {
+        /// <summary>
+        /// Text buffer for developer commands typed on the login screen; it stays null until
+        /// assigned, so callers must create it before appending.
+        /// </summary>
+        StringBuilder gmCommand;
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+using Ameba;
+using Cysharp.Threading.Tasks;
+using GameEntry = UnityGameFramework.Runtime.GameEntry;
+using Object = UnityEngine.Object;
+
+namespace Garverel
+{
+    public partial class PlatformComponent : PlatformComponentBase
+    {
+        #region Properties
+
+        /// <summary>
+        /// Only stored here; nothing in this class reads it, so any use of the value happens
+        /// outside this class.
+        /// </summary>
+        public string TestPlaceId { get; set; }
+        #endregion
+
+        #region Methods
+
+        public override void ChangingClassName()
+        {
+           
+        }
+        
+        
+        /// <summary>
+        /// Every override here has an empty body, so incoming platform data is ignored.
+        /// </summary>
+        public override void AdStatusListen(string data)
+        {
+           
+        }
+        
+        public override void OnVideoAdReward(string data)
+        {
+          
+        }
+        
+        public override void OpenLeaderBoards()
+        {
+           
+        }
+        
+        /// <summary>
+        /// The callback is never invoked, so a caller awaiting a score gets no value and no
+        /// completion signal.
+        /// </summary>
+        public override void GetMyScore(string leaderboardID, Action<long> callback)
+        {
+           
+        }
+
+        public override void PaymentReturnData(string data)
+        {
+           
+        }
+        /// <summary>
+        /// Action defaults to null and is never called, so callers receive no login result or
+        /// CallBackStatus.
+        /// </summary>
+        public override void Login(Action<object, CallBackStatus> action=null)
+        {
+           
+        }
+
+        public override void LoginData(string data)
+        {
+           
+        }
+
+    
+        public void ChangeAccount()
+        {
+           
+        }
+        
+        public void BindMobilePhone(string data)
+        {
+           
+        }
+        
+        
+
+        public void SendChannel(string data)
+        {
+           
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,21 @@
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.Events;
+using System.Linq.Expressions;
+using UnityEngine.Rendering;
+
+
+
+namespace Garverel
+{
+    /// <summary>
+    /// Data stays null until assigned, because the empty constructor creates no list.
+    /// </summary>
+    public class RandomData{
+         public List<uint> Data;
+public RandomData()
+{
+}
+
+	}
+}
