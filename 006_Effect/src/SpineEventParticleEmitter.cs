@@ -163,7 +163,7 @@ public class SpineEventParticleEmitter : MonoBehaviour
 		IntPtr ex = IntPtr.Zero;
 		void** ptr = null;
 		// Start takes no arguments, so a null argument array is passed to the native invoke.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		// Rethrows any exception the native method reported through ex as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
@@ -180,7 +180,7 @@ public class SpineEventParticleEmitter : MonoBehaviour
 		// Il2CppObjectBaseToPtr is used rather than the NotNull form, so null arguments are passed
 		// on to the native method as zero pointers.
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSpineEventReceived_Private_Void_TrackEntry_Event_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSpineEventReceived_Private_Void_TrackEntry_Event_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -191,7 +191,7 @@ public class SpineEventParticleEmitter : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = IntPtr.Zero;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EmitParticleOnce_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EmitParticleOnce_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -203,7 +203,7 @@ public class SpineEventParticleEmitter : MonoBehaviour
 		IntPtr ex = IntPtr.Zero;
 		void** ptr = null;
 		// Runs the native OnDestroy, which ends listening for animation events.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -218,7 +218,7 @@ public class SpineEventParticleEmitter : MonoBehaviour
 	{
 		IntPtr ex = IntPtr.Zero;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -115,7 +115,7 @@ public class SwarmBullet : MonoBehaviour
             IntPtr exception = IntPtr.Zero;
             // The call returns a boxed bool. Passing null arguments is correct because the getter
             // takes no parameters.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             // Rethrows any exception raised on the native side as a managed exception, so failures
             // surface here rather than being lost.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -139,7 +139,7 @@ public class SwarmBullet : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // The NotNull conversion throws if this wrapper no longer points at a live native object,
         // instead of invoking on a zero pointer.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -148,7 +148,7 @@ public class SwarmBullet : MonoBehaviour
     public unsafe void OnEnable()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -157,7 +157,7 @@ public class SwarmBullet : MonoBehaviour
     public unsafe void OnDisable()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -166,7 +166,7 @@ public class SwarmBullet : MonoBehaviour
     public unsafe void Update()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -186,7 +186,7 @@ public class SwarmBullet : MonoBehaviour
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(targetEnemy);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(allBullets);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSwarmBehavior_Public_Void_Transform_List_1_SwarmBullet_0, thisPtr, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateSwarmBehavior_Public_Void_Transform_List_1_SwarmBullet_0, thisPtr, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -201,7 +201,7 @@ public class SwarmBullet : MonoBehaviour
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(targetEnemy);
         args[1] = IL2CPP.Il2CppObjectBaseToPtr(allBullets);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateDesiredDirection_Private_Void_Transform_List_1_SwarmBullet_0, thisPtr, (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateDesiredDirection_Private_Void_Transform_List_1_SwarmBullet_0, thisPtr, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -215,7 +215,7 @@ public class SwarmBullet : MonoBehaviour
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(allBullets);
         IntPtr exception = IntPtr.Zero;
         // Vector3 is a value type, so the result comes back boxed and must be unboxed below.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateSeparation_Private_Vector3_List_1_SwarmBullet_0, thisPtr, (void**)args, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateSeparation_Private_Vector3_List_1_SwarmBullet_0, thisPtr, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Dereferencing copies the three floats out, so the returned vector does not track later
         // changes on the native side.
@@ -227,7 +227,7 @@ public class SwarmBullet : MonoBehaviour
     public unsafe void ApplyMovement()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMovement_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -236,7 +236,7 @@ public class SwarmBullet : MonoBehaviour
     public unsafe void FaceMovementDirection()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FaceMovementDirection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FaceMovementDirection_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -247,7 +247,7 @@ public class SwarmBullet : MonoBehaviour
         // May destroy this object's GameObject on the native side. Avoid using the wrapper's
         // native state after this call unless it has been confirmed to still exist.
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckCollisionAndDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckCollisionAndDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -256,7 +256,7 @@ public class SwarmBullet : MonoBehaviour
     public unsafe void OnDrawGizmosSelected()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
@@ -269,7 +269,7 @@ public class SwarmBullet : MonoBehaviour
     public unsafe SwarmBullet() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SwarmBullet>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

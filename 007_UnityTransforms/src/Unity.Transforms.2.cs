@@ -224,7 +224,7 @@ namespace Unity.Transforms
                 global::System.IntPtr* ptr2 = null;
                 // Static method, so the instance argument is zero and the argument array is null
                 // because the method takes no parameters.
-                global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (global::System.IntPtr)0, (void**)ptr2, ref intPtr);
+                global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, (global::System.IntPtr)0, (void**)ptr2, out intPtr);
                 // Must run before the unbox: if the native call threw, intPtr2 is not a valid
                 // boxed value and dereferencing it would read invalid memory.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -241,7 +241,7 @@ namespace Unity.Transforms
                 // object is not read.
                 System.IntPtr intPtr = default(global::System.IntPtr);
                 global::System.IntPtr* ptr2 = null;
-                global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor_Public_Static_Void_0, (global::System.IntPtr)0, (void**)ptr2, ref intPtr);
+                global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Constructor_Public_Static_Void_0, (global::System.IntPtr)0, (void**)ptr2, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             [global::Il2CppInterop.Common.Attributes.CallerCount(20244)]
@@ -250,7 +250,7 @@ namespace Unity.Transforms
             {
                 System.IntPtr intPtr = default(global::System.IntPtr);
                 global::System.IntPtr* ptr2 = null;
-                global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, (global::System.IntPtr)0, (void**)ptr2, ref intPtr);
+                global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Static_Void_0, (global::System.IntPtr)0, (void**)ptr2, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
             public ComputeWorldTransformMatrixBurstDirectCall(IntPtr pointer): base(pointer)
@@ -323,7 +323,7 @@ namespace Unity.Entities.CodeGeneratedRegistry
             // argument.
             global::System.IntPtr* intPtrPtr = stackalloc IntPtr[1];
             *intPtrPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(systemType);
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemAttributes_Public_Static_Il2CppReferenceArray_1_Attribute_Type_0, (global::System.IntPtr)0, (void**)intPtrPtr, ref intPtr);
+            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSystemAttributes_Public_Static_Il2CppReferenceArray_1_Attribute_Type_0, (global::System.IntPtr)0, (void**)intPtrPtr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             System.IntPtr intPtr3 = intPtr2;
             global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Attribute> result;

@@ -37,7 +37,7 @@ public sealed class EnabledRefRW<T> : Il2CppSystem.ValueType where T : new()
 			IntPtr val = default(IntPtr);
 			// Instance methods on a value type take the unboxed data pointer as the instance, not
 			// the box itself.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The boolean result comes back boxed and is unboxed to read it.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -53,7 +53,7 @@ public sealed class EnabledRefRW<T> : Il2CppSystem.ValueType where T : new()
 			// Same null check and unboxed-instance call as IsValid; only the getter is bound here.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueRW_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ValueRW_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

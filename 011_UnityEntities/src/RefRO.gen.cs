@@ -47,7 +47,7 @@ public sealed class RefRO<T> : Il2CppSystem.ValueType where T : new()
         *ptr2 = ptr;
         // The native constructor writes into the unboxed payload of the new box. Its arguments are
         // passed as an array holding one pointer per parameter.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ptr_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ptr_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
         // Any native exception is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

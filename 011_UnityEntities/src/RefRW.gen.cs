@@ -54,7 +54,7 @@ public sealed class RefRW<T> : Il2CppSystem.ValueType where T : new()
         *ptr2 = ptr;
         // The native constructor runs on the unboxed payload, so this object's _Data is filled in
         // place.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ptr_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
         // Rethrows a native exception as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -70,7 +70,7 @@ public sealed class RefRW<T> : Il2CppSystem.ValueType where T : new()
         nint exc = default(nint);
         void** ptr2 = stackalloc void*[1];
         *ptr2 = ptr;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ptr_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Internal_Void_ptr_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr2, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

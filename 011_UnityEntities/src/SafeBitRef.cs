@@ -48,7 +48,7 @@ public struct SafeBitRef
 		{
 			IntPtr exception = default(IntPtr);
 			// Static getter, so the instance argument is IntPtr.Zero and no arguments are passed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Null_Public_Static_get_SafeBitRef_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Null_Public_Static_get_SafeBitRef_0, IntPtr.Zero, (void**)null, out exception);
 			// Turns a native exception reported through the out parameter into a managed throw
 			// before the result is touched.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -116,7 +116,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       nint* args = default;
       // The getter takes no arguments, so args stays null. This runs the native getter's own
       // logic, unlike the lowercase field accessors below, which read raw memory.
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_Horizontal_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_Horizontal_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       // A managed exception thrown inside the native call comes back only as a pointer in exc.
       // This rethrows it, so the unbox below never runs on a failed call.
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -132,7 +132,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var exc = default(nint);
       nint* args = default;
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_Vertical_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_Vertical_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(float*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -145,7 +145,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var exc = default(nint);
       nint* args = default;
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_Direction_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_Direction_Public_get_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       // The Vector2 is copied out of the box by value. Changing the returned struct does not move
       // the joystick.
@@ -164,7 +164,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var exc = default(nint);
       nint* args = default;
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_HandleRange_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_HandleRange_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(float*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -177,7 +177,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var exc = default(nint);
       nint* args = default;
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_DeadZone_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_DeadZone_Public_get_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(float*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -190,7 +190,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var exc = default(nint);
       nint* args = default;
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_AxisOptions_Public_get_AxisOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_AxisOptions_Public_get_AxisOptions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       // The box is read at the size of the managed AxisOptions type, so that type must have the
       // same underlying size as the native enum.
@@ -205,7 +205,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var exc = default(nint);
       nint* args = default;
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_SnapX_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_SnapX_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -217,7 +217,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
       var exc = default(nint);
       nint* args = default;
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_SnapY_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_SnapY_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -232,7 +232,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
       nint* args = default;
       // IsDown is read through the native getter; _IsDown_k__BackingField below is the raw storage
       // behind it.
-      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_IsDown_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+      var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_get_IsDown_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
       Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
     }
@@ -247,7 +247,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
     // The method is resolved through the object's virtual table, so an override in a native
     // subclass runs instead of the base Start. Passing the bound handle straight to invoke would
     // always run the base implementation.
-    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Joystick.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Joystick.NativeMethodInfoPtr_Start_Protected_Virtual_New_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -262,7 +262,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
     nint* args = stackalloc nint[1];
     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventData);
     // Virtual lookup, for the same reason as in Start.
-    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Joystick.NativeMethodInfoPtr_OnPointerDown_Public_Virtual_New_Void_PointerEventData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Joystick.NativeMethodInfoPtr_OnPointerDown_Public_Virtual_New_Void_PointerEventData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -275,7 +275,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventData);
     // Unlike OnPointerDown and OnPointerUp, this invokes the bound handle directly. A native
     // subclass override of OnDrag would therefore not be chosen here.
-    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_OnDrag_Public_Virtual_Final_New_Void_PointerEventData_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -285,7 +285,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
     var exc = default(nint);
     nint* args = default;
     // Invoked through the bound handle with no arguments and no virtual lookup.
-    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_FormatInput_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_FormatInput_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -298,7 +298,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
     nint* args = stackalloc nint[1];
     *args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eventData);
     // Virtual lookup, so a subclass override of OnPointerUp runs in place of the base one.
-    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Joystick.NativeMethodInfoPtr_OnPointerUp_Public_Virtual_New_Void_PointerEventData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Joystick.NativeMethodInfoPtr_OnPointerUp_Public_Virtual_New_Void_PointerEventData_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -309,7 +309,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
     var exc = default(nint);
     nint* args = default;
     // Direct, non-virtual call to the native Reset on this object.
-    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr_Reset_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -324,7 +324,7 @@ public class Joystick : UnityEngine.MonoBehaviour {
     nint* args = default;
     // If the native constructor throws, the exception surfaces here after allocation. This wrapper
     // then stays bound to an object whose constructor did not finish.
-    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exc);
+    var result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Joystick.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exc);
     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 

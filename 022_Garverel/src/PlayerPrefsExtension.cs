@@ -22,7 +22,7 @@ public abstract partial class PlayerPrefsExtension : Il2CppSystem.Object
 		void** args = stackalloc void*[2];
 		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
 		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(intArray);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIntArray_Public_Static_Boolean_String_Il2CppStructArray_1_Int32_0, IntPtr.Zero, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIntArray_Public_Static_Boolean_String_Il2CppStructArray_1_Int32_0, IntPtr.Zero, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native method returns its bool boxed, so it is unboxed before it is read.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -35,7 +35,7 @@ public abstract partial class PlayerPrefsExtension : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIntArray_Public_Static_Il2CppStructArray_1_Int32_String_0, IntPtr.Zero, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIntArray_Public_Static_Il2CppStructArray_1_Int32_String_0, IntPtr.Zero, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPointer = result;
 		// A null native result is returned as null, not as an empty array, so callers must check
@@ -56,7 +56,7 @@ public abstract partial class PlayerPrefsExtension : Il2CppSystem.Object
 		void** args = stackalloc void*[2];
 		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
 		args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stringArray);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStringArray_Public_Static_Boolean_String_Il2CppStringArray_0, IntPtr.Zero, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStringArray_Public_Static_Boolean_String_Il2CppStringArray_0, IntPtr.Zero, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -68,7 +68,7 @@ public abstract partial class PlayerPrefsExtension : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringArray_Public_Static_Il2CppStringArray_String_0, IntPtr.Zero, args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringArray_Public_Static_Il2CppStringArray_String_0, IntPtr.Zero, args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr resultPointer = result;
 		// As in GetIntArray, a null native result is returned as null.

@@ -14,7 +14,7 @@ public class ReadOnlyAttribute : UnityEngine.PropertyAttribute
 		// The chained constructor allocates the native object before this body runs, so the native
 		// constructor always gets a live instance. A native exception is rethrown by the check
 		// below.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

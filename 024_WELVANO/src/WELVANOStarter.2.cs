@@ -185,7 +185,7 @@ public partial class WELVANOStarter : MonoBehaviour
 			IntPtr exception = IntPtr.Zero;
 			// Invoke takes no parameters, so a null argument array is passed.
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// A managed exception raised inside the native delegate is rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -56,7 +56,7 @@ public partial class WELVANOStarter : MonoBehaviour
             nint exception = 0;
             // Passes null arguments because the native Invoke takes none; a native exception is
             // reported through the out pointer, not thrown.
-            IL2CPP.il2cpp_runtime_invoke(InvokeMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(InvokeMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Rethrows any captured native exception as a managed one, so failures are not
             // silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exception);

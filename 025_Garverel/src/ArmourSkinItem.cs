@@ -23,7 +23,7 @@ public class ArmourSkinItem : Il2CppSystem.Object
         // The single argument slot holds the native pointer of go, and a null go is passed as a
         // zero pointer rather than rejected here, so any null handling is left to the native
         // method.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out returnedException);
         // A managed exception raised on the native side comes back only through returnedException,
         // so without this check a failed bind would look like a success.
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
@@ -68,7 +68,7 @@ public class ArmourSkinItem : Il2CppSystem.Object
         // The native constructor takes no arguments, so a null argument array is passed.
         void** param = null;
         IntPtr returnedException = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, ref returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)param, out returnedException);
         Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
 

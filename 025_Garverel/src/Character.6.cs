@@ -177,7 +177,7 @@ namespace Garverel {
             public void System_IDisposable_Dispose()
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 // A managed exception thrown on the native side comes back through the out pointer
                 // instead of unwinding. This call rethrows it here, so the native state machine is
                 // never left half-run without the caller knowing.
@@ -193,7 +193,7 @@ namespace Garverel {
             public bool MoveNext()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // il2cpp_runtime_invoke returns the bool boxed, so it is unboxed and read in
                 // place. A null result here would be dereferenced, so this relies on MoveNext
@@ -212,7 +212,7 @@ namespace Garverel {
                 get
                 {
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }
@@ -226,7 +226,7 @@ namespace Garverel {
             public void System_Collections_IEnumerator_Reset()
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -237,7 +237,7 @@ namespace Garverel {
                 get
                 {
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Character._DelayApplyTrackedEffectVisual_d__146.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr);
                 }

@@ -176,7 +176,7 @@ public class ClothItem : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)go);
 		// Arguments go to the runtime as an array of pointers; a null go is passed as a zero
 		// pointer, and the native method decides what that means.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out exc);
 		// A managed exception raised in native code comes back through exc and is rethrown here as
 		// a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -198,7 +198,7 @@ public class ClothItem : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The constructor takes no arguments, so a null argument array is passed.
 		void** param_ = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), param_, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

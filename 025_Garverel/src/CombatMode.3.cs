@@ -196,7 +196,7 @@ public partial class CombatMode : ModeBase
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)e);
 		// Runs the native handler on this object; any exception it throws is returned through val2
 		// instead of unwinding here.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideEntitySuccess_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHideEntitySuccess_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val2);
 		// Turns a native exception reported in val2 into a managed one; without this call,
 		// failures in the native method would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(val2);
@@ -209,7 +209,7 @@ public partial class CombatMode : ModeBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val2 = default(IntPtr);
 		// Takes no arguments, so null is passed where the argument array would go.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BulletMove_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BulletMove_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -223,7 +223,7 @@ public partial class CombatMode : ModeBase
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)normalObrs);
 		// Invoked through the method info, so the native implementation runs, not an override of
 		// this managed virtual.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshOrbs_Public_Virtual_Final_New_Void_List_1_List_1_OrbsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshOrbs_Public_Virtual_Final_New_Void_List_1_List_1_OrbsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -233,7 +233,7 @@ public partial class CombatMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfirmOrbs_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConfirmOrbs_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -248,7 +248,7 @@ public partial class CombatMode : ModeBase
 			default(IntPtr)
 		};
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(roleConfigID);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshRoleSkillIDs_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshRoleSkillIDs_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -258,7 +258,7 @@ public partial class CombatMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPlayerIdle_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetPlayerIdle_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -270,7 +270,7 @@ public partial class CombatMode : ModeBase
 		IntPtr val2 = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)data);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AberrationReady_Public_Virtual_Final_New_Void_AberrationFormSendData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AberrationReady_Public_Virtual_Final_New_Void_AberrationFormSendData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -280,7 +280,7 @@ public partial class CombatMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AberrationBegin_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AberrationBegin_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -292,7 +292,7 @@ public partial class CombatMode : ModeBase
 		IntPtr val2 = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)normalObrs);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AberrationAllReady_Public_Virtual_Final_New_Void_List_1_List_1_OrbsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AberrationAllReady_Public_Virtual_Final_New_Void_List_1_List_1_OrbsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -302,7 +302,7 @@ public partial class CombatMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOrbds_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetOrbds_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -314,7 +314,7 @@ public partial class CombatMode : ModeBase
 		IntPtr val2 = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)activeOrbs);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendOrbsEffect_Public_Virtual_Final_New_Void_List_1_OrbsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendOrbsEffect_Public_Virtual_Final_New_Void_List_1_OrbsData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -324,7 +324,7 @@ public partial class CombatMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOrbsData_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOrbsData_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -334,7 +334,7 @@ public partial class CombatMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartStoryDirector_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartStoryDirector_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -344,7 +344,7 @@ public partial class CombatMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr val2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StoryDirectorCancel_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StoryDirectorCancel_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -356,7 +356,7 @@ public partial class CombatMode : ModeBase
 		IntPtr val2 = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)weaponSkinDatas);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SynWeaponSkin_Public_Virtual_Final_New_Void_List_1_WeaponSkinData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SynWeaponSkin_Public_Virtual_Final_New_Void_List_1_WeaponSkinData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 
@@ -372,7 +372,7 @@ public partial class CombatMode : ModeBase
 		IntPtr val2 = default(IntPtr);
 		// Runs the native constructor body on the object allocated above; a native failure is
 		// raised below as a managed exception.
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref val2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out val2);
 		Il2CppException.RaiseExceptionIfNecessary(val2);
 	}
 

@@ -578,7 +578,7 @@ public partial class CombatMode : ModeBase
             IntPtr ptr = (IntPtr)0;
             // The fourth argument receives a native exception pointer, which stays zero on
             // success.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             // Turns a native exception thrown by the constructor into a managed exception, so a
             // failed construction does not return a half-built wrapper unnoticed.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -1007,7 +1007,7 @@ public class CombatPlayerData : Il2CppSystem.Object
 		IntPtr ex = default(IntPtr);
 		// The native constructor takes no arguments, so a null argument array is passed.
 		void** intPtrPtrNull = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtrNull, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtrNull, out ex);
 		// A native exception is reported through ex rather than thrown, so it has to be rethrown
 		// here or the failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(ex);

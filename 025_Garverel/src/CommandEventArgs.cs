@@ -124,7 +124,7 @@ public sealed class CommandEventArgs : GameEventArgs
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CommandEventArgs>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		// A non-zero exception pointer from the invoke is rethrown as a managed exception, so a
 		// failed native constructor surfaces here.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -136,7 +136,7 @@ public sealed class CommandEventArgs : GameEventArgs
 	{
 		IntPtr val = default(IntPtr);
 		// Static method, so the instance argument is IntPtr.Zero and no arguments are passed.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateChangeRole_Public_Static_CommandEventArgs_0, IntPtr.Zero, null, ref val);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateChangeRole_Public_Static_CommandEventArgs_0, IntPtr.Zero, null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A zero pointer from the runtime maps to null; otherwise the pool returns the managed
 		// wrapper for that native object rather than always allocating a new one.
@@ -153,7 +153,7 @@ public sealed class CommandEventArgs : GameEventArgs
 			// invoke is attempted.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The runtime hands back a boxed Int32; unboxing yields a pointer to the value inside
 			// the box, which is read once and copied out here.
@@ -169,7 +169,7 @@ public sealed class CommandEventArgs : GameEventArgs
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Camp_Public_get_CampType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Camp_Public_get_CampType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The returned object is a boxed CampType; the value is read through the unboxed
 			// pointer, so CampType must match the native enum's size.
@@ -184,7 +184,7 @@ public sealed class CommandEventArgs : GameEventArgs
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddNum_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddNum_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -198,7 +198,7 @@ public sealed class CommandEventArgs : GameEventArgs
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChangeRole_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChangeRole_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -212,7 +212,7 @@ public sealed class CommandEventArgs : GameEventArgs
 		IntPtr val = default(IntPtr);
 		// Delegates to the native Clear, which runs in the runtime's own implementation rather
 		// than any managed override.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -50,7 +50,7 @@ namespace Garverel
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
-			IL2CPP.il2cpp_runtime_invoke(CommonTipWeaponPartItem.NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CommonTipWeaponPartItem.NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			// A native exception comes back through exc and is rethrown as a managed exception
 			// only after the call has returned.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -62,7 +62,7 @@ namespace Garverel
 			IntPtr exc = default(IntPtr);
 			// Awake takes no arguments, so a null argument array is passed.
 			void** intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(CommonTipWeaponPartItem.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CommonTipWeaponPartItem.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -72,7 +72,7 @@ namespace Garverel
 			IntPtr exc = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
-			IL2CPP.il2cpp_runtime_invoke(CommonTipWeaponPartItem.NativeMethodInfoPtr_InitUI_Public_Void_DropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CommonTipWeaponPartItem.NativeMethodInfoPtr_InitUI_Public_Void_DropData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -84,7 +84,7 @@ namespace Garverel
 		{
 			IntPtr exc = default(IntPtr);
 			void** intPtr = null;
-			IL2CPP.il2cpp_runtime_invoke(CommonTipWeaponPartItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(CommonTipWeaponPartItem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

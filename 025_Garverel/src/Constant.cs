@@ -75,7 +75,7 @@ namespace Garverel
             *args = IL2CPP.ManagedStringToIl2Cpp(Command);
             // IntPtr.Zero is passed as the instance because GetBlack is static. The single
             // argument slot must match the one string parameter of the native method.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlack_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlack_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, out exception);
             // Any exception thrown inside the native method arrives in this pointer rather than
             // through normal C# unwinding. It has to be rethrown here, before the result is
             // unboxed, because the result is not meaningful when an exception occurred.

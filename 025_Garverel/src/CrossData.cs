@@ -61,7 +61,7 @@ public class CrossData : EntityBaseData
             IntPtr num = default(IntPtr);
             // Invoking a method that returns int yields a boxed object, so the result is unboxed
             // before reading.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapKindId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MapKindId_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
             // Turns a native exception reported through num into a managed throw before the result
             // is used.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -76,7 +76,7 @@ public class CrossData : EntityBaseData
         IntPtr num = default(IntPtr);
         // Resolves the override on the object's actual native class, so a subclass's Clear runs
         // instead of this base slot.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Clear_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -86,7 +86,7 @@ public class CrossData : EntityBaseData
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CrossData>.NativeClassPtr))
     {
         IntPtr num = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

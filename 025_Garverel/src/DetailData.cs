@@ -69,7 +69,7 @@ namespace Garverel
             nint num = default(nint);
             // The native constructor takes no arguments, so a null argument array is passed.
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out num);
             // Turns a native exception from the constructor into a managed one, so a failed
             // construction is not silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(num);

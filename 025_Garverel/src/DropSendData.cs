@@ -175,7 +175,7 @@ public class DropSendData : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Any exception raised natively comes back through the out pointer rather than being
 		// thrown. The return value is not used.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		// Rethrows a native exception as a managed one. If this check were removed, a failed
 		// constructor would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -121,7 +121,7 @@ public class Enemy : Character
         // subclass of Enemy therefore runs its own OnInit, not this class's body. userData goes
         // through the conversion that accepts null, so a null argument does not throw on this
         // side.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // Turns a native exception into a managed one. It has to follow the invoke. Without it, a
         // failure inside native code would return as if the call had worked.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -138,7 +138,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(userData);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -157,7 +157,7 @@ public class Enemy : Character
         void** ptr = stackalloc void*[(int)unchecked((nuint)2u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(com);
         *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(node);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnimationComponent_Public_Void_IAnimationComponent_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAnimationComponent_Public_Void_IAnimationComponent_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -172,7 +172,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         // A parameterless call passes a null argument array, so no stack slot is reserved.
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitModelComponent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitModelComponent_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -186,7 +186,7 @@ public class Enemy : Character
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitCombat_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitCombat_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -202,7 +202,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(lockTargetEvent);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockTarget_Private_Void_LockTargetEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockTarget_Private_Void_LockTargetEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -217,7 +217,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(_event);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Escape_Private_Void_EscapeEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Escape_Private_Void_EscapeEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -232,7 +232,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(_event);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PolymorphEvent_Private_Void_PolymorphEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PolymorphEvent_Private_Void_PolymorphEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -246,7 +246,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(_event);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BulletCreateSynSpawnPosEvent_Private_Void_BulletCreateSynSpawnPosEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BulletCreateSynSpawnPosEvent_Private_Void_BulletCreateSynSpawnPosEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -261,7 +261,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(_event);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanShowEnemyTipEvent_Private_Void_CanShowEnemyTipEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanShowEnemyTipEvent_Private_Void_CanShowEnemyTipEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -276,7 +276,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(_event);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBossHpBarActiveEvent_Private_Void_BossHpBarActiveEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBossHpBarActiveEvent_Private_Void_BossHpBarActiveEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -291,7 +291,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(deadEvent);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDeadEvent_Protected_Virtual_Void_DeadEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDeadEvent_Protected_Virtual_Void_DeadEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -305,7 +305,7 @@ public class Enemy : Character
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitCombatEntity_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InitCombatEntity_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -320,7 +320,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(damageEvent);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReceiveDamage_Protected_Virtual_Void_ReceiveDamageEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnReceiveDamage_Protected_Virtual_Void_ReceiveDamageEvent_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -338,7 +338,7 @@ public class Enemy : Character
         void** ptr = stackalloc void*[(int)unchecked((nuint)2u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(track);
         *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(e);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SpineEvent_Protected_Virtual_Void_TrackEntry_Event_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SpineEvent_Protected_Virtual_Void_TrackEntry_Event_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -354,7 +354,7 @@ public class Enemy : Character
         IntPtr intPtr = default(IntPtr);
         void** ptr = stackalloc void*[(int)unchecked((nuint)1u * (nuint)sizeof(IntPtr))];
         *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(_p);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPathComplete_Public_Void_Path_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPathComplete_Public_Void_Path_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -368,7 +368,7 @@ public class Enemy : Character
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateViewOcclusion_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateViewOcclusion_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -383,7 +383,7 @@ public class Enemy : Character
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTarget_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetTarget_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -398,7 +398,7 @@ public class Enemy : Character
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AstarMove_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AstarMove_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -416,7 +416,7 @@ public class Enemy : Character
         // has a valid instance pointer to run on.
         IntPtr intPtr = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -1182,7 +1182,7 @@ public class Enemy : Character
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         void** args = null;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

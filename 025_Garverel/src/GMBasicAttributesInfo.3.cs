@@ -28,7 +28,7 @@ namespace Garverel
 				// The getter takes no arguments, so the argument array is passed as null; the
 				// object pointer comes from a helper that refuses a null native object, so calling
 				// this on a wrapper whose native instance is gone fails before the invoke.
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1129_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1129_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// This must run before the unbox below: when the native getter throws, the result
 				// pointer may be null or invalid, and raising first keeps that pointer from ever
 				// being read.
@@ -47,7 +47,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1130_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1130_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -65,7 +65,7 @@ namespace Garverel
 				// Same pattern as the other getters: the method pointer is specific to this
 				// property, so copying a getter and forgetting to change the pointer silently
 				// returns another attribute's value.
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1007_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1007_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -77,7 +77,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1008_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1008_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -89,7 +89,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1009_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1009_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -101,7 +101,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1272_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1272_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -118,7 +118,7 @@ namespace Garverel
 				nint exception = 0;
 				// The method pointer must name the getter of the same property; a mismatch here is
 				// not caught at compile time or at run time.
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1232_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1232_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -133,7 +133,7 @@ namespace Garverel
 				nint exception = 0;
 				// A null object pointer never reaches the runtime, because the helper throws
 				// first.
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1353_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1353_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				// The runtime exception is turned into a managed exception here, so callers see
 				// any failure of the native getter as a thrown exception, never as a default
 				// value.
@@ -148,7 +148,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1354_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1354_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -160,7 +160,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1003_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1003_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -172,7 +172,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1233_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1233_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -184,7 +184,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1119_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1119_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -196,7 +196,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1013_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1013_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -208,7 +208,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1014_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1014_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -220,7 +220,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1016_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1016_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -232,7 +232,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1017_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1017_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -247,7 +247,7 @@ namespace Garverel
 				nint exception = 0;
 				// The pointer name ends in its return type, which must stay in step with the int
 				// read after unboxing.
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1190_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1190_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The int is copied out of the box right away, so the managed caller holds no
 				// reference into native memory once the getter returns.
@@ -261,7 +261,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1195_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1195_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -273,7 +273,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1196_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1196_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -285,7 +285,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1198_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1198_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -297,7 +297,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1288_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1288_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -309,7 +309,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1197_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1197_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -321,7 +321,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1363_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1363_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -333,7 +333,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1364_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1364_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -345,7 +345,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1366_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1366_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -357,7 +357,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1369_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1369_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -369,7 +369,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1283_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1283_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -381,7 +381,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1284_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1284_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -393,7 +393,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1285_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1285_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -405,7 +405,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1141_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1141_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}
@@ -417,7 +417,7 @@ namespace Garverel
 			get
 			{
 				nint exception = 0;
-				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1146_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1146_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(result);
 			}

@@ -105,7 +105,7 @@ public unsafe class GMConditionsInfo : GMModelBase
             // Id is virtual on the native side, so the call is resolved against this object's
             // actual class with il2cpp_object_get_virtual_method before invoking; calling the
             // stored method pointer directly would skip any native override.
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GMConditionsInfo.NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GMConditionsInfo.NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns the int boxed as an object, so the value is read through
             // il2cpp_object_unbox; a null result here would be dereferenced, which the native Id
@@ -121,7 +121,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         {
             System.IntPtr exception = System.IntPtr.Zero;
             // ConditionType is not virtual, so the stored method pointer is invoked directly.
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_ConditionType_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_ConditionType_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed int result is unboxed in place and read as a 32-bit value.
             return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -135,7 +135,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         get
         {
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_DetectionObject_Public_get_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_DetectionObject_Public_get_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The getter may legitimately return a native null array; callers must handle null, as
             // no empty array is substituted.
@@ -150,7 +150,7 @@ public unsafe class GMConditionsInfo : GMModelBase
             // property.
             il2cppMethodParameters[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr exception = System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_DetectionObject_Private_set_Void_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_DetectionObject_Private_set_Void_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -165,7 +165,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         get
         {
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_TriggerInfo_DecisionPoint_IDs_Public_get_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_TriggerInfo_DecisionPoint_IDs_Public_get_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Int32>>(result);
         }
@@ -176,7 +176,7 @@ public unsafe class GMConditionsInfo : GMModelBase
             var il2cppMethodParameters = stackalloc void*[1];
             il2cppMethodParameters[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr exception = System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_TriggerInfo_DecisionPoint_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_TriggerInfo_DecisionPoint_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -188,7 +188,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         get
         {
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_FormulaInfo_ID_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_FormulaInfo_ID_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -201,7 +201,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         get
         {
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_DeathReset_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_DeathReset_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns a boxed bool that is unboxed and read here.
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
@@ -214,7 +214,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         get
         {
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_UseReset_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_UseReset_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
         }
@@ -230,7 +230,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         get
         {
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_Death_Public_get_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_Death_Public_get_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Int32>>(result);
         }
@@ -241,7 +241,7 @@ public unsafe class GMConditionsInfo : GMModelBase
             var il2cppMethodParameters = stackalloc void*[1];
             il2cppMethodParameters[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr exception = System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_Death_Private_set_Void_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_Death_Private_set_Void_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -256,7 +256,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         get
         {
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_Select_Public_get_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_Select_Public_get_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Int32>>(result);
         }
@@ -267,7 +267,7 @@ public unsafe class GMConditionsInfo : GMModelBase
             var il2cppMethodParameters = stackalloc void*[1];
             il2cppMethodParameters[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr exception = System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_Select_Private_set_Void_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_Select_Private_set_Void_Il2CppStructArray_1_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -278,7 +278,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         get
         {
             System.IntPtr exception = System.IntPtr.Zero;
-            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_Description_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_get_Description_Public_get_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Il2CppStringToManaged creates a new managed string from the native one on each read,
             // so changes to the returned string do not reach the record.
@@ -292,7 +292,7 @@ public unsafe class GMConditionsInfo : GMModelBase
             // A managed null becomes a native null string pointer for the setter.
             il2cppMethodParameters[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
             System.IntPtr exception = System.IntPtr.Zero;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_Description_Private_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, ref exception);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_set_Description_Private_set_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, out exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
@@ -310,7 +310,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         // ParseDataRow is virtual, so it is dispatched through il2cpp_object_get_virtual_method on
         // this object; invoking the base method pointer directly would bypass a subclass's
         // parsing.
-        System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GMConditionsInfo.NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_String_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, ref exception);
+        System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), GMConditionsInfo.NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_String_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), il2cppMethodParameters, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native method returns a boxed bool, unboxed here; the result reports whether the row
         // was parsed.
@@ -323,7 +323,7 @@ public unsafe class GMConditionsInfo : GMModelBase
     {
         System.IntPtr exception = System.IntPtr.Zero;
         // The native method is called for its effect on this record; nothing is returned.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_GeneratePropertyArray_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_GeneratePropertyArray_Private_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -334,7 +334,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         System.IntPtr exception = System.IntPtr.Zero;
         // The native method builds or returns the list of linked GMTriggerInfo records; a zero
         // result is handed back as null.
-        System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_GetTriggerInfo_DecisionPoint_IDsList_Public_List_1_GMTriggerInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_GetTriggerInfo_DecisionPoint_IDsList_Public_List_1_GMTriggerInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A null return must be expected when the native side yields no list.
         return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<GMTriggerInfo>>(result);
@@ -347,7 +347,7 @@ public unsafe class GMConditionsInfo : GMModelBase
         System.IntPtr exception = System.IntPtr.Zero;
         // The linked GMFormulaInfo is resolved natively from this record; a zero result becomes
         // null, so callers must check before use.
-        System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_GetFormulaInfo_ID_Public_GMFormulaInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr_GetFormulaInfo_ID_Public_GMFormulaInfo_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == System.IntPtr.Zero ? null : global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GMFormulaInfo>(result);
     }
@@ -360,7 +360,7 @@ public unsafe class GMConditionsInfo : GMModelBase
     public unsafe GMConditionsInfo() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GMConditionsInfo>.NativeClassPtr))
     {
         System.IntPtr exception = System.IntPtr.Zero;
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GMConditionsInfo.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Any exception raised inside the native constructor is rethrown here as a managed
         // exception.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

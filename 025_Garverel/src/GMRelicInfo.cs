@@ -146,7 +146,7 @@ namespace Garverel
                 void** ptr = null;
                 // The method is resolved against the object's runtime class, so a native subclass
                 // override of get_Id is the one that runs, not always this class's version.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GMRelicInfo.NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GMRelicInfo.NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 // Rethrows a native exception as a managed one. This must come before the unbox,
                 // because on failure the returned object may be zero and unboxing it would fault.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -171,7 +171,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Name_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Converts the native string into a new managed string. A zero native pointer
                 // gives a managed null.
@@ -189,7 +189,7 @@ namespace Garverel
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
                 // The return value is discarded because the native setter returns void.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 // Surfaces any exception thrown by the native setter as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -210,7 +210,7 @@ namespace Garverel
                 void** ptr = null;
                 // The returned string is native memory. It is copied into a managed string before
                 // being returned.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Manual_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Manual_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -223,7 +223,7 @@ namespace Garverel
                 // A single stack slot holds the converted string pointer for the native call.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_Manual_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_Manual_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -242,7 +242,7 @@ namespace Garverel
                 void** ptr = null;
                 // Read through the native getter, so any logic in that getter applies. Reading the
                 // raw _HideManual_k__BackingField below bypasses it.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_HideManual_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_HideManual_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -255,7 +255,7 @@ namespace Garverel
                 // A single stack slot holds the converted string pointer for the native call.
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_HideManual_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_HideManual_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -272,7 +272,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Forg_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Forg_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A native bool occupies one byte. Any nonzero byte counts as true, not only the
                 // value 1.
@@ -291,7 +291,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_IfTarot_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_IfTarot_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // One-byte native bool. Any nonzero value is treated as true.
                 return *(sbyte*)((void*)IL2CPP.il2cpp_object_unbox(obj)) != 0;
@@ -309,7 +309,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_RelicInfo_Forg_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_RelicInfo_Forg_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxes the returned 4-byte int.
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(obj));
@@ -329,7 +329,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Exclusive_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Exclusive_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The raw result is kept so it can be checked for zero before wrapping.
                 IntPtr intPtr = obj;
@@ -360,7 +360,7 @@ namespace Garverel
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
                 // Replaces the array reference on the native object. The previous array is not
                 // modified.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_Exclusive_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_Exclusive_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -376,7 +376,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Gain_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Gain_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -399,7 +399,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_Gain_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_Gain_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -415,7 +415,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Destroy_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Destroy_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(sbyte*)((void*)IL2CPP.il2cpp_object_unbox(obj)) != 0;
             }
@@ -433,7 +433,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Quantity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Quantity_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Unboxes the 4-byte int returned by the native getter.
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(obj));
@@ -451,7 +451,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ExtraEffectInfo_IDs_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ExtraEffectInfo_IDs_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -475,7 +475,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ExtraEffectInfo_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ExtraEffectInfo_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -492,7 +492,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ExtraEffectInfo_Hide_IDs_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ExtraEffectInfo_Hide_IDs_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -515,7 +515,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ExtraEffectInfo_Hide_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ExtraEffectInfo_Hide_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -532,7 +532,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ItemInfo_Hide_IDs_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ItemInfo_Hide_IDs_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -555,7 +555,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ItemInfo_Hide_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ItemInfo_Hide_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -573,7 +573,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_SpecialEffect_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_SpecialEffect_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -596,7 +596,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_SpecialEffect_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_SpecialEffect_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -612,7 +612,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Shatter_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_Shatter_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(obj));
             }
@@ -629,7 +629,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_EffectInfo_Shatter_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_EffectInfo_Shatter_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)((void*)IL2CPP.il2cpp_object_unbox(obj));
             }
@@ -647,7 +647,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ResolveAttributes_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ResolveAttributes_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -670,7 +670,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ResolveAttributes_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ResolveAttributes_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -686,7 +686,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_AttributesValue_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_AttributesValue_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -709,7 +709,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_AttributesValue_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_AttributesValue_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -726,7 +726,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ExtraEffectInfo_ShatterHide_IDs_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_ExtraEffectInfo_ShatterHide_IDs_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -749,7 +749,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ExtraEffectInfo_ShatterHide_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_ExtraEffectInfo_ShatterHide_IDs_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -765,7 +765,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_MaxRecordValue_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_MaxRecordValue_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -788,7 +788,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_MaxRecordValue_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_MaxRecordValue_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -805,7 +805,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_MaxClear_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_MaxClear_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -828,7 +828,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_MaxClear_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_MaxClear_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -844,7 +844,7 @@ namespace Garverel
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
                 void** ptr = null;
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_TransferClear_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_get_TransferClear_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr = obj;
                 Il2CppStructArray<int> result;
@@ -867,7 +867,7 @@ namespace Garverel
                 IntPtr exc = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_TransferClear_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_set_TransferClear_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -889,7 +889,7 @@ namespace Garverel
             *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(userData);
             // Uses virtual dispatch so that a native override of ParseDataRow is the one that
             // runs.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GMRelicInfo.NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), GMRelicInfo.NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             // Native parse errors surface here as managed exceptions, before the boolean result is
             // read.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -907,7 +907,7 @@ namespace Garverel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GeneratePropertyArray_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GeneratePropertyArray_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -922,7 +922,7 @@ namespace Garverel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetRelicInfo_Forg_ID_Public_GMRelicInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetRelicInfo_Forg_ID_Public_GMRelicInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = obj;
             GMRelicInfo result;
@@ -950,7 +950,7 @@ namespace Garverel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetExtraEffectInfo_IDsList_Public_List_1_GMExtraEffectInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetExtraEffectInfo_IDsList_Public_List_1_GMExtraEffectInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = obj;
             Il2CppSystem.Collections.Generic.List<GMExtraEffectInfo> result;
@@ -976,7 +976,7 @@ namespace Garverel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetExtraEffectInfo_Hide_IDsList_Public_List_1_GMExtraEffectInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetExtraEffectInfo_Hide_IDsList_Public_List_1_GMExtraEffectInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = obj;
             Il2CppSystem.Collections.Generic.List<GMExtraEffectInfo> result;
@@ -1002,7 +1002,7 @@ namespace Garverel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetItemInfo_Hide_IDsList_Public_List_1_GMItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetItemInfo_Hide_IDsList_Public_List_1_GMItemInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = obj;
             Il2CppSystem.Collections.Generic.List<GMItemInfo> result;
@@ -1028,7 +1028,7 @@ namespace Garverel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetEffectInfo_Shatter_ID_Public_GMEffectInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetEffectInfo_Shatter_ID_Public_GMEffectInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = obj;
             GMEffectInfo result;
@@ -1054,7 +1054,7 @@ namespace Garverel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetExtraEffectInfo_ShatterHide_IDsList_Public_List_1_GMExtraEffectInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr_GetExtraEffectInfo_ShatterHide_IDsList_Public_List_1_GMExtraEffectInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             IntPtr intPtr = obj;
             Il2CppSystem.Collections.Generic.List<GMExtraEffectInfo> result;
@@ -1082,7 +1082,7 @@ namespace Garverel
             // to run.
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GMRelicInfo.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             // If the native constructor throws, the exception is raised here, and the allocated
             // object is left only partly initialized.
             Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -27,7 +27,7 @@ public partial class GMSkillInfo : GMModelBase
             nint num = default(nint);
             nint* intPtr = null;
             // The getter takes no arguments, so a null argument array is passed.
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref num);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_get_Id_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out num);
             // This must run before the return value is touched, because after a native exception
             // the returned pointer is not a valid boxed int.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -48,7 +48,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // The property is not virtual, so the method pointer is invoked directly with no
             // arguments.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillType_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillType_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             // A native exception is rethrown here as a managed one, ahead of the unbox below.
             Il2CppException.RaiseExceptionIfNecessary(result);
             // The boxed int is unboxed and read. The same pattern is used by every int property in
@@ -66,7 +66,7 @@ public partial class GMSkillInfo : GMModelBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default(nint);
             // The array comes back as a raw native reference and not as a boxed value.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillEffectsType_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillEffectsType_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             Il2CppStructArray<int> result2 = null;
             // A native null array maps to a managed null. Callers must check for null before
@@ -91,7 +91,7 @@ public partial class GMSkillInfo : GMModelBase
             *(nint*)intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(value);
             // The native setter is private even though this property is public, so writes from
             // managed code go through the same path as the game's own code.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillEffectsType_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, ref result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillEffectsType_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, out result);
             // Any failure inside the native setter comes out here as a managed exception after the
             // call returns.
             Il2CppException.RaiseExceptionIfNecessary(result);
@@ -108,7 +108,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // This has the same shape as SkillEffectsType: a raw native array reference that may
             // be zero.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillTriggerType_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillTriggerType_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             Il2CppStructArray<int> result2 = null;
             // A zero pointer means the record has no trigger list, and this getter then returns
@@ -129,7 +129,7 @@ public partial class GMSkillInfo : GMModelBase
             // needs no cleanup.
             void** intPtr3 = stackalloc void*[1];
             *(nint*)intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillTriggerType_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, ref result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillTriggerType_Private_set_Void_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -143,7 +143,7 @@ public partial class GMSkillInfo : GMModelBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default(nint);
             // Strings come back as native string objects and are converted below.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillIcon_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillIcon_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             // The native string is converted into a managed string before it is returned.
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -157,7 +157,7 @@ public partial class GMSkillInfo : GMModelBase
             // This is the single-argument slot for the native setter.
             void** intPtr3 = stackalloc void*[1];
             *(nint*)intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillIcon_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, ref result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillIcon_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -172,7 +172,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // This is the same string round trip as SkillIcon: a native string is returned and
             // converted.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -184,7 +184,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             void** intPtr3 = stackalloc void*[1];
             *(nint*)intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, ref result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillName_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -198,7 +198,7 @@ public partial class GMSkillInfo : GMModelBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default(nint);
             // The manual text is read through its own native getter, separate from ManualValue.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillsManual_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillsManual_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -210,7 +210,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             void** intPtr3 = stackalloc void*[1];
             *(nint*)intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillsManual_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, ref result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillsManual_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -224,7 +224,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // The profile string is returned through the same conversion as the other string
             // getters.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillsProfile_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkillsProfile_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -236,7 +236,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             void** intPtr3 = stackalloc void*[1];
             *(nint*)intPtr3 = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillsProfile_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, ref result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SkillsProfile_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -251,7 +251,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // This returns a native array of native strings. Elements are converted one at a time
             // when they are read through the wrapper.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ManualValue_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ManualValue_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             Il2CppStringArray result2 = null;
             // A record without manual values yields null here, not an empty array.
@@ -269,7 +269,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             void** intPtr3 = stackalloc void*[1];
             *(nint*)intPtr3 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ManualValue_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, ref result);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ManualValue_Private_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), intPtr3, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
         }
     }
@@ -283,7 +283,7 @@ public partial class GMSkillInfo : GMModelBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default(nint);
             // This is read from the record like any other int field and unboxed below.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnlySkillID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OnlySkillID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -299,7 +299,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // The initial level is returned boxed and unboxed below. Nothing here checks it
             // against MaxLevel.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialLevel_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InitialLevel_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -314,7 +314,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // The maximum level is read as stored. The native record sets any bound it has, and
             // none is enforced here.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxLevel_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxLevel_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -329,7 +329,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // This identifier is only read here. Nothing in this type resolves it to a key
             // command.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyCommandInfo_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_KeyCommandInfo_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -344,7 +344,7 @@ public partial class GMSkillInfo : GMModelBase
             nint result = default(nint);
             // The charge animation value is unboxed below as a plain int. Its meaning depends on
             // the native side.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargeAnimation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChargeAnimation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -358,7 +358,7 @@ public partial class GMSkillInfo : GMModelBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default(nint);
             // The before animation value is read and unboxed like ChargeAnimation.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BeforeAnimation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BeforeAnimation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -373,7 +373,7 @@ public partial class GMSkillInfo : GMModelBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default(nint);
             // The use animation value is read and unboxed like ChargeAnimation.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseAnimation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseAnimation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -388,7 +388,7 @@ public partial class GMSkillInfo : GMModelBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint result = default(nint);
             // The after animation value is read and unboxed like ChargeAnimation.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterAnimation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref result);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AfterAnimation_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out result);
             Il2CppException.RaiseExceptionIfNecessary(result);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -117,7 +117,7 @@ namespace Garverel {
           IntPtr __exc = IntPtr.Zero;
           // The native constructor runs on the object already allocated by the chained
           // il2cpp_object_new call, so the wrapper and the native record are the same instance.
-          IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(AchievementData.NativeMethodInfoPtr__ctor_Public_Void_GMAchievementInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exc);
+          IntPtr __ret = IL2CPP.il2cpp_runtime_invoke(AchievementData.NativeMethodInfoPtr__ctor_Public_Void_GMAchievementInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exc);
           // A native exception comes back through __exc instead of unwinding, so it has to be
           // rethrown here as a managed exception or the failure would pass silently.
           if (__exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(__exc);

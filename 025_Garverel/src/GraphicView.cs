@@ -124,7 +124,7 @@ public abstract class GraphicView : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// The method is static, so there is no target object (IntPtr.Zero) and no argument array.
 		// The handle comes back boxed.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveWindow_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveWindow_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, out intPtr);
 		// Must run before unboxing. If the native call threw, the returned pointer is not a valid
 		// box.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -137,7 +137,7 @@ public abstract class GraphicView : Il2CppSystem.Object
 	public unsafe static IntPtr GetForegroundWindow()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetForegroundWindow_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetForegroundWindow_Private_Static_IntPtr_0, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(IntPtr*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -148,7 +148,7 @@ public abstract class GraphicView : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		// Returns nothing, so the invoke result is discarded; only the exception slot matters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Border_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Border_Public_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -157,7 +157,7 @@ public abstract class GraphicView : Il2CppSystem.Object
 	public unsafe static void WithoutBorder()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithoutBorder_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WithoutBorder_Public_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -253,7 +253,7 @@ public abstract class GraphicView : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GraphicView.WithoutBorderClosure>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -269,7 +269,7 @@ public abstract class GraphicView : Il2CppSystem.Object
 			// Checks up front that the wrapper still refers to a native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyWithoutBorder_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyWithoutBorder_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

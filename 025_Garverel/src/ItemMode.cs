@@ -166,7 +166,7 @@ public class ItemMode : ModeBase
 			// Without it, a dead wrapper would reach the runtime as a zero instance.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopDic_Public_get_Dictionary_2_Int32_List_1_GMLotteryInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShopDic_Public_get_Dictionary_2_Int32_List_1_GMLotteryInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Turns a native exception into a managed throw before the result is read. Reading the
 			// return pointer first would use a value the failed call never set.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -196,7 +196,7 @@ public class ItemMode : ModeBase
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr methodPtr = NativeMethodInfoPtr_set_ShopDic_Private_set_Void_Dictionary_2_Int32_List_1_GMLotteryInfo_0;
 			Il2CppObjectBase obj = this;
-			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -209,7 +209,7 @@ public class ItemMode : ModeBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LockItem_Public_Virtual_Final_New_get_Dictionary_2_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LockItem_Public_Virtual_Final_New_get_Dictionary_2_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<int, bool> result;
@@ -231,7 +231,7 @@ public class ItemMode : ModeBase
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr methodPtr = NativeMethodInfoPtr_set_LockItem_Public_Virtual_Final_New_set_Void_Dictionary_2_Int32_Boolean_0;
 			Il2CppObjectBase obj = this;
-			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -244,7 +244,7 @@ public class ItemMode : ModeBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnlockStoreFragment_Public_Virtual_Final_New_get_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UnlockStoreFragment_Public_Virtual_Final_New_get_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.List<int> result;
@@ -266,7 +266,7 @@ public class ItemMode : ModeBase
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr methodPtr = NativeMethodInfoPtr_set_UnlockStoreFragment_Public_Virtual_Final_New_set_Void_List_1_Int32_0;
 			Il2CppObjectBase obj = this;
-			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -281,7 +281,7 @@ public class ItemMode : ModeBase
 			IntPtr exc = default(IntPtr);
 			nint methodPtr = NativeMethodInfoPtr_get_StoryFragmentMaxNum_Public_Virtual_Final_New_get_Int32_0;
 			Il2CppObjectBase obj = this;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed. Unboxing reads the int from inside the box. This
 			// assumes the invoke succeeded and returned a box, which RaiseExceptionIfNecessary
@@ -298,7 +298,7 @@ public class ItemMode : ModeBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StoryDic_Public_Virtual_Final_New_get_Dictionary_2_Int32_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StoryDic_Public_Virtual_Final_New_get_Dictionary_2_Int32_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			Il2CppSystem.Collections.Generic.Dictionary<int, Il2CppSystem.Collections.Generic.List<int>> result;
@@ -320,7 +320,7 @@ public class ItemMode : ModeBase
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr methodPtr = NativeMethodInfoPtr_set_StoryDic_Public_Virtual_Final_New_set_Void_Dictionary_2_Int32_List_1_Int32_0;
 			Il2CppObjectBase obj = this;
-			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -335,7 +335,7 @@ public class ItemMode : ModeBase
 			IntPtr exc = default(IntPtr);
 			nint methodPtr = NativeMethodInfoPtr_get_BuyFloat_Public_Virtual_Final_New_get_Single_0;
 			Il2CppObjectBase obj = this;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same unboxing as the int getters, read as a 4-byte float.
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -351,7 +351,7 @@ public class ItemMode : ModeBase
 			IntPtr exc = default(IntPtr);
 			nint methodPtr = NativeMethodInfoPtr_get_ShopRefreshCost_Public_Virtual_Final_New_get_Single_0;
 			Il2CppObjectBase obj = this;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -365,7 +365,7 @@ public class ItemMode : ModeBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FreeRefreshCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FreeRefreshCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -378,7 +378,7 @@ public class ItemMode : ModeBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseFreeBuyCount_Public_Virtual_Final_New_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseFreeBuyCount_Public_Virtual_Final_New_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			Il2CppStructArray<int> result;
@@ -402,7 +402,7 @@ public class ItemMode : ModeBase
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr methodPtr = NativeMethodInfoPtr_set_UseFreeBuyCount_Public_Virtual_Final_New_set_Void_Il2CppStructArray_1_Int32_0;
 			Il2CppObjectBase obj = this;
-			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -414,7 +414,7 @@ public class ItemMode : ModeBase
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseFreeRefreshCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseFreeRefreshCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -431,7 +431,7 @@ public class ItemMode : ModeBase
 		// matching normal virtual dispatch.
 		nint methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLogin_Public_Virtual_Void_0);
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -445,7 +445,7 @@ public class ItemMode : ModeBase
 		// class's body.
 		nint methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLogout_Public_Virtual_Void_0);
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -459,7 +459,7 @@ public class ItemMode : ModeBase
 		// class's body.
 		nint methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPostLogin_Public_Virtual_Void_0);
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -473,7 +473,7 @@ public class ItemMode : ModeBase
 		// class's body.
 		nint methodPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadData_Public_Virtual_Void_0);
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -487,7 +487,7 @@ public class ItemMode : ModeBase
 		// virtual table lookup.
 		nint methodPtr = NativeMethodInfoPtr_AddAllFragmentEffect_Public_Virtual_Final_New_Void_0;
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -503,7 +503,7 @@ public class ItemMode : ModeBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
 		nint methodPtr = NativeMethodInfoPtr_BuyShopItem_Public_Virtual_Final_New_Void_DropData_0;
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -518,7 +518,7 @@ public class ItemMode : ModeBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(dropData);
 		nint methodPtr = NativeMethodInfoPtr_DecomposeDropItem_Public_Virtual_Final_New_Void_DropData_0;
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -530,7 +530,7 @@ public class ItemMode : ModeBase
 		IntPtr exc = default(IntPtr);
 		nint methodPtr = NativeMethodInfoPtr_NextMapClearCache_Public_Virtual_Final_New_Void_0;
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -545,7 +545,7 @@ public class ItemMode : ModeBase
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(dropItem);
 		nint methodPtr = NativeMethodInfoPtr_ItemCanDecompose_Public_Virtual_Final_New_Boolean_DropData_0;
 		Il2CppObjectBase obj = this;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool result is unboxed the same way as the int and float results.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -558,7 +558,7 @@ public class ItemMode : ModeBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// The invoke's return value is ignored here because the native method returns void.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SynServerLockItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SynServerLockItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -568,7 +568,7 @@ public class ItemMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLockItems_Public_Virtual_Final_New_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLockItems_Public_Virtual_Final_New_List_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.Generic.List<int> result;
@@ -588,7 +588,7 @@ public class ItemMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockAllItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockAllItem_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -598,7 +598,7 @@ public class ItemMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckUnlockAllFragment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckUnlockAllFragment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -608,7 +608,7 @@ public class ItemMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockAllFragement_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockAllFragement_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -618,7 +618,7 @@ public class ItemMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SynFragment_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SynFragment_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -628,7 +628,7 @@ public class ItemMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NeedUnlockStoryFragmentCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NeedUnlockStoryFragmentCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -638,7 +638,7 @@ public class ItemMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOwnUseFreeRefreshCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOwnUseFreeRefreshCount_Public_Virtual_Final_New_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -648,7 +648,7 @@ public class ItemMode : ModeBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUseFreeRefreshCount_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddUseFreeRefreshCount_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -660,7 +660,7 @@ public class ItemMode : ModeBase
 		IntPtr exc = default(IntPtr);
 		nint methodPtr = NativeMethodInfoPtr_Clean_Public_Virtual_Final_New_Void_0;
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -676,7 +676,7 @@ public class ItemMode : ModeBase
 		IntPtr exc = default(IntPtr);
 		nint methodPtr = NativeMethodInfoPtr__ctor_Public_Void_0;
 		Il2CppObjectBase obj = this;
-		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(obj), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

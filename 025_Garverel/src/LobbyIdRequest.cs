@@ -33,7 +33,7 @@ public sealed class LobbyIdRequest : Il2CppSystem.ValueType
         *arguments = (void*)IL2CPP.ManagedStringToIl2Cpp(lobbyId);
         // The native constructor is an instance method on a value type, so it receives the unboxed
         // data, not the box this wrapper holds.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), arguments, out exception);
         // Rethrows any native exception as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

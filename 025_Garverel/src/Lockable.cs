@@ -68,7 +68,7 @@ namespace Garverel
 			// is passed as a zero pointer.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(principal);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Lockable.NativeMethodInfoPtr_Lock_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Lockable.NativeMethodInfoPtr_Lock_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			// Any native exception is rethrown as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
@@ -84,7 +84,7 @@ namespace Garverel
 			// Resolves the override for this object's runtime class, so a native subclass's
 			// Release runs. Invoking the base method pointer directly would skip it.
 			IntPtr intPtr = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Lockable.NativeMethodInfoPtr_Release_Public_Virtual_New_Void_Object_0);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -95,7 +95,7 @@ namespace Garverel
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Lockable.NativeMethodInfoPtr_IsLocked_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Lockable.NativeMethodInfoPtr_IsLocked_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// runtime_invoke returns value-type results boxed, so the bool is read by unboxing.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -109,7 +109,7 @@ namespace Garverel
 			// with no arguments.
 			IntPtr zero = IntPtr.Zero;
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Lockable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Lockable.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 

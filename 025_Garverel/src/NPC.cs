@@ -591,7 +591,7 @@ public class NPC : EntityBase
         // The method is resolved through the object's vtable, so a native subclass override of
         // OnInit runs instead of the NPC version. Passing the handle directly would skip
         // overrides. userData may be null; it is then passed as a zero pointer.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         // A native exception is reported through ptr rather than thrown, so this check must follow
         // every invoke. Without it, a failure in native code would go unnoticed by the caller.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -611,7 +611,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(userData);
         // Virtual lookup, so subclass versions of OnShow are the ones that run.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -628,7 +628,7 @@ public class NPC : EntityBase
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(e);
         // Non-virtual: the stored handle is invoked directly, so only the NPC implementation runs,
         // even on a subclass instance.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBattleEvent_Protected_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBattleEvent_Protected_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -643,7 +643,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.ManagedStringToIl2Cpp(eventType);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
         // Resolved through the vtable so that subclass overrides receive the event.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OverrideOnItemHandler_Protected_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OverrideOnItemHandler_Protected_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -658,7 +658,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.ManagedStringToIl2Cpp(eventType);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
         // Virtual dispatch; a subclass can replace the battle handling.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OverrideOnBattleHandler_Protected_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OverrideOnBattleHandler_Protected_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -674,7 +674,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ge);
         // Direct invoke of the NPC method with no virtual lookup.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGoodsHndler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnGoodsHndler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -689,7 +689,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ge);
         // Called directly, so overrides in subclasses are not involved.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBattleHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBattleHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -706,7 +706,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Direct call of the NPC entry point for the interaction zone.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerEnter_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerEnter_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -722,7 +722,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Direct call; native code runs it on every stay notification the caller sends.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerStay_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerStay_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -738,7 +738,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Direct call for leaving the interaction zone.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerExit_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerExit_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -755,7 +755,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Direct call for the auto-talk zone, which is kept separate from the interaction zone
         // triggers above.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoTalkTriggerEnter_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoTalkTriggerEnter_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -771,7 +771,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Direct call for staying in the auto-talk zone.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoTalkTriggerStay_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoTalkTriggerStay_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -787,7 +787,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Direct call for leaving the auto-talk zone.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoTalkTriggerExit_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoTalkTriggerExit_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -805,7 +805,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Invoked directly with the object that entered, so the native check runs for that object
         // and not for any subclass override.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckAutoTalk_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckAutoTalk_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -820,7 +820,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // The override hooks are resolved through the vtable so that a subclass can change
         // behaviour while the direct trigger entry points above stay fixed.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerAutoStayOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerAutoStayOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -836,7 +836,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Vtable lookup picks up a subclass's auto-talk enter behaviour.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerAutoEnterOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerAutoEnterOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -852,7 +852,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Vtable lookup picks up a subclass's auto-talk exit behaviour.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerAutoExitOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerAutoExitOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -865,7 +865,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Virtual; a subclass override replaces the stay behaviour.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerStayOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerStayOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -881,7 +881,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Virtual; a subclass override replaces the enter behaviour.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerEnterOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerEnterOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -897,7 +897,7 @@ public class NPC : EntityBase
         nint* ptr2 = stackalloc nint[(int)(nuint)1];
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(other);
         // Virtual; a subclass override replaces the exit behaviour.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerExitOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TriggerExitOverride_Protected_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -912,7 +912,7 @@ public class NPC : EntityBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default(nint);
         // There are no parameters, so null is passed instead of an argument array.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInteractionData_Protected_Virtual_New_InteractionTipData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CreateInteractionData_Protected_Virtual_New_InteractionTipData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         // The exception check must come before the result is wrapped, so a failed call never
         // returns a partly built object.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -927,7 +927,7 @@ public class NPC : EntityBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ptr = default(nint);
         // Virtual dispatch with no arguments; a subclass decides what the interaction does.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NpcInteraction_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_NpcInteraction_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -941,7 +941,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ge);
         // Direct call of the NPC handler.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDropHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDropHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -955,7 +955,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ge);
         // Direct call of the NPC handler.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -969,7 +969,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ge);
         // Direct call of the NPC handler.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNpcCommonHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNpcCommonHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -983,7 +983,7 @@ public class NPC : EntityBase
         *ptr2 = IL2CPP.Il2CppObjectBaseToPtr(sender);
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(ge);
         // Direct call of the NPC handler.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCommonHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCommonHandler_Private_Void_Object_GameEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -998,7 +998,7 @@ public class NPC : EntityBase
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
         // Virtual; subclasses customise handling by overriding this method rather than the private
         // handlers.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOverrideHandler_Protected_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOverrideHandler_Protected_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -1013,7 +1013,7 @@ public class NPC : EntityBase
         ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
         // Virtual dispatch with the same string-then-object argument order as the other override
         // handlers.
-        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOverrideCommonHandler_Protected_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnOverrideCommonHandler_Protected_Virtual_New_Void_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -1025,7 +1025,7 @@ public class NPC : EntityBase
         nint ptr = default(nint);
         // Virtual with no arguments; called when no talk is triggered, as the name states, with
         // the actual response defined by subclasses.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnNpcNoTalkTrigger_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnNpcNoTalkTrigger_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -1040,7 +1040,7 @@ public class NPC : EntityBase
         nint ptr = default(nint);
         // Non-virtual and argument-free: it always runs the NPC implementation that returns the
         // camera to its non-dialog state.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResumeCamera_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResumeCamera_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -1056,7 +1056,7 @@ public class NPC : EntityBase
         // il2cpp_object_new only allocates zeroed memory. This invoke runs the native constructor,
         // and skipping it would leave every field at zero or null.
         nint ptr = default(nint);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         // If the native constructor throws, the exception surfaces here after allocation has
         // already happened.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -56,7 +56,7 @@ public partial class OperationProductDivisions : Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			// Invoked by direct method handle, not virtual dispatch; the result is a boxed Int64.
-			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Raises any native exception before unboxing, so the return pointer is only read on
 			// success.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -84,7 +84,7 @@ public partial class OperationProductDivisions : Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
 		// Virtual slot lookup on the real object lets a native override of ToString take effect.
-		string result = IL2CPP.Il2CppStringToManaged(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception));
+		string result = IL2CPP.Il2CppStringToManaged(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception));
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}
@@ -179,7 +179,7 @@ public partial class OperationProductDivisions : Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			nint exception = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -192,7 +192,7 @@ public partial class OperationProductDivisions : Object
 			// Single stack slot holding v's native pointer as the only argument.
 			nint* arguments = stackalloc nint[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr(v);
-			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ToString_b__4_0_Internal_String_IValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ToString_b__4_0_Internal_String_IValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(returned);
 		}

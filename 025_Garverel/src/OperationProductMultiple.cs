@@ -58,7 +58,7 @@ public partial class OperationProductMultiple : Object
 			nint exception = default(nint);
 			// The getter is invoked directly rather than through virtual lookup, so a native
 			// override would not be dispatched here.
-			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_Virtual_Final_New_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// A native exception is surfaced as a managed one before the boxed result is unboxed,
 			// so a failed call never reads a garbage pointer.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -90,7 +90,7 @@ public partial class OperationProductMultiple : Object
 		nint exception = default(nint);
 		// ToString resolves the virtual slot on the actual object first, so native overrides are
 		// honoured, unlike the Value getter.
-		string result = IL2CPP.Il2CppStringToManaged(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception));
+		string result = IL2CPP.Il2CppStringToManaged(IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception));
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}
@@ -186,7 +186,7 @@ public partial class OperationProductMultiple : Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			nint exception = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -199,7 +199,7 @@ public partial class OperationProductMultiple : Object
 			// One-slot argument array on the stack carrying the native pointer of v.
 			nint* arguments = stackalloc nint[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr(v);
-			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ToString_b__4_0_Internal_String_IValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			nint returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ToString_b__4_0_Internal_String_IValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(returned);
 		}

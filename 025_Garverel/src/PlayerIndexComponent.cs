@@ -76,7 +76,7 @@ namespace Garverel
             // Exceptions thrown inside the native method are caught by il2cpp_runtime_invoke and
             // reported through num. The next line rethrows them as managed exceptions, so that
             // check must stay right after every invoke.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -86,7 +86,7 @@ namespace Garverel
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -96,7 +96,7 @@ namespace Garverel
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -106,7 +106,7 @@ namespace Garverel
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -123,7 +123,7 @@ namespace Garverel
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(indexItem);
             nint num = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HidePlayerIndex_Private_Void_PlayerIndexItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HidePlayerIndex_Private_Void_PlayerIndexItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 
@@ -135,7 +135,7 @@ namespace Garverel
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(entity);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActivePlayerIndexItem_Private_PlayerIndexItem_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActivePlayerIndexItem_Private_PlayerIndexItem_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // A zero return from the native method becomes null. Callers must treat null as "no
             // active marker for this transform" and then use CreatePlayerIndexItem.
@@ -150,7 +150,7 @@ namespace Garverel
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(entity);
             nint num = default(nint);
-            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePlayerIndexItem_Private_PlayerIndexItem_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreatePlayerIndexItem_Private_PlayerIndexItem_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
             // Null here means the native side produced no marker, so callers cannot assume a
             // usable item comes back.
@@ -163,7 +163,7 @@ namespace Garverel
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerIndexComponent>.NativeClassPtr))
         {
             nint num = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
             Il2CppException.RaiseExceptionIfNecessary(num);
         }
 

@@ -70,7 +70,7 @@ namespace Garverel
 			IntPtr exception = IntPtr.Zero;
 			// GetBindComponents is private in the native class, so it is called directly through
 			// its method pointer with no virtual lookup.
-			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, intPtr, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, intPtr, (void**)ptr, out exception);
 			// A native exception is reported through the out pointer, not thrown, so it is turned
 			// into a managed exception here. Without this the failure would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -86,7 +86,7 @@ namespace Garverel
 			IntPtr exception = IntPtr.Zero;
 			// OnInit is virtual, so the implementation is resolved from the object's own native
 			// class. A native subclass override then runs instead of this class's body.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RoomPasswordForm.NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0), intPtr, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RoomPasswordForm.NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0), intPtr, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -100,7 +100,7 @@ namespace Garverel
 			IntPtr exception = IntPtr.Zero;
 			// This uses the same virtual lookup as OnInit, so a native override of OnOpen is
 			// honoured.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RoomPasswordForm.NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_Object_0), intPtr, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RoomPasswordForm.NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_Object_0), intPtr, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -113,7 +113,7 @@ namespace Garverel
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 			IntPtr exception = IntPtr.Zero;
 			// The private handler is invoked directly, the same way GetBindComponents is.
-			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_OnClickSure_Private_Void_CallbackContext_0, intPtr, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_OnClickSure_Private_Void_CallbackContext_0, intPtr, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -125,7 +125,7 @@ namespace Garverel
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_OnClickCancle_Private_Void_CallbackContext_0, intPtr, (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_OnClickCancle_Private_Void_CallbackContext_0, intPtr, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -136,7 +136,7 @@ namespace Garverel
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
 			// A parameterless method is invoked with a null argument array.
-			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_EnterPassword_Private_Void_0, intPtr, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_EnterPassword_Private_Void_0, intPtr, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -146,7 +146,7 @@ namespace Garverel
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_CanclePassword_Private_Void_0, intPtr, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_CanclePassword_Private_Void_0, intPtr, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -156,7 +156,7 @@ namespace Garverel
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_OnJoin_Private_Void_0, intPtr, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr_OnJoin_Private_Void_0, intPtr, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -168,7 +168,7 @@ namespace Garverel
 			// The native constructor runs after the wrapper is bound, so the object exists before
 			// any field is set. A failure there still raises a managed exception, but the
 			// allocated object remains.
-			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(RoomPasswordForm.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -227,7 +227,7 @@ namespace Garverel
 			IntPtr zero = IntPtr.Zero;
 			// A null argument array, because the constructor takes no parameters.
 			void** ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(STDrop.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(STDrop.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			// A native exception is reported through zero and rethrown here as a managed
 			// exception.
 			Il2CppException.RaiseExceptionIfNecessary(zero);

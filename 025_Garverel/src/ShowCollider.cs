@@ -119,7 +119,7 @@ namespace Garverel
 			// null instance.
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			// Rethrows a native exception as a managed one, so failures inside the game code
 			// surface to the caller.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

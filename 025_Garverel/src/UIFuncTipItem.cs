@@ -250,7 +250,7 @@ namespace Garverel
 			// Native arguments travel as an array of pointers; with one argument the address of
 			// the single local serves as that array. The return value is unused because the native
 			// method returns void.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			// Rethrows a native exception reported through the out pointer as a managed exception;
 			// without this, native failures would pass silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -263,7 +263,7 @@ namespace Garverel
 			IntPtr intPtr = IntPtr.Zero;
 			// A null Transform is passed to the native constructor as a zero pointer.
 			void* intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(tf);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -278,7 +278,7 @@ namespace Garverel
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(downAction);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetOnDownAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetOnDownAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -289,7 +289,7 @@ namespace Garverel
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(upAction);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetOnUpAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetOnUpAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -300,7 +300,7 @@ namespace Garverel
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(exitAction);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetOnExitAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetOnExitAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -310,7 +310,7 @@ namespace Garverel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_ClearUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_ClearUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -319,7 +319,7 @@ namespace Garverel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnClick_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -330,7 +330,7 @@ namespace Garverel
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* intPtr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(enter);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetEnterAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetEnterAction_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -339,7 +339,7 @@ namespace Garverel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -348,7 +348,7 @@ namespace Garverel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnDown_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -357,7 +357,7 @@ namespace Garverel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -366,7 +366,7 @@ namespace Garverel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -377,7 +377,7 @@ namespace Garverel
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = IntPtr.Zero;
 			void* intPtr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetIcon_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), ref intPtr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_SetIcon_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr2), out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -387,7 +387,7 @@ namespace Garverel
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnInitUICallback_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UIFuncTipItem.NativeMethodInfoPtr_OnInitUICallback_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

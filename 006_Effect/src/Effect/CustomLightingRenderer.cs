@@ -128,7 +128,7 @@ public class CustomLightingRenderer : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Any native exception comes back through this out pointer rather than unwinding into
 		// managed code. The next line turns a nonzero value into a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -138,7 +138,7 @@ public class CustomLightingRenderer : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr_StartRendering_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr_StartRendering_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -148,7 +148,7 @@ public class CustomLightingRenderer : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr_InitializeCustomCamera_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr_InitializeCustomCamera_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -158,7 +158,7 @@ public class CustomLightingRenderer : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr_GetGameViewSize_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr_GetGameViewSize_Private_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns the Vector2 boxed, so the value is unboxed and copied out. This
 		// is only done after the exception check, because a failed call leaves no box to read.
@@ -170,7 +170,7 @@ public class CustomLightingRenderer : MonoBehaviour
 	public unsafe CustomLightingRenderer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomLightingRenderer>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(CustomLightingRenderer.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -102,7 +102,7 @@ public class RenderTextureManager : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Invokes the native Start on this instance. Calling it by hand does not stop the engine
 		// from also calling it, so it can run twice.
-		IL2CPP.il2cpp_runtime_invoke(RenderTextureManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RenderTextureManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -114,7 +114,7 @@ public class RenderTextureManager : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Native exceptions are returned here and rethrown by the next line, so callers see them
 		// as managed exceptions.
-		IL2CPP.il2cpp_runtime_invoke(RenderTextureManager.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RenderTextureManager.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -123,7 +123,7 @@ public class RenderTextureManager : MonoBehaviour
 	public unsafe RenderTextureManager() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RenderTextureManager>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(RenderTextureManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(RenderTextureManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

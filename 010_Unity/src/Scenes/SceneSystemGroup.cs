@@ -29,7 +29,7 @@ public class SceneSystemGroup : ComponentSystemGroup
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SceneSystemGroup>.NativeClassPtr))
     {
         IntPtr exception = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

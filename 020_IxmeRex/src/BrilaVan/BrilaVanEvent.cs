@@ -38,7 +38,7 @@ namespace BrilaVan
             *args = IL2CPP.ManagedStringToIl2Cpp(eventName);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             args[2] = IL2CPP.ManagedStringToIl2Cpp(eventId);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Dictionary_2_String_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Dictionary_2_String_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is captured in exception and thrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -75,7 +75,7 @@ namespace BrilaVan
             *args = IL2CPP.ManagedStringToIl2Cpp(eventName);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(properties);
             args[2] = IL2CPP.ManagedStringToIl2Cpp(eventId);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Dictionary_2_String_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Dictionary_2_String_Object_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -26,7 +26,7 @@ public class IDynamicSuperProperties : Il2CppObjectBase
 		// Dispatch goes through the object's own vtable slot, so a native implementation's
 		// override runs rather than the abstract interface method. Null arguments mean the call
 		// takes no parameters.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDynamicSuperProperties_Public_Abstract_Virtual_New_Dictionary_2_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDynamicSuperProperties_Public_Abstract_Virtual_New_Dictionary_2_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows any native exception before the result pointer is used; without it a failed
 		// call would look like a null dictionary.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -60,7 +60,7 @@ namespace BrideNor.PC.Config
             // A native exception is returned through exc instead of being thrown. The next call
             // turns it into a managed exception before the result is used.
             IntPtr exc = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConfig_Private_Static_BrideNorPublicConfig_0, IntPtr.Zero, null, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetConfig_Private_Static_BrideNorPublicConfig_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var returnIl2Cpp = result;
             // A null native reference maps to null. Otherwise the pool hands back a wrapper for
@@ -76,7 +76,7 @@ namespace BrideNor.PC.Config
             // the native constructor body on it.
             var __this_ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_ptr, null, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __this_ptr, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -85,7 +85,7 @@ namespace BrideNor.PC.Config
         public static unsafe bool IsPrintLog()
         {
             IntPtr exc = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPrintLog_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPrintLog_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the bool boxed, so it must be unboxed before the value is read.
             return *(bool*)(IL2CPP.il2cpp_object_unbox(result));
@@ -99,7 +99,7 @@ namespace BrideNor.PC.Config
             // matches the one string parameter.
             var __params = stackalloc void*[1]{(void*)IL2CPP.ManagedStringToIl2Cpp(libVersion)};
             IntPtr exc = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVersion_Public_Static_Void_String_0, IntPtr.Zero, (void**)__params, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVersion_Public_Static_Void_String_0, IntPtr.Zero, (void**)__params, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -109,7 +109,7 @@ namespace BrideNor.PC.Config
         {
             var __params = stackalloc void*[1]{(void*)IL2CPP.ManagedStringToIl2Cpp(libName)};
             IntPtr exc = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Static_Void_String_0, IntPtr.Zero, (void**)__params, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Static_Void_String_0, IntPtr.Zero, (void**)__params, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -118,7 +118,7 @@ namespace BrideNor.PC.Config
         public static unsafe string Version()
         {
             IntPtr exc = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Version_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Version_Public_Static_String_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is converted into a new managed string on every call, so repeated
             // calls allocate each time.
@@ -130,7 +130,7 @@ namespace BrideNor.PC.Config
         public static unsafe string Name()
         {
             IntPtr exc = default;
-            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Name_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+            var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Name_Public_Static_String_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(result);
         }

@@ -23,7 +23,7 @@ namespace BrideNor.PC.Constant
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
             // Calls the native Invoke, so every target combined into this delegate runs, and
             // native exceptions are rethrown here.
-            IL2CPP.il2cpp_runtime_invoke(ResponseHandle.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ResponseHandle.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -38,7 +38,7 @@ namespace BrideNor.PC.Constant
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ResponseHandle.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Dictionary_2_String_Object_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ResponseHandle.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Dictionary_2_String_Object_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.IAsyncResult asyncResult;
@@ -62,7 +62,7 @@ namespace BrideNor.PC.Constant
             IntPtr exception = default;
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-            IL2CPP.il2cpp_runtime_invoke(ResponseHandle.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ResponseHandle.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -23,7 +23,7 @@ namespace BrideNor.PC.DataModel
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(time);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(eventType);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(properties);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrideNorUserData.NativeMethodInfoPtr__ctor_Public_Void_BrideNorTimeInter_String_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrideNorUserData.NativeMethodInfoPtr__ctor_Public_Void_BrideNorTimeInter_String_Dictionary_2_String_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
             // Native exceptions surface here as managed ones.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -35,7 +35,7 @@ namespace BrideNor.PC.DataModel
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = default;
             // Resolves the override for the object's actual native class before invoking.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrideNorUserData.NativeMethodInfoPtr_ToDictionary_Public_Virtual_Dictionary_2_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BrideNorUserData.NativeMethodInfoPtr_ToDictionary_Public_Virtual_Dictionary_2_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> dictionary;

@@ -19,7 +19,7 @@ public class TDDynamicSuperPropertiesHandler_PC : Il2CppInterop.Runtime.InteropT
 		nint exc = default;
 		// The method is looked up on the object's own class, so a native override runs instead of
 		// the abstract base slot.
-		var returnVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDynamicSuperProperties_PC_Public_Abstract_Virtual_New_Dictionary_2_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		var returnVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetDynamicSuperProperties_PC_Public_Abstract_Virtual_New_Dictionary_2_String_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception is rethrown here, before the return value is used.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		Dictionary<string, Il2CppSystem.Object> result;

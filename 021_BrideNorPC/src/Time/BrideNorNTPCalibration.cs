@@ -98,7 +98,7 @@ public class BrideNorNTPCalibration : BrideNorTimeCalibration
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Native exceptions are only reported through exc. This call turns one into a managed
 			// throw, so it must follow the invoke directly.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,7 +114,7 @@ public class BrideNorNTPCalibration : BrideNorTimeCalibration
 			void** ptr = stackalloc void*[1];
 			// A null argument is passed as a zero pointer and does not throw here.
 			ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetNetworkTimeSync_b__3_0_Internal_Boolean_IPAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetNetworkTimeSync_b__3_0_Internal_Boolean_IPAddress_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns a boxed bool. The value is read through the unboxed pointer,
 			// so it is only valid once the exception check above has passed.
@@ -167,7 +167,7 @@ public class BrideNorNTPCalibration : BrideNorTimeCalibration
 		void** ptr = stackalloc void*[1];
 		// The managed string is converted to a native string before the call.
 		ptr[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(ntpServer);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -178,7 +178,7 @@ public class BrideNorNTPCalibration : BrideNorTimeCalibration
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScoketTimeout_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScoketTimeout_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -192,7 +192,7 @@ public class BrideNorNTPCalibration : BrideNorTimeCalibration
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(timeCalibration);
 		// Static methods have no receiver, so IntPtr.Zero goes in the instance slot. A zero result
 		// comes back as null rather than as a wrapper.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNetworkTimeSync_Private_Static_Socket_String_BrideNorTimeCalibration_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNetworkTimeSync_Private_Static_Socket_String_BrideNorTimeCalibration_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr obj = ptr2;
 		Il2CppSystem.Net.Sockets.Socket result;
@@ -214,7 +214,7 @@ public class BrideNorNTPCalibration : BrideNorTimeCalibration
 		void** ptr = stackalloc void*[2];
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(sender);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventArgs);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SocketAsyncEventArgs_Completed_Private_Static_Void_Object_SocketAsyncEventArgs_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SocketAsyncEventArgs_Completed_Private_Static_Void_Object_SocketAsyncEventArgs_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -224,7 +224,7 @@ public class BrideNorNTPCalibration : BrideNorTimeCalibration
 		IntPtr exc = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		ptr[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(ntpData);
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseDateTimeWithNTPData_Private_Static_DateTime_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseDateTimeWithNTPData_Private_Static_DateTime_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The DateTime is copied out of the boxed native result by value, so the caller holds no
 		// reference into native memory.

@@ -65,7 +65,7 @@ namespace BrideNor.PC.Utils
             // A static method, so the instance argument is IntPtr.Zero and the argument array is
             // null because the method takes no parameters; any native exception is written into
             // ptr rather than thrown.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeviceID_Public_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeviceID_Public_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             // Must run before the result is used: when ptr is set, this throws in managed code, so
             // a native failure is never read as a string.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -81,7 +81,7 @@ namespace BrideNor.PC.Utils
             IntPtr ptr = default(IntPtr);
             // The native method is private but its pointer is still invoked directly through the
             // runtime, so access checks do not apply here.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomDeviceID_Private_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomDeviceID_Private_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -91,7 +91,7 @@ namespace BrideNor.PC.Utils
         public unsafe static string NetworkType()
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NetworkType_Public_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NetworkType_Public_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -101,7 +101,7 @@ namespace BrideNor.PC.Utils
         public unsafe static string Carrier()
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Carrier_Public_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Carrier_Public_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -111,7 +111,7 @@ namespace BrideNor.PC.Utils
         public unsafe static string OS()
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OS_Public_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OS_Public_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -121,7 +121,7 @@ namespace BrideNor.PC.Utils
         public unsafe static string OSVersion()
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OSVersion_Public_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OSVersion_Public_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -133,7 +133,7 @@ namespace BrideNor.PC.Utils
             // Left at zero so a non-zero value after the call can only come from a native
             // exception.
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenWidth_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenWidth_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             // The native call hands back the int as a boxed object, so it is unboxed and read as a
             // 32-bit value; the pointer is only valid while that boxed object lives, which is why
@@ -146,7 +146,7 @@ namespace BrideNor.PC.Utils
         public unsafe static int ScreenHeight()
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenHeight_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScreenHeight_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -156,7 +156,7 @@ namespace BrideNor.PC.Utils
         public unsafe static string Manufacture()
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Manufacture_Public_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Manufacture_Public_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -166,7 +166,7 @@ namespace BrideNor.PC.Utils
         public unsafe static string DeviceModel()
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeviceModel_Public_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeviceModel_Public_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -176,7 +176,7 @@ namespace BrideNor.PC.Utils
         public unsafe static string MachineLanguage()
         {
             IntPtr ptr = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MachineLanguage_Public_Static_String_0, IntPtr.Zero, (void**)null, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MachineLanguage_Public_Static_String_0, IntPtr.Zero, (void**)null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
@@ -188,7 +188,7 @@ namespace BrideNor.PC.Utils
             IntPtr ptr = default(IntPtr);
             // The instance pointer must not be null here, since the native constructor runs on
             // this object; the call throws on null instead of passing zero.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
             // A failure in the native constructor surfaces here as a managed exception, after the
             // wrapper already exists.
             Il2CppException.RaiseExceptionIfNecessary(ptr);

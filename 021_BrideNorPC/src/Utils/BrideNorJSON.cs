@@ -32,7 +32,7 @@ namespace BrideNor.PC.Utils
             // Static methods are invoked with a zero instance pointer, and the arguments are
             // passed as an array of native pointers; here the single slot holds the converted
             // string.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Deserialize_Public_Static_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)intPtr, out exc);
             // A native exception is only reported through exc, so it must be turned into a managed
             // throw before the return value is trusted.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -59,7 +59,7 @@ namespace BrideNor.PC.Utils
             IntPtr* intPtr = stackalloc IntPtr[1];
             *intPtr = IL2CPP.ManagedStringToIl2Cpp(json);
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeArray_Public_Static_List_1_Object_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeArray_Public_Static_List_1_Object_String_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> result;
             if (intPtr2 == IntPtr.Zero)
@@ -85,7 +85,7 @@ namespace BrideNor.PC.Utils
             // the default is used.
             intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(func);
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Static_String_Object_Func_2_DateTime_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Serialize_Public_Static_String_Object_Func_2_DateTime_String_0, IntPtr.Zero, (void**)intPtr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native string is copied into a managed string; a zero pointer gives null.
             return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -96,7 +96,7 @@ namespace BrideNor.PC.Utils
         public unsafe BrideNorJSON() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BrideNorJSON>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -197,7 +197,7 @@ namespace BrideNor.PC.Utils
                 *intPtr = IL2CPP.ManagedStringToIl2Cpp(jsonString);
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(Parser.NativeMethodInfoPtr__ctor_Private_Void_String_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -216,7 +216,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                     Parser.NativeMethodInfoPtr_Parse_Public_Static_Dictionary_2_String_Object_String_0, IntPtr.Zero,
-                    (void**)intPtr2, ref exc);
+                    (void**)intPtr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> result;
                 if (intPtr3 == IntPtr.Zero)
@@ -244,7 +244,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(
                     Parser.NativeMethodInfoPtr_ParseArray_Public_Static_List_1_Object_String_0, IntPtr.Zero,
-                    (void**)intPtr2, ref exc);
+                    (void**)intPtr2, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> result;
                 if (intPtr3 == IntPtr.Zero)
@@ -269,7 +269,7 @@ namespace BrideNor.PC.Utils
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(Parser.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -286,7 +286,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     Parser.NativeMethodInfoPtr_ParseObject_Private_Dictionary_2_String_Object_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> result;
                 if (intPtr2 == IntPtr.Zero)
@@ -309,7 +309,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     Parser.NativeMethodInfoPtr_ParseArray_Private_List_1_Object_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object> result;
                 if (intPtr2 == IntPtr.Zero)
@@ -332,7 +332,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     Parser.NativeMethodInfoPtr_ParseValue_Private_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (void**)null, ref exc);
+                    (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object result;
                 if (intPtr2 == IntPtr.Zero)
@@ -355,7 +355,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                     Parser.NativeMethodInfoPtr_ParseString_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (void**)null, ref exc);
+                    (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native string is copied out; the reader position stays wherever the native
                 // parse left it.
@@ -371,7 +371,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(
                     Parser.NativeMethodInfoPtr_ParseNumber_Private_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
-                    (void**)null, ref exc);
+                    (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 Il2CppSystem.Object result;
                 if (intPtr2 == IntPtr.Zero)
@@ -393,7 +393,7 @@ namespace BrideNor.PC.Utils
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(Parser.NativeMethodInfoPtr_EatWhitespace_Private_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -408,7 +408,7 @@ namespace BrideNor.PC.Utils
                     IntPtr exc = IntPtr.Zero;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                         Parser.NativeMethodInfoPtr_get_PeekChar_Private_get_Char_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // The native getter returns the char boxed as an object, so the value is read
                     // from the unboxed payload; a null return would make this dereference fault,
@@ -428,7 +428,7 @@ namespace BrideNor.PC.Utils
                     IntPtr exc = IntPtr.Zero;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                         Parser.NativeMethodInfoPtr_get_NextChar_Private_get_Char_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(char*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
                 }
@@ -445,7 +445,7 @@ namespace BrideNor.PC.Utils
                     IntPtr exc = IntPtr.Zero;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                         Parser.NativeMethodInfoPtr_get_NextWord_Private_get_String_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return IL2CPP.Il2CppStringToManaged(intPtr);
                 }
@@ -462,7 +462,7 @@ namespace BrideNor.PC.Utils
                     IntPtr exc = IntPtr.Zero;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                         Parser.NativeMethodInfoPtr_get_NextToken_Private_get_TOKEN_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     // Like the char getters, the token comes back boxed and is read from the
                     // unboxed payload; the managed TOKEN enum must keep the same int values as the
@@ -573,7 +573,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(
                     Serializer.NativeMethodInfoPtr__ctor_Private_Void_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -626,7 +626,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                     Serializer.NativeMethodInfoPtr_Serialize_Public_Static_String_Object_Func_2_DateTime_String_0,
-                    IntPtr.Zero, (void**)args, ref exc);
+                    IntPtr.Zero, (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return IL2CPP.Il2CppStringToManaged(intPtr);
             }
@@ -646,7 +646,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(
                     Serializer.NativeMethodInfoPtr_SerializeValue_Private_Void_Object_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -661,7 +661,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(
                     Serializer.NativeMethodInfoPtr_SerializeObject_Private_Void_IDictionary_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -676,7 +676,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(
                     Serializer.NativeMethodInfoPtr_SerializeArray_Private_Void_IList_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -695,7 +695,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(
                     Serializer.NativeMethodInfoPtr_SerializeString_Private_Void_String_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -710,7 +710,7 @@ namespace BrideNor.PC.Utils
                 IntPtr exc = IntPtr.Zero;
                 IL2CPP.il2cpp_runtime_invoke(
                     Serializer.NativeMethodInfoPtr_SerializeOther_Private_Void_Object_0,
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -89,7 +89,7 @@ public class BrideNorUtil : Il2CppSystem.Object
 	public unsafe BrideNorUtil() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BrideNorUtil>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -101,7 +101,7 @@ public class BrideNorUtil : Il2CppSystem.Object
 		// array.
 		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(url);
 		IntPtr exc = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_IsValiadURL_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)&intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_IsValiadURL_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)&intPtr, out exc);
 		// This check must come before the unbox. When an exception was raised, the returned
 		// pointer does not hold a boxed result.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -114,7 +114,7 @@ public class BrideNorUtil : Il2CppSystem.Object
 	{
 		IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(str);
 		IntPtr exc = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_IsEmptyString_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)&intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_IsEmptyString_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)&intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -125,7 +125,7 @@ public class BrideNorUtil : Il2CppSystem.Object
 	{
 		IntPtr exc = default;
 		// The native method takes no parameters, so the argument array is null.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_DeviceInfo_Public_Static_Dictionary_2_String_Object_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_DeviceInfo_Public_Static_Dictionary_2_String_Object_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A native null return stays null instead of being wrapped.
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>>(intPtr);
@@ -137,7 +137,7 @@ public class BrideNorUtil : Il2CppSystem.Object
 	{
 		IntPtr exc = default;
 		// The native method is private, but invoking it through the runtime still reaches it.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_GetDisPresetProperties_Private_Static_List_1_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_GetDisPresetProperties_Private_Static_List_1_String_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == 0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<string>>(intPtr);
 	}
@@ -152,7 +152,7 @@ public class BrideNorUtil : Il2CppSystem.Object
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(originalDic);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(subDic);
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_AddDictionary_Public_Static_Void_Dictionary_2_String_Object_Dictionary_2_String_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_AddDictionary_Public_Static_Void_Dictionary_2_String_Object_Dictionary_2_String_Object_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -161,7 +161,7 @@ public class BrideNorUtil : Il2CppSystem.Object
 	public unsafe static long GetTimeStamp()
 	{
 		IntPtr exc = default;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_GetTimeStamp_Public_Static_Int64_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(BrideNorUtil.NativeMethodInfoPtr_GetTimeStamp_Public_Static_Int64_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The Int64 result is unboxed the same way as the bool results, and only after the
 		// exception check.

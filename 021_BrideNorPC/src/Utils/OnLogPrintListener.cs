@@ -17,7 +17,7 @@ public class OnLogPrintListener : Il2CppObjectBase
 		IntPtr exc = default;
 		// The virtual slot is resolved on the object's runtime class, so a native subclass's
 		// override of OnLogPrint runs instead of the abstract declaration.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OnLogPrintListener.NativeMethodInfoPtr_OnLogPrint_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OnLogPrintListener.NativeMethodInfoPtr_OnLogPrint_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -50,7 +50,7 @@ public class PocoTipWindow : UWindow
         IntPtr exc = IntPtr.Zero;
         // Resolves the override on the object's actual native class, so subclasses get their own
         // WindowInitialize.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WindowInitialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_WindowInitialize_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out exc);
         // Turns any native exception from the call into a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -142,7 +142,7 @@ public class UToolBar : UControl
 			nint exc = default(nint);
 			// Style is virtual, so the concrete override is resolved on the instance before
 			// invoking; calling the base handle directly would skip a subclass override.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UToolBar.NativeMethodInfoPtr_get_Style_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UToolBar.NativeMethodInfoPtr_get_Style_Public_Virtual_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// A native exception is reported through exc rather than thrown, so it must be checked
 			// before the return value is used, or a failed call would be read as a valid result.
 			Il2CppException.RaiseExceptionIfNecessary((nint)exc);
@@ -158,7 +158,7 @@ public class UToolBar : UControl
 			// the one string argument and needs no cleanup.
 			nint* args = stackalloc nint[1] { (nint)intPtr };
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UToolBar.NativeMethodInfoPtr_set_Style_Protected_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UToolBar.NativeMethodInfoPtr_set_Style_Protected_Virtual_set_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((nint)exc);
 		}
 	}
@@ -170,7 +170,7 @@ public class UToolBar : UControl
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_get_Options_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_get_Options_Public_get_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((nint)exc);
 			nint ptr = (nint)val;
 			// A zero pointer means the native array is null; the object pool returns one managed
@@ -185,7 +185,7 @@ public class UToolBar : UControl
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			nint* args = stackalloc nint[1] { (nint)intPtr };
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_set_Options_Protected_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_set_Options_Protected_set_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((nint)exc);
 		}
 	}
@@ -198,7 +198,7 @@ public class UToolBar : UControl
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_get_Selected_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_get_Selected_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((nint)exc);
 			// Value-type results come back boxed, so the int is read from the unboxed payload; the
 			// pointer must not be null.
@@ -214,7 +214,7 @@ public class UToolBar : UControl
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UToolBar.NativeMethodInfoPtr_get_Rate_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UToolBar.NativeMethodInfoPtr_get_Rate_Public_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary((nint)exc);
 			// Rate is read the same way as Selected, but through virtual dispatch because it
 			// overrides the base.
@@ -366,7 +366,7 @@ public class UToolBar : UControl
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_InitOption_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_InitOption_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary((nint)exc);
 	}
 
@@ -378,7 +378,7 @@ public class UToolBar : UControl
 		nint exc = default(nint);
 		// RefreshTGs calls a private native method directly without virtual dispatch; exceptions
 		// it raises are rethrown on the managed side.
-		IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_RefreshTGs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UToolBar.NativeMethodInfoPtr_RefreshTGs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary((nint)exc);
 	}
 
@@ -389,7 +389,7 @@ public class UToolBar : UControl
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		// View resolves through the virtual table so a subclass override runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UToolBar.NativeMethodInfoPtr_View_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), UToolBar.NativeMethodInfoPtr_View_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary((nint)exc);
 	}
 

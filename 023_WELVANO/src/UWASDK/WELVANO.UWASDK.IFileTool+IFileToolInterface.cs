@@ -78,7 +78,7 @@ public class IFileTool : Il2CppObjectBase
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
         // The method is resolved against the runtime object's own class, so an override in a
         // derived native type is the one that runs.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_DirExists_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_DirExists_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         // Must come before the unbox: after a native throw the return pointer is not a boxed bool
         // and reading it would be invalid.
         Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -95,7 +95,7 @@ public class IFileTool : Il2CppObjectBase
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
         // The returned pointer is ignored because the native method returns void.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_DirCreate_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_DirCreate_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -106,7 +106,7 @@ public class IFileTool : Il2CppObjectBase
         IntPtr zero = IntPtr.Zero;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_DirDelete_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_DirDelete_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -117,7 +117,7 @@ public class IFileTool : Il2CppObjectBase
         IntPtr zero = IntPtr.Zero;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_DirGet_Public_Abstract_Virtual_New_Il2CppStringArray_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_DirGet_Public_Abstract_Virtual_New_Il2CppStringArray_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr intPtr3 = intPtr2;
         Il2CppStringArray obj;
@@ -146,7 +146,7 @@ public class IFileTool : Il2CppObjectBase
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
         // Success does not guarantee a stream; the native side may still return null, handled
         // below.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_CreateText_Public_Abstract_Virtual_New_IFStream_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_CreateText_Public_Abstract_Virtual_New_IFStream_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr intPtr3 = intPtr2;
         IFStream obj;
@@ -170,7 +170,7 @@ public class IFileTool : Il2CppObjectBase
         IntPtr zero = IntPtr.Zero;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_Exists_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_Exists_Public_Abstract_Virtual_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // Same unboxing rule as DirExists: the exception check above must run first.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -183,7 +183,7 @@ public class IFileTool : Il2CppObjectBase
         IntPtr zero = IntPtr.Zero;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_Delete_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_Delete_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -198,7 +198,7 @@ public class IFileTool : Il2CppObjectBase
         // Content is converted separately from path; each slot must hold a native string, not a
         // managed reference.
         intPtr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(content);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_AppendAllText_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_AppendAllText_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -212,7 +212,7 @@ public class IFileTool : Il2CppObjectBase
         // Same two-slot layout as AppendAllText; swapping the slots would write the path as the
         // file text.
         intPtr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(content);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_WriteAllText_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_WriteAllText_Public_Abstract_Virtual_New_Void_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -223,7 +223,7 @@ public class IFileTool : Il2CppObjectBase
         IntPtr zero = IntPtr.Zero;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_ReadAllText_Public_Abstract_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_ReadAllText_Public_Abstract_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         // The native string is converted into a new managed string, so the result does not keep
         // the native one alive.
@@ -240,7 +240,7 @@ public class IFileTool : Il2CppObjectBase
         // The byte array is already a native-backed object, so its pointer is passed directly
         // instead of being converted.
         intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(content);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_WriteAllBytes_Public_Abstract_Virtual_New_Void_String_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_WriteAllBytes_Public_Abstract_Virtual_New_Void_String_Il2CppStructArray_1_Byte_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -251,7 +251,7 @@ public class IFileTool : Il2CppObjectBase
         IntPtr zero = IntPtr.Zero;
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(path);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_ReadAllBytes_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), WELVANO.UWASDK.IFileTool.NativeMethodInfoPtr_ReadAllBytes_Public_Abstract_Virtual_New_Il2CppStructArray_1_Byte_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr intPtr3 = intPtr2;
         Il2CppStructArray<byte> obj;

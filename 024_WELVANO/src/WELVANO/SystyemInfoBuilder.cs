@@ -52,7 +52,7 @@ namespace WELVANO
         	ptr2[(nint)0] = ((void*)IL2CPP.ManagedStringToIl2Cpp(filePath));
         	// The managed path is converted to a native string and passed as the only argument;
         	// the native constructor, not this wrapper, stores it in _filePath.
-        	IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+        	IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
         	// A native exception is reported through ptr rather than thrown, so it must be checked
         	// here or a failed constructor would return a half-built object silently.
         	Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -66,7 +66,7 @@ namespace WELVANO
         	IntPtr ptr = default(IntPtr);
         	// The native method takes no arguments, so a null argument array is passed.
         	void** intPtr = null;
-        	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSystemInfoFile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSystemInfoFile_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         	Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -77,7 +77,7 @@ namespace WELVANO
         	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         	IntPtr ptr = default(IntPtr);
         	void** intPtr = null;
-        	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSystemInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSystemInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         	Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -88,7 +88,7 @@ namespace WELVANO
         	IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         	IntPtr ptr = default(IntPtr);
         	void** intPtr = null;
-        	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteIntoFile_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+        	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteIntoFile_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
         	Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -182,7 +182,7 @@ namespace WELVANO
             {
             	IntPtr ptr = default(IntPtr);
             	void** intPtr = null;
-            	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             	Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
@@ -332,7 +332,7 @@ namespace WELVANO
             	// below.
             	IntPtr ptr = default(IntPtr);
             	void** intPtr = null;
-            	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            	IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
             	Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 

@@ -46,7 +46,7 @@ public class Bullet13JumpEntity : BulletJumpEntity
         IntPtr intPtr = default(IntPtr);
         // The method is looked up on the object's runtime class, so a native subclass override
         // runs instead of this class's own body.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)(object)this).Pointer, Bullet13JumpEntity.NativeMethodInfoPtr_Awake_Public_Virtual_Void_Object_0), (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)(object)this).Pointer, Bullet13JumpEntity.NativeMethodInfoPtr_Awake_Public_Virtual_Void_Object_0), (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -56,7 +56,7 @@ public class Bullet13JumpEntity : BulletJumpEntity
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)(object)this).Pointer, Bullet13JumpEntity.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)(object)this).Pointer, Bullet13JumpEntity.NativeMethodInfoPtr_Init_Public_Virtual_Void_0), (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -66,7 +66,7 @@ public class Bullet13JumpEntity : BulletJumpEntity
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet13JumpEntity>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(Bullet13JumpEntity.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(Bullet13JumpEntity.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

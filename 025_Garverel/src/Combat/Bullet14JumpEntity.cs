@@ -38,7 +38,7 @@ public class Bullet14JumpEntity : BulletEntity
         *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)initData);
         IntPtr intPtr = default(IntPtr);
         // Virtual dispatch sends the call to the most-derived native override.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)(object)this).Pointer, Bullet14JumpEntity.NativeMethodInfoPtr_Awake_Public_Virtual_Void_Object_0), (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)args, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)(object)this).Pointer, Bullet14JumpEntity.NativeMethodInfoPtr_Awake_Public_Virtual_Void_Object_0), (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -48,7 +48,7 @@ public class Bullet14JumpEntity : BulletEntity
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)(object)this).Pointer, Bullet14JumpEntity.NativeMethodInfoPtr_SkillUpdate_Public_Virtual_Void_0), (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)(object)this).Pointer, Bullet14JumpEntity.NativeMethodInfoPtr_SkillUpdate_Public_Virtual_Void_0), (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -58,7 +58,7 @@ public class Bullet14JumpEntity : BulletEntity
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Bullet14JumpEntity>.NativeClassPtr))
     {
         IntPtr intPtr = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(Bullet14JumpEntity.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(Bullet14JumpEntity.NativeMethodInfoPtr__ctor_Public_Void_0, (IntPtr)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

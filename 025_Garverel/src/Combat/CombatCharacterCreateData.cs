@@ -76,7 +76,7 @@ public class CombatCharacterCreateData : Il2CppSystem.Object
 		IntPtr exception = IntPtr.Zero;
 		// The chained constructor has already allocated the object. This call only runs the
 		// constructor body on that memory.
-		IL2CPP.il2cpp_runtime_invoke(CombatCharacterCreateData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(CombatCharacterCreateData.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// A native exception comes back through this out value rather than unwinding. It is
 		// rethrown here, so a failed construction surfaces as a managed exception instead of a
 		// half-built object.

@@ -147,7 +147,7 @@ public class EndDurationStatusEvent : Il2CppSystem.Object
 		IntPtr exc = (IntPtr)0;
 		// Clear has no parameters, so the argument array is null. Any native exception is written
 		// into exc rather than thrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// This must follow the invoke. It turns a nonzero exc into a managed exception, and
 		// skipping it would let a native failure pass unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -161,7 +161,7 @@ public class EndDurationStatusEvent : Il2CppSystem.Object
 		// il2cpp_object_new only allocates. The native constructor still has to run so that the
 		// object's own field initialization happens.
 		IntPtr exc = (IntPtr)0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

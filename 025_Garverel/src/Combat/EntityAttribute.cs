@@ -1282,7 +1282,7 @@ public unsafe class EntityAttribute : Il2CppSystem.Object
 		nint exc = default(nint);
 		// Runs the native parameterless constructor on the freshly allocated object. No arguments
 		// are passed, so the argument array is null.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Turns a native exception raised during construction into a managed throw. If it throws,
 		// the caller gets no instance back, even though the native memory has already been
 		// allocated.

@@ -83,7 +83,7 @@ public class FightTarget : Il2CppSystem.Object
             IntPtr intPtr = default(IntPtr);
             // A native exception is not thrown here. It comes back in intPtr and is rethrown on
             // the next line, so that check must stay right after the invoke.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(FightTarget.NativeMethodInfoPtr_get_NextWavePercent_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(FightTarget.NativeMethodInfoPtr_get_NextWavePercent_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns value types boxed, so the result is unboxed and read as the
             // declared type. Reading it with the wrong width corrupts the value.
@@ -98,7 +98,7 @@ public class FightTarget : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(FightTarget.NativeMethodInfoPtr_get_TotleFight_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(FightTarget.NativeMethodInfoPtr_get_TotleFight_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -116,7 +116,7 @@ public class FightTarget : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
             IntPtr intPtr = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(FightTarget.NativeMethodInfoPtr_get_CurFight_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(FightTarget.NativeMethodInfoPtr_get_CurFight_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // This is read as a long because the native getter returns Int64.
             return *(long*)IL2CPP.il2cpp_object_unbox(result);

@@ -27,7 +27,7 @@ public abstract class IdFactory : Il2CppSystem.Object
 		get
 		{
 			IntPtr ex = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BaseRevertTicks_Public_Static_get_Int32_0, IntPtr.Zero, null, ref ex);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BaseRevertTicks_Public_Static_get_Int32_0, IntPtr.Zero, null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 			// The runtime returns a boxed int; unboxing gives a pointer to its payload, which is
 			// read as four bytes.
@@ -45,7 +45,7 @@ public abstract class IdFactory : Il2CppSystem.Object
 	{
 		IntPtr ex = default(IntPtr);
 		// A static method is invoked with a null instance pointer and no arguments.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewInstanceId_Public_Static_Int32_0, IntPtr.Zero, null, ref ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewInstanceId_Public_Static_Int32_0, IntPtr.Zero, null, out ex);
 		// Rethrows any native exception as a managed one before the result is unboxed, so a failed
 		// call never yields a garbage id.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -61,7 +61,7 @@ public abstract class IdFactory : Il2CppSystem.Object
 	public unsafe static void Reset()
 	{
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -19,7 +19,7 @@ public class InputHelper : Il2CppSystem.Object
 	public unsafe static bool IsMouseInScreenBounds()
 	{
 		IntPtr ex = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMouseInScreenBounds_Public_Static_Boolean_0, IntPtr.Zero, null, ref ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMouseInScreenBounds_Public_Static_Boolean_0, IntPtr.Zero, null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// The boxed native bool is read as one byte through the unbox pointer.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -35,7 +35,7 @@ public class InputHelper : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputHelper>.NativeClassPtr))
 	{
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -47,7 +47,7 @@ public class MotionAction : ActionExecution<MotionActionAbility>
 			void* intPtr2 = default(void*);
 			// No arguments are passed, so a null argument array is enough; any native exception is
 			// written into intPtr and rethrown by the next line.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MotionType_Public_get_EnumMotionId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MotionType_Public_get_EnumMotionId_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native getter returns a boxed enum, so the result is unboxed and read as
 			// EnumMotionId.
@@ -63,7 +63,7 @@ public class MotionAction : ActionExecution<MotionActionAbility>
 		void* intPtr2 = default(void*);
 		// Calls the native private step; it bypasses any C# access check because it goes through
 		// the runtime invoke.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreProcess_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PreProcess_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -74,7 +74,7 @@ public class MotionAction : ActionExecution<MotionActionAbility>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void* intPtr2 = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMotion_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMotion_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -87,7 +87,7 @@ public class MotionAction : ActionExecution<MotionActionAbility>
 		void* intPtr2 = default(void*);
 		// Runs the native Play with whatever speed, fade, force, release and priority values were
 		// set on the fields beforehand, so set those first.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Play_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -98,7 +98,7 @@ public class MotionAction : ActionExecution<MotionActionAbility>
 	{
 		IntPtr intPtr = default(IntPtr);
 		void* intPtr2 = default(void*);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

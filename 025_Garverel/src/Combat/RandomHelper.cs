@@ -44,7 +44,7 @@ public class RandomHelper : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass6_0>.NativeClassPtr))
 		{
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -98,7 +98,7 @@ public class RandomHelper : Il2CppSystem.Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass8_0>.NativeClassPtr))
 		{
 			IntPtr ex = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
 
@@ -169,7 +169,7 @@ public class RandomHelper : Il2CppSystem.Object
 		// Throws if the wrapper has no native object before any invoke is tried.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomSeed_Public_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomSeed_Public_UInt32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(uint*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -185,7 +185,7 @@ public class RandomHelper : Il2CppSystem.Object
 		IntPtr ex = default(IntPtr);
 		// Static call, so the instance pointer is zero; the seed of any RandomHelper instance is
 		// not passed in.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Random_Public_Static_Int32_Il2CppStructArray_1_Int32_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Random_Public_Static_Int32_Il2CppStructArray_1_Int32_0, IntPtr.Zero, (void**)ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -197,7 +197,7 @@ public class RandomHelper : Il2CppSystem.Object
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(weights);
 		IntPtr ex = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Random_Public_Static_Int32_Il2CppStructArray_1_Single_0, IntPtr.Zero, (void**)ptr, ref ex);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Random_Public_Static_Int32_Il2CppStructArray_1_Single_0, IntPtr.Zero, (void**)ptr, out ex);
 		// Checked before unboxing, so a native failure surfaces as a managed exception rather than
 		// a bad index.
 		Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -210,7 +210,7 @@ public class RandomHelper : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RandomHelper>.NativeClassPtr))
 	{
 		IntPtr ex = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

@@ -230,7 +230,7 @@ public class StateShowEvent : Il2CppSystem.Object
 		IntPtr exc = (IntPtr)0;
 		// No arguments are passed. A native exception comes back through exc rather than being
 		// thrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Must run right after the invoke, or a failure inside the native Clear would be silently
 		// ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -244,7 +244,7 @@ public class StateShowEvent : Il2CppSystem.Object
 		// The object was only allocated above, and invoking the native constructor here gives it
 		// its initial field values.
 		IntPtr exc = (IntPtr)0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -845,7 +845,7 @@ public class StatusConfigObject : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StatusConfigObject>.NativeClassPtr))
 	{
 		nint value = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref value);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out value);
 		// A native exception thrown by the constructor is raised here as a managed exception,
 		// after the native object has already been allocated.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
@@ -869,7 +869,7 @@ public class StatusConfigObject : Il2CppSystem.Object
 		// The runtime writes a native exception pointer here; zero means the call finished
 		// normally.
 		nint exception = default(nint);
-		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		// This check must come before the result is used, because after a failed call the result
 		// pointer is not meaningful.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);

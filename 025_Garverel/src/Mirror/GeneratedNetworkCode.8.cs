@@ -23,7 +23,7 @@ namespace Mirror
 			// IntPtr.Zero is passed as the instance because the target is static. The native
 			// routine writes its bytes into the writer's buffer, so whatever reads them must
 			// consume the same layout in the same order.
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_ParticleEvent_Public_Static_Void_NetworkWriter_ParticleEvent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_ParticleEvent_Public_Static_Void_NetworkWriter_ParticleEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This converts a native exception into a managed throw. Without it, a failed write
 			// would go unnoticed and the stream could be left part-written.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -40,7 +40,7 @@ namespace Mirror
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
 			// The native routine advances the reader past the bytes it consumes, so calls must be
 			// made in the same order the writer produced the data.
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_ParticleEvent_Public_Static_ParticleEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_ParticleEvent_Public_Static_ParticleEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
 			// A zero pointer from the native side means no object was read, and it maps to null.
@@ -57,7 +57,7 @@ namespace Mirror
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_PointParticleEvent_Public_Static_Void_NetworkWriter_PointParticleEvent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_PointParticleEvent_Public_Static_Void_NetworkWriter_PointParticleEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This rethrows a native failure from the PointParticleEvent writer on the managed
 			// side.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -70,7 +70,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_PointParticleEvent_Public_Static_PointParticleEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_PointParticleEvent_Public_Static_PointParticleEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception check comes before the result is used, so a failed read throws instead
 			// of returning null.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -88,7 +88,7 @@ namespace Mirror
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_BossHpBarEvent_Public_Static_Void_NetworkWriter_BossHpBarEvent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_BossHpBarEvent_Public_Static_Void_NetworkWriter_BossHpBarEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This rethrows a native failure from the BossHpBarEvent writer.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -100,7 +100,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_BossHpBarEvent_Public_Static_BossHpBarEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_BossHpBarEvent_Public_Static_BossHpBarEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception check runs before the result pointer is inspected.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
@@ -117,7 +117,7 @@ namespace Mirror
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_FuryBarEvent_Public_Static_Void_NetworkWriter_FuryBarEvent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_FuryBarEvent_Public_Static_Void_NetworkWriter_FuryBarEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This rethrows a native failure from the FuryBarEvent writer.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -129,7 +129,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_FuryBarEvent_Public_Static_FuryBarEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_FuryBarEvent_Public_Static_FuryBarEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception check runs before the result pointer is inspected.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
@@ -145,7 +145,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_ControlUIEffectType_Public_Static_ControlUIEffectType_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_ControlUIEffectType_Public_Static_ControlUIEffectType_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The boxed result is only read after RaiseExceptionIfNecessary has returned, so a
 			// native exception surfaces as a managed throw before this pointer is unboxed.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -169,7 +169,7 @@ namespace Mirror
 			// The float list is written entirely by native code, so the element encoding is
 			// whatever the native writer produces. _Read_FloatList must read that same encoding
 			// back.
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GeneratedNetworkCode.NativeMethodInfoPtr__Write_FloatList_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GeneratedNetworkCode.NativeMethodInfoPtr__Write_FloatList_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -180,7 +180,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GeneratedNetworkCode.NativeMethodInfoPtr__Read_FloatList_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(GeneratedNetworkCode.NativeMethodInfoPtr__Read_FloatList_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception check runs before the list pointer is inspected.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
@@ -197,7 +197,7 @@ namespace Mirror
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_EmberEvent_Public_Static_Void_NetworkWriter_EmberEvent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_EmberEvent_Public_Static_Void_NetworkWriter_EmberEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This rethrows a native failure from the EmberEvent writer.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -209,7 +209,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_EmberEvent_Public_Static_EmberEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_EmberEvent_Public_Static_EmberEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception check runs before the result pointer is inspected.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
@@ -226,7 +226,7 @@ namespace Mirror
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_GrowthEvent_Public_Static_Void_NetworkWriter_GrowthEvent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_GrowthEvent_Public_Static_Void_NetworkWriter_GrowthEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This rethrows a native failure from the GrowthEvent writer.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -238,7 +238,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_GrowthEvent_Public_Static_GrowthEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_GrowthEvent_Public_Static_GrowthEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception check runs before the result pointer is inspected.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
@@ -255,7 +255,7 @@ namespace Mirror
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_ShieldEvent_Public_Static_Void_NetworkWriter_ShieldEvent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_ShieldEvent_Public_Static_Void_NetworkWriter_ShieldEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This rethrows a native failure from the ShieldEvent writer.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -267,7 +267,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_ShieldEvent_Public_Static_ShieldEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_Combat_ShieldEvent_Public_Static_ShieldEvent_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception check runs before the result pointer is inspected.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr3 = intPtr2;
@@ -288,7 +288,7 @@ namespace Mirror
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_RoleWeapon_Public_Static_Void_NetworkWriter_RoleWeapon_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_RoleWeapon_Public_Static_Void_NetworkWriter_RoleWeapon_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// This rethrows a native failure from the RoleWeapon writer.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -300,7 +300,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_RoleWeapon_Public_Static_RoleWeapon_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_RoleWeapon_Public_Static_RoleWeapon_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// The exception is raised before the returned pointer is examined, so a failed read
 			// never yields a partially read wrapper.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -317,7 +317,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_GlobalStatisticType_Public_Static_GlobalStatisticType_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_GlobalStatisticType_Public_Static_GlobalStatisticType_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Like the other enum readers, the value is copied out of the native box here, so the
 			// caller gets a plain managed enum with no native reference behind it.
@@ -331,7 +331,7 @@ namespace Mirror
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(reader);
-			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_GameStatisticType_Public_Static_GameStatisticType_NetworkReader_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Read_Garverel_GameStatisticType_Public_Static_GameStatisticType_NetworkReader_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The unboxed value is copied on return, and the exception check above has already run
 			// before this pointer is used.
@@ -346,7 +346,7 @@ namespace Mirror
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(writer);
 			ptr[1] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_ShakeEvent_Public_Static_Void_NetworkWriter_ShakeEvent_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+			IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Write_Garverel_Combat_ShakeEvent_Public_Static_Void_NetworkWriter_ShakeEvent_0, IntPtr.Zero, (void**)ptr, out intPtr);
 			// Any native failure while writing the shake event is rethrown here as a managed
 			// exception.
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -39,7 +39,7 @@ public class CSPacketBase : PacketBase
             IntPtr ex = IntPtr.Zero;
             // Resolving through the object's vtable makes a native subclass's override answer, not
             // this class's entry.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PacketType_Public_Virtual_get_PacketType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_PacketType_Public_Virtual_get_PacketType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The native call returns a boxed enum, so the value is read from the unboxed payload.
             return *(PacketType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -53,7 +53,7 @@ public class CSPacketBase : PacketBase
     {
         IntPtr* ptr = null;
         IntPtr ex = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

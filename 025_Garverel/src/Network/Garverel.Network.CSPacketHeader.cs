@@ -35,7 +35,7 @@ public sealed class CSPacketHeader : PacketHeaderBase
             IntPtr ex = IntPtr.Zero;
             // Calls the method pointer directly, with no vtable lookup, which holds because the
             // class is sealed and nothing can override it.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PacketType_Public_Virtual_get_PacketType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PacketType_Public_Virtual_get_PacketType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The result comes back boxed, so the enum is read from the unboxed value.
             return *(PacketType*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -49,7 +49,7 @@ public sealed class CSPacketHeader : PacketHeaderBase
     {
         IntPtr* ptr = null;
         IntPtr ex = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -39,7 +39,7 @@ public class PacketHandlerBase : Il2CppSystem.Object
             IntPtr* ptr = null;
             IntPtr ex = IntPtr.Zero;
             // Virtual lookup returns the concrete handler's id; the boxed int is unboxed below.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Id_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -57,7 +57,7 @@ public class PacketHandlerBase : Il2CppSystem.Object
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(packet);
         // Dispatches to the concrete handler's override; null arguments pass as zero pointers, and
         // only this handler itself must be non-null.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Handle_Public_Abstract_Virtual_New_Void_Object_Packet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Handle_Public_Abstract_Virtual_New_Void_Object_Packet_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -68,7 +68,7 @@ public class PacketHandlerBase : Il2CppSystem.Object
     {
         IntPtr* ptr = null;
         IntPtr ex = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

@@ -33,7 +33,7 @@ public class BsonDocumentReaderSettings : BsonReaderSettings
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Defaults_Public_Static_get_BsonDocumentReaderSettings_0, IntPtr.Zero, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Defaults_Public_Static_get_BsonDocumentReaderSettings_0, IntPtr.Zero, null, out intPtr);
 			// Native exceptions come back through intPtr rather than being thrown, so this
 			// rethrows them before the result is used.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -51,7 +51,7 @@ public class BsonDocumentReaderSettings : BsonReaderSettings
 			IntPtr* args = stackalloc IntPtr[1];
 			*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr intPtr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Defaults_Public_Static_set_Void_BsonDocumentReaderSettings_0, IntPtr.Zero, (void**)args, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Defaults_Public_Static_set_Void_BsonDocumentReaderSettings_0, IntPtr.Zero, (void**)args, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -81,7 +81,7 @@ public class BsonDocumentReaderSettings : BsonReaderSettings
 		IntPtr intPtr = default(IntPtr);
 		// The native object is allocated by the chained constructor, then the native parameterless
 		// constructor runs on it.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -92,7 +92,7 @@ public class BsonDocumentReaderSettings : BsonReaderSettings
 		// Throws early when this wrapper has no native object, before any native call.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_BsonDocumentReaderSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clone_Public_BsonDocumentReaderSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		IntPtr intPtr = num;
 		return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BsonDocumentReaderSettings>(intPtr);
@@ -106,7 +106,7 @@ public class BsonDocumentReaderSettings : BsonReaderSettings
 		IntPtr ptr = default(IntPtr);
 		// Resolves the override for this object's runtime class first, so a native subclass's
 		// CloneImplementation runs instead of this class's own.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloneImplementation_Protected_Virtual_BsonReaderSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CloneImplementation_Protected_Virtual_BsonReaderSettings_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		IntPtr intPtr = num;
 		return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BsonReaderSettings>(intPtr);

@@ -38,7 +38,7 @@ namespace MongoDB.Bson.IO
 				// Dispatches through the object's own virtual slot, so an override in a native
 				// subclass runs rather than this class's method; the null argument array matches a
 				// getter with no parameters.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoubleJsonToken.NativeMethodInfoPtr_get_DoubleValue_Public_Virtual_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoubleJsonToken.NativeMethodInfoPtr_get_DoubleValue_Public_Virtual_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				// Native exceptions land in the out pointer instead of unwinding, so this must run
 				// before the result is unboxed, or a failed call would be read as a value.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -58,7 +58,7 @@ namespace MongoDB.Bson.IO
 				void* ptr = null;
 				// Whatever narrowing or rounding turns the stored double into an int happens on
 				// the native side; this wrapper only copies back the result.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoubleJsonToken.NativeMethodInfoPtr_get_Int32Value_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoubleJsonToken.NativeMethodInfoPtr_get_Int32Value_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
@@ -72,7 +72,7 @@ namespace MongoDB.Bson.IO
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoubleJsonToken.NativeMethodInfoPtr_get_Int64Value_Public_Virtual_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoubleJsonToken.NativeMethodInfoPtr_get_Int64Value_Public_Virtual_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(long*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
@@ -87,7 +87,7 @@ namespace MongoDB.Bson.IO
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoubleJsonToken.NativeMethodInfoPtr_get_IsNumber_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DoubleJsonToken.NativeMethodInfoPtr_get_IsNumber_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}

@@ -37,7 +37,7 @@ namespace MongoDB.Bson.IO
 				void* ptr = null;
 				// A double carries 53 bits of mantissa, so the native conversion can round large
 				// longs: 9007199254740993 comes back as 9007199254740992.0.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int64JsonToken.NativeMethodInfoPtr_get_DoubleValue_Public_Virtual_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int64JsonToken.NativeMethodInfoPtr_get_DoubleValue_Public_Virtual_get_Double_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				// Turns a native exception reported through the out pointer into a managed one
 				// before the result is read.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -56,7 +56,7 @@ namespace MongoDB.Bson.IO
 				void* ptr = null;
 				// The native getter decides how a long outside the int range is handled; only the
 				// returned int is copied here.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int64JsonToken.NativeMethodInfoPtr_get_Int32Value_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int64JsonToken.NativeMethodInfoPtr_get_Int32Value_Public_Virtual_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				// Has to run before the unbox, because on failure there is no boxed int to read.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -72,7 +72,7 @@ namespace MongoDB.Bson.IO
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int64JsonToken.NativeMethodInfoPtr_get_Int64Value_Public_Virtual_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int64JsonToken.NativeMethodInfoPtr_get_Int64Value_Public_Virtual_get_Int64_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(long*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}
@@ -87,7 +87,7 @@ namespace MongoDB.Bson.IO
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void* ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int64JsonToken.NativeMethodInfoPtr_get_IsNumber_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int64JsonToken.NativeMethodInfoPtr_get_IsNumber_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 			}

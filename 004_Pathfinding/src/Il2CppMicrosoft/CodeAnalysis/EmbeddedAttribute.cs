@@ -36,7 +36,7 @@ namespace Il2CppMicrosoft.CodeAnalysis
 			// Allocation happens in the chained constructor first, then the native constructor
 			// runs on that object; a native exception surfaces through num and is rethrown below.
 			IL2CPP.il2cpp_runtime_invoke(EmbeddedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref num);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

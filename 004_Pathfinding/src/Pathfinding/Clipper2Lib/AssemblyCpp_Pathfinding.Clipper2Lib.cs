@@ -24,7 +24,7 @@ public abstract class Clipper : Il2CppSystem.Object
             IntPtr* intPtr2 = null;
             // Static getter with no arguments, so a null argument array and a zero instance
             // pointer are passed.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidRect64_Public_Static_get_Rect64_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvalidRect64_Public_Static_get_Rect64_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
             // Any exception thrown on the native side comes back through intPtr and is rethrown
             // here before the boxed result is read.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -81,7 +81,7 @@ public abstract class Clipper : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(path);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Area_Public_Static_Double_List_1_Point64_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Area_Public_Static_Double_List_1_Point64_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The double result comes back boxed and is unboxed by reading its payload.
         return *(double*)(void*)IL2CPP.il2cpp_object_unbox(value);
@@ -94,7 +94,7 @@ public abstract class Clipper : Il2CppSystem.Object
         IntPtr intPtr = default(IntPtr);
         IntPtr* intPtr2 = stackalloc IntPtr[1];
         *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(poly);
-        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPositive_Public_Static_Boolean_List_1_Point64_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsPositive_Public_Static_Boolean_List_1_Point64_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The boolean comes back boxed and is read from its payload.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);

@@ -30,7 +30,7 @@ public class Clipper64 : ClipperBase
     {
         IntPtr __exceptionPtr = default;
         void** __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref __exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out __exceptionPtr);
         // Turns a native exception into a managed throw, so a failed constructor never returns
         // silently.
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);

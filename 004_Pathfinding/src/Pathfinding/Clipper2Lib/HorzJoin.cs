@@ -41,7 +41,7 @@ namespace Pathfinding.Clipper2Lib
                 IL2CPP.Il2CppObjectBaseToPtr(ltor),
                 IL2CPP.Il2CppObjectBaseToPtr(rtol)
             };
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_OutPt_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_OutPt_OutPt_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
             // Rethrows any native exception from the constructor as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

@@ -48,7 +48,7 @@ public unsafe sealed class SpanCompat<T> : Il2CppSystem.ValueType where T : unma
             void** __args = null;
             // The instance is a boxed value type, so it is unboxed to pass a pointer to the struct
             // data as the receiver. The boxed int result is unboxed the same way.
-            nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, ref __exceptionPtr);
+            nint __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), __args, out __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
             return *(int*)IL2CPP.il2cpp_object_unbox(__result);
         }

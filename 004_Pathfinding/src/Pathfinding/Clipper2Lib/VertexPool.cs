@@ -68,7 +68,7 @@ public sealed class VertexPool : Il2CppSystem.ValueType
         var __args = stackalloc nint[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(v);
         // Receiver is unboxed because the native method runs on the struct data.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pool_Public_Void_Vertex_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exceptionPtr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pool_Public_Void_Vertex_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
         Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
     }
 

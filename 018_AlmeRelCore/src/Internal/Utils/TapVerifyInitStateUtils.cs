@@ -44,7 +44,7 @@ public class TapVerifyInitStateUtils : Il2CppSystem.Object
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(error);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(errorMsg);
 		// Static method, so the instance argument is IntPtr.Zero and the result is ignored.
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowVerifyErrorMsg_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowVerifyErrorMsg_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		// A native exception comes back through exc and is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -57,7 +57,7 @@ public class TapVerifyInitStateUtils : Il2CppSystem.Object
 		// The native object is allocated by the chained constructor first; this runs the native
 		// constructor on it.
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

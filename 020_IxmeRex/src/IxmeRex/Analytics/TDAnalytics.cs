@@ -115,7 +115,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(distinctId);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_SetDistinctId_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_SetDistinctId_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			// A native exception is reported through the out pointer rather than thrown. This line
 			// turns it into a managed exception, so it must come straight after the invoke and
 			// before the result is used.
@@ -129,7 +129,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetDistinctId_Public_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetDistinctId_Public_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The managed copy is independent of the native string, so callers may keep it after
 			// later native calls.
@@ -143,7 +143,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetAccountId_Public_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetAccountId_Public_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -156,7 +156,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(account);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Login_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Login_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -167,7 +167,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Logout_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Logout_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -179,7 +179,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(eventName);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Track_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Track_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -192,7 +192,7 @@ namespace IxmeRex.Analytics
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(eventName);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[2] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Track_Public_Static_Void_String_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Track_Public_Static_Void_String_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -205,7 +205,7 @@ namespace IxmeRex.Analytics
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(eventName);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(properties);
 			args[2] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_TrackStr_Public_Static_Void_String_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_TrackStr_Public_Static_Void_String_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -217,7 +217,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(eventModel);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Track_Public_Static_Void_TDEventModel_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Track_Public_Static_Void_TDEventModel_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -230,7 +230,7 @@ namespace IxmeRex.Analytics
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(eventName);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[2] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_QuickTrack_Public_Static_Void_String_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_QuickTrack_Public_Static_Void_String_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -241,7 +241,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Flush_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Flush_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -253,7 +253,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_SetSuperProperties_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_SetSuperProperties_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -265,7 +265,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_SetSuperProperties_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_SetSuperProperties_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -277,7 +277,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(property);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UnsetSuperProperty_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UnsetSuperProperty_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -288,7 +288,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetSuperProperties_Public_Static_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetSuperProperties_Public_Static_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> dictionary;
@@ -312,7 +312,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_ClearSuperProperties_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_ClearSuperProperties_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -323,7 +323,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetPresetProperties_Public_Static_TDPresetProperties_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetPresetProperties_Public_Static_TDPresetProperties_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr resultPtr = result;
 			TDPresetProperties presetProperties;
@@ -346,7 +346,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(propertiesHandler);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_SetDynamicSuperProperties_Public_Static_Void_TDDynamicSuperPropertiesHandler_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_SetDynamicSuperProperties_Public_Static_Void_TDDynamicSuperPropertiesHandler_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -358,7 +358,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(eventName);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_TimeEvent_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_TimeEvent_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -370,7 +370,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserSet_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserSet_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -382,7 +382,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserSet_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserSet_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -394,7 +394,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(property);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserUnset_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserUnset_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -406,7 +406,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserUnset_Public_Static_Void_List_1_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserUnset_Public_Static_Void_List_1_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -418,7 +418,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserSetOnce_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserSetOnce_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -430,7 +430,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserSetOnce_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserSetOnce_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -443,7 +443,7 @@ namespace IxmeRex.Analytics
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(property);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			args[2] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAdd_Public_Static_Void_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAdd_Public_Static_Void_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -455,7 +455,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAdd_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAdd_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -467,7 +467,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAddStr_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAddStr_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -479,7 +479,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAppend_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAppend_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -491,7 +491,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAppend_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserAppend_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -503,7 +503,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserUniqAppend_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserUniqAppend_Public_Static_Void_Dictionary_2_String_Object_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -515,7 +515,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(properties);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserUniqAppend_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserUniqAppend_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -526,7 +526,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserDelete_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_UserDelete_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -536,7 +536,7 @@ namespace IxmeRex.Analytics
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetSDKVersion_Public_Static_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetSDKVersion_Public_Static_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -547,7 +547,7 @@ namespace IxmeRex.Analytics
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetDeviceId_Public_Static_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetDeviceId_Public_Static_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -559,7 +559,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_OptOutTracking_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_OptOutTracking_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -570,7 +570,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_OptOutTrackingAndDeleteUser_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_OptOutTrackingAndDeleteUser_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -581,7 +581,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_OptInTracking_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_OptInTracking_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -592,7 +592,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_LightInstance_Public_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_LightInstance_Public_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -604,7 +604,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(ntpServer);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_CalibrateTimeWithNtp_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_CalibrateTimeWithNtp_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -614,7 +614,7 @@ namespace IxmeRex.Analytics
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetLocalRegion_Public_Static_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_GetLocalRegion_Public_Static_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -627,7 +627,7 @@ namespace IxmeRex.Analytics
 			IntPtr* args = stackalloc IntPtr[2];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(appId);
 			args[1] = IL2CPP.ManagedStringToIl2Cpp(serverUrl);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Init_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Init_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -638,7 +638,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(config);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Init_Public_Static_Void_TDConfig_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Init_Public_Static_Void_TDConfig_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -649,7 +649,7 @@ namespace IxmeRex.Analytics
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(configs);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Init_Public_Static_Void_Il2CppReferenceArray_1_TDConfig_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Init_Public_Static_Void_Il2CppReferenceArray_1_TDConfig_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -659,7 +659,7 @@ namespace IxmeRex.Analytics
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_FlushEventCaches_Private_Static_Void_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_FlushEventCaches_Private_Static_Void_0, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -672,7 +672,7 @@ namespace IxmeRex.Analytics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -683,7 +683,7 @@ namespace IxmeRex.Analytics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -694,7 +694,7 @@ namespace IxmeRex.Analytics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr_OnApplicationQuit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -704,7 +704,7 @@ namespace IxmeRex.Analytics
 		{
 			IntPtr exception = default(IntPtr);
 			IntPtr* args = null;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDAnalytics.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

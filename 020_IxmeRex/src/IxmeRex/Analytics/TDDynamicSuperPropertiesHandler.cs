@@ -25,7 +25,7 @@ public class TDDynamicSuperPropertiesHandler : Il2CppObjectBase
         nint exception = default(nint);
         // The call is dispatched through the object's own virtual slot, so a native override runs
         // instead of the abstract declaration.
-        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IxmeRex.Analytics.TDDynamicSuperPropertiesHandler.NativeMethodInfoPtr_GetDynamicSuperProperties_Public_Abstract_Virtual_New_Dictionary_2_String_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), IxmeRex.Analytics.TDDynamicSuperPropertiesHandler.NativeMethodInfoPtr_GetDynamicSuperProperties_Public_Abstract_Virtual_New_Dictionary_2_String_Object_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         nint result = intPtr;
         // A null native result comes back as null; otherwise the pool hands out a managed wrapper

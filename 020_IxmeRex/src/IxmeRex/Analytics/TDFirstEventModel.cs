@@ -31,7 +31,7 @@ public class TDFirstEventModel : TDEventModel
         *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eventName);
         // The chained constructor has already allocated the native object, so this call only runs
         // the native constructor body on it.
-        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IxmeRex.Analytics.TDFirstEventModel.NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IxmeRex.Analytics.TDFirstEventModel.NativeMethodInfoPtr__ctor_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         // A native exception comes back through the out pointer, not as a managed throw, and is
         // rethrown here as a managed exception.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,7 +47,7 @@ public class TDFirstEventModel : TDEventModel
         nint* ptr = stackalloc nint[2];
         *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eventName);
         *(nint*)((nuint)ptr + (nuint)1u * (nuint)unchecked((uint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(firstCheckId);
-        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IxmeRex.Analytics.TDFirstEventModel.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IxmeRex.Analytics.TDFirstEventModel.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -25,7 +25,7 @@ public class TDUpdatableEventModel : TDEventModel
         nint* ptr = stackalloc nint[2];
         *ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eventName);
         *(nint*)((nuint)ptr + (nuint)1u * (nuint)unchecked((uint)sizeof(nint))) = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eventId);
-        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IxmeRex.Analytics.TDUpdatableEventModel.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IxmeRex.Analytics.TDUpdatableEventModel.NativeMethodInfoPtr__ctor_Public_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         // Turns a native exception reported by the invoke into a managed one.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -20,7 +20,7 @@ public class WELVANOEngineInternal : Il2CppSystem.Object
 		{
 			IntPtr exc = default(IntPtr);
 			// Static getter without parameters: no instance, no argument array.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AutoLaunch_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AutoLaunch_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			// Raise before unboxing: if the getter threw, the result is no valid box.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the bool boxed; unboxing points at its payload.

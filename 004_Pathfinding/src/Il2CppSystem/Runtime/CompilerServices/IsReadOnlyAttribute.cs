@@ -36,7 +36,7 @@ namespace Il2CppSystem.Runtime.CompilerServices
 			// The native constructor takes no arguments, so the argument array is null; num
 			// receives any thrown native exception.
 			IL2CPP.il2cpp_runtime_invoke(IsReadOnlyAttribute.NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref num);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

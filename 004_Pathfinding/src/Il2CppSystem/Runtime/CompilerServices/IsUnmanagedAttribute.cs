@@ -34,7 +34,7 @@ namespace Il2CppSystem.Runtime.CompilerServices
 			// Invokes the native constructor on the freshly allocated object; failures come back
 			// through num and are raised as managed exceptions.
 			IL2CPP.il2cpp_runtime_invoke(IsUnmanagedAttribute.NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, ref num);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

@@ -40,7 +40,7 @@ namespace IxmeRex.Analytics.Utils
             IntPtr* args = null;
             // il2cpp_object_new only allocates, so the native constructor runs here. The object is
             // not initialised until this call returns.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDCommonUtils.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exceptionPtr);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(TDCommonUtils.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
             // Rethrows a native exception as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
         }

@@ -24,7 +24,7 @@ public class PkzipClassic : Il2CppSystem.Security.Cryptography.SymmetricAlgorith
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)seed);
 		// Static method, so no instance pointer is passed; the single argument slot holds the seed
 		// pointer, which is zero when seed is null.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateKeys_Public_Static_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateKeys_Public_Static_Il2CppStructArray_1_Byte_Il2CppStructArray_1_Byte_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		// Must run before the return value is read, because on a native exception the returned
 		// pointer cannot be relied on.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -50,7 +50,7 @@ public class PkzipClassic : Il2CppSystem.Security.Cryptography.SymmetricAlgorith
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PkzipClassic>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
