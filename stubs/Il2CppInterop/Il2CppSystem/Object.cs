@@ -22,6 +22,33 @@ namespace Il2CppSystem
 		public virtual int GetHashCode() => base.GetHashCode();
 
 		public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
+
+		private static readonly System.Collections.Generic.Dictionary<IntPtr, object> States = new System.Collections.Generic.Dictionary<IntPtr, object>();
+
+		/// <summary>What the stand-in keeps for the native object (a collection's items, a delegate's target): one per pointer, whichever wrapper asks.</summary>
+		internal object ManagedState
+		{
+			get
+			{
+				lock (States)
+					return States.TryGetValue(Pointer, out object state) ? state : null;
+			}
+			set
+			{
+				lock (States)
+					States[Pointer] = value;
+			}
+		}
+
+		internal TState State<TState>() where TState : class, new()
+		{
+			lock (States)
+			{
+				if (!(States.TryGetValue(Pointer, out object state) && state is TState typed))
+					States[Pointer] = typed = new TState();
+				return typed;
+			}
+		}
 	}
 
 	public class ValueType : Object
@@ -120,6 +147,48 @@ namespace Il2CppSystem.Reflection
 	public class MethodBase : MemberInfo
 	{
 		public MethodBase(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class ConstructorInfo : MethodBase
+	{
+		public ConstructorInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class PropertyInfo : MemberInfo
+	{
+		public PropertyInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class FieldInfo : MemberInfo
+	{
+		public FieldInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class ParameterInfo : Il2CppSystem.Object
+	{
+		public ParameterInfo(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class Assembly : Il2CppSystem.Object
+	{
+		public Assembly(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class AssemblyName : Il2CppSystem.Object
+	{
+		public AssemblyName(IntPtr pointer) : base(pointer)
 		{
 		}
 	}

@@ -148,6 +148,11 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
+		{
+			return GetIl2CppMethodByToken(clazz, (int)token);
+		}
+
 		public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
 		{
 			string key = methodName + "(" + string.Join(",", argTypes) + ")" + returnTypeName;
@@ -367,11 +372,12 @@ namespace Il2CppInterop.Runtime
 			return obj;
 		}
 
-		/// <summary>The game's native method bodies are not here: a call returns no value and raises nothing.</summary>
+		/// <summary>The game's native method bodies are not here: a call returns no value and raises nothing. Only the
+		/// Invoke of a delegate object made from a managed delegate runs, calling that delegate.</summary>
 		public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
 		{
 			exc = IntPtr.Zero;
-			return IntPtr.Zero;
+			return DelegateSupport.TryInvoke(method, obj, param, out IntPtr result) ? result : IntPtr.Zero;
 		}
 
 		public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)

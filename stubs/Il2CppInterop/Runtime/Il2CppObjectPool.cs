@@ -17,6 +17,13 @@ namespace Il2CppInterop.Runtime.Runtime
 					Wrappers[ptr] = wrapper;
 		}
 
+		/// <summary>The first wrapper made for the pointer, whatever its type.</summary>
+		internal static Il2CppObjectBase Primary(IntPtr ptr)
+		{
+			lock (Wrappers)
+				return Wrappers.TryGetValue(ptr, out Il2CppObjectBase known) ? known : null;
+		}
+
 		public static T Get<T>(IntPtr ptr)
 		{
 			if (ptr == IntPtr.Zero)

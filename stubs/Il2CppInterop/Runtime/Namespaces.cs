@@ -10,6 +10,12 @@ namespace Il2CppInterop.Runtime.Injection
 		public static void DerivedConstructorBody(Il2CppObjectBase objectBase)
 		{
 		}
+
+		/// <summary>A new native object of the injected class, for the class's pointer constructor.</summary>
+		public static IntPtr DerivedConstructorPointer<T>()
+		{
+			return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 }
 

@@ -1,0 +1,42 @@
+// Replacement of the proxied corlib non-generic collections (Il2CppSystem.Collections): the enumerator interface that
+// coroutines and iterators are seen through, and the plain collections, each holding what is put into it.
+using System;
+
+namespace Il2CppSystem.Collections
+{
+	public class IEnumerator : Object
+	{
+		public IEnumerator(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		protected IEnumerator()
+		{
+		}
+
+		/// <summary>Steps a managed sequence behind the object; a native iterator's body is not here, so it ends at once.</summary>
+		public bool MoveNext() => ManagedState is System.Collections.IEnumerator items && items.MoveNext();
+
+		public Object Current => ManagedState is System.Collections.IEnumerator items ? items.Current as Object : null;
+
+		public void Reset() => (ManagedState as System.Collections.IEnumerator)?.Reset();
+
+		public void Dispose() => (ManagedState as System.IDisposable)?.Dispose();
+	}
+
+	public class IEnumerable : Object
+	{
+		public IEnumerable(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public IEnumerator GetEnumerator()
+		{
+			if (!(ManagedState is System.Collections.IEnumerable items))
+				return null;
+			var enumerator = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<IEnumerator>.NativeClassPtr));
+			enumerator.ManagedState = items.GetEnumerator();
+			return enumerator;
+		}
+	}
+}
