@@ -21,6 +21,8 @@ namespace Il2CppSystem
 
 		public virtual int GetHashCode() => base.GetHashCode();
 
+		public static implicit operator Object(string value) => (String)value;
+
 		public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
 
 		private static readonly System.Collections.Generic.Dictionary<IntPtr, object> States = new System.Collections.Generic.Dictionary<IntPtr, object>();
@@ -93,6 +95,8 @@ namespace Il2CppSystem
 		public override string ToString() => IL2CPP.Il2CppStringToManaged(Pointer);
 
 		public static implicit operator string(String value) => value?.ToString();
+
+		public static implicit operator String(string value) => value == null ? null : new String(value);
 	}
 
 	public class Exception : Object

@@ -109,3 +109,25 @@ namespace Il2CppInterop.Runtime.InteropTypes.Fields
 	{
 	}
 }
+
+namespace Il2CppInterop.Runtime.Il2CppDataConversions
+{
+	internal static class Il2CppDataConversionsNamespace
+	{
+	}
+}
+
+namespace Il2CppInterop.Runtime.Il2CppDataStructures
+{
+	internal static class Il2CppDataStructuresNamespace
+	{
+	}
+}
+
+namespace Il2CppInterop.Runtime
+{
+	/// <summary>Imported under an alias; no member of it is called.</summary>
+	public static class NativePointerExtensions
+	{
+	}
+}

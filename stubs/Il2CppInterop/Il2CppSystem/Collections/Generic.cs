@@ -407,4 +407,11 @@ namespace Il2CppSystem.Collections.Generic
 
 		protected override object NewItems() => new System.Collections.Generic.LinkedList<T>();
 	}
+
+	public class LinkedListNode<T> : Object
+	{
+		public LinkedListNode(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
 }

@@ -40,3 +40,87 @@ namespace Il2CppSystem.Collections
 		}
 	}
 }
+
+namespace Il2CppSystem.Collections
+{
+	public class IList : Object
+	{
+		public IList(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class IDictionary : Object
+	{
+		public IDictionary(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class ArrayList : Object
+	{
+		public ArrayList(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public ArrayList()
+		{
+		}
+
+		private System.Collections.ArrayList Items => State<System.Collections.ArrayList>();
+
+		public int Count => Items.Count;
+
+		public Object this[int index]
+		{
+			get => (Object)Items[index];
+			set => Items[index] = value;
+		}
+
+		public int Add(Object value) => Items.Add(value);
+	}
+
+	public class Stack : Object
+	{
+		public Stack(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
+
+namespace Il2CppSystem.Collections.Specialized
+{
+	public class NameValueCollection : Il2CppSystem.Object
+	{
+		public NameValueCollection(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
+
+namespace Il2CppSystem.Collections.ObjectModel
+{
+	public class ReadOnlyCollection<T> : Il2CppSystem.Collections.Generic.IList<T>
+	{
+		public ReadOnlyCollection(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
+
+namespace Il2CppSystem.Collections.Concurrent
+{
+	public class ConcurrentDictionary<TKey, TValue> : Il2CppSystem.Collections.Generic.IDictionary<TKey, TValue>
+	{
+		public ConcurrentDictionary(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
+	public class ConcurrentStack<T> : Il2CppSystem.Collections.Generic.IEnumerable<T>
+	{
+		public ConcurrentStack(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
