@@ -111,13 +111,13 @@ public class Url : global::Il2CppSystem.Object
 		NativeFieldInfoPtr__WebView_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, "<WebView>k__BackingField");
 		NativeFieldInfoPtr__Browser_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, "<Browser>k__BackingField");
 		NativeFieldInfoPtr__TapUri_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, "<TapUri>k__BackingField");
-		NativeMethodInfoPtr_get_WebView_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663754u);
-		NativeMethodInfoPtr_set_WebView_Public_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663755u);
-		NativeMethodInfoPtr_get_Browser_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663756u);
-		NativeMethodInfoPtr_set_Browser_Public_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663757u);
-		NativeMethodInfoPtr_get_TapUri_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663758u);
-		NativeMethodInfoPtr_set_TapUri_Public_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663759u);
-		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663760u);
+		NativeMethodInfoPtr_get_WebView_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663754);
+		NativeMethodInfoPtr_set_WebView_Public_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663755);
+		NativeMethodInfoPtr_get_Browser_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663756);
+		NativeMethodInfoPtr_set_Browser_Public_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663757);
+		NativeMethodInfoPtr_get_TapUri_Public_get_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663758);
+		NativeMethodInfoPtr_set_TapUri_Public_set_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663759);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Url>.NativeClassPtr, 100663760);
 	}
 
 	[global::Il2CppInterop.Common.Attributes.CallerCount(5836)]

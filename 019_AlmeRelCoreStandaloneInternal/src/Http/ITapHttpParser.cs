@@ -10,7 +10,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http {
 	/// Wraps the native parser; Parse is generic, so each type argument needs its own instantiated
 	/// native method.
 	/// </summary>
-	public class ITapHttpParser : Il2CppObjectBase {
+	public partial class ITapHttpParser : Il2CppObjectBase {
 
 		private static readonly nint parseMethod;
 

@@ -9,7 +9,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http;
 /// <summary>
 /// Wrapper for a native interface. The delay logic lives in whichever native class implements it.
 /// </summary>
-public class ITapHttpRetryStrategy : Il2CppObjectBase
+public partial class ITapHttpRetryStrategy : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_NextRetryMillis_Public_Abstract_Virtual_New_Int64_AbsTapHttpException_0;
 

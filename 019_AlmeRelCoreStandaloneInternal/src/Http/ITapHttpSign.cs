@@ -11,7 +11,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
     /// Managed proxy over a native ITapHttpSign object, addressed only through the pointer passed
     /// to the constructor; every call is forwarded to the native implementation.
     /// </summary>
-    public class ITapHttpSign : Il2CppObjectBase
+    public partial class ITapHttpSign : Il2CppObjectBase
     {
         [CallerCount(0)]
         public unsafe virtual Il2CppSystem.Collections.Generic.Dictionary<string, string> GetFixedQueryParams()
@@ -52,9 +52,9 @@ namespace AlmeRel.Core.Standalone.Internal.Http
             // The class pointer must be set before the method lookups below, which all resolve
             // against it.
             Il2CppClassPointerStore<ITapHttpSign>.NativeClassPtr = IL2CPP.GetIl2CppClass("AlmeRel.Core.Standalone.Runtime.dll", "AlmeRel.Core.Standalone.Internal.Http", "ITapHttpSign");
-            NativeMethodInfoPtr_GetFixedHeaders_Public_Abstract_Virtual_New_Dictionary_2_String_String_String_HttpMethod_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITapHttpSign>.NativeClassPtr, 100663703u);
-            NativeMethodInfoPtr_GetFixedQueryParams_Public_Abstract_Virtual_New_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITapHttpSign>.NativeClassPtr, 100663704u);
-            NativeMethodInfoPtr_Sign_Public_Abstract_Virtual_New_Void_HttpRequestMessage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITapHttpSign>.NativeClassPtr, 100663705u);
+            NativeMethodInfoPtr_GetFixedHeaders_Public_Abstract_Virtual_New_Dictionary_2_String_String_String_HttpMethod_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITapHttpSign>.NativeClassPtr, 100663703);
+            NativeMethodInfoPtr_GetFixedQueryParams_Public_Abstract_Virtual_New_Dictionary_2_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITapHttpSign>.NativeClassPtr, 100663704);
+            NativeMethodInfoPtr_Sign_Public_Abstract_Virtual_New_Void_HttpRequestMessage_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ITapHttpSign>.NativeClassPtr, 100663705);
         }
 
         public ITapHttpSign(nint pointer)

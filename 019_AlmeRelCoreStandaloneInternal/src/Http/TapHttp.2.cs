@@ -13,6 +13,12 @@ public partial class TapHttp : Il2CppSystem.Object
 {
 	public sealed partial class __c__DisplayClass17_0<T> : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr_json;
+
+		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly nint NativeMethodInfoPtr__PostJsonAsync_b__0_Internal_String_0;
+
 		public unsafe Il2CppSystem.Object json
 		{
 			get

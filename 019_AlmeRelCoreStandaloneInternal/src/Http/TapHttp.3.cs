@@ -1,5 +1,6 @@
 using System;
 using System.Threading.Tasks;
+using AlmeRel.Core.Internal.Http;
 
 namespace AlmeRel.Core.Standalone.Internal.Http
 {

@@ -11,6 +11,65 @@ namespace AlmeRel.Core.Standalone.Internal.Http
     {
         public sealed partial class _Request_d__19<T> : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr_url;
+
+            private static readonly IntPtr NativeFieldInfoPtr_method;
+
+            private static readonly IntPtr NativeFieldInfoPtr_enableAuthorization;
+
+            private static readonly IntPtr NativeFieldInfoPtr_headers;
+
+            private static readonly IntPtr NativeFieldInfoPtr_queryParams;
+
+            private static readonly IntPtr NativeFieldInfoPtr_body;
+
+            private static readonly IntPtr NativeFieldInfoPtr_retryStrategy;
+
+            private static readonly IntPtr NativeFieldInfoPtr__tapHttpResult_5__2;
+
+            private static readonly IntPtr NativeFieldInfoPtr__nextRetryMillis_5__3;
+
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+            private static readonly IntPtr NativeFieldInfoPtr___u__2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+            /// <summary>
+            /// Resolves the closed native class as _RequestInner_d__20 does; the file holds no method
+            /// tokens for this state machine, so its two methods are found by name.
+            /// </summary>
+            static _Request_d__19()
+            {
+                Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TapHttp>.NativeClassPtr, "<Request>d__19`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))
+                    .TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_url = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "url");
+                NativeFieldInfoPtr_method = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "method");
+                NativeFieldInfoPtr_enableAuthorization = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "enableAuthorization");
+                NativeFieldInfoPtr_headers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "headers");
+                NativeFieldInfoPtr_queryParams = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "queryParams");
+                NativeFieldInfoPtr_body = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "body");
+                NativeFieldInfoPtr_retryStrategy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "retryStrategy");
+                NativeFieldInfoPtr__tapHttpResult_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "<tapHttpResult>5__2");
+                NativeFieldInfoPtr__nextRetryMillis_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "<nextRetryMillis>5__3");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, "<>u__2");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_Request_d__19<T>>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
+
             /// <summary>
             /// Reads the native field at the object's pointer plus the field offset reported by the
             /// runtime, so the layout is never hard-coded here and follows whatever the native

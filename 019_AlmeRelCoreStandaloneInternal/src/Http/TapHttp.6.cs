@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Runtime;
 using AlmeRel.Core.Internal;
 using AlmeRel.Core.Internal.Http;
 using AlmeRel.Core.Internal.Utils;
-using AlmeRel.Core.Standalone.Utils;
 
 namespace AlmeRel.Core.Standalone.Internal.Http;
 

@@ -7,8 +7,16 @@ namespace AlmeRel.Core.Standalone.Internal.Http
     /// object.
     /// </summary>
     [Serializable]
-    public class TapHttpErrorData
+    public class TapHttpErrorData : Il2CppSystem.Object
     {
+        public TapHttpErrorData(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public TapHttpErrorData()
+        {
+        }
+
         public int Code { get; private set; }
         public string Msg { get; private set; }
         public string Error { get; private set; }

@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime;
+using AlmeRel.Core.Internal.Http;
 using Il2CppSystem.Net;
 
 namespace AlmeRel.Core.Standalone.Internal.Http { 

@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime;
+using AlmeRel.Core.Internal.Http;
 
 namespace AlmeRel.Core.Standalone.Internal.Http { 
 /// <summary>

@@ -22,7 +22,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
         
         public class Event: ITapHttpParser
         {
-            public async Task<TapHttpResult<T>> Parse<T>(HttpResponseMessage response)
+            public override async Task<TapHttpResult<T>> Parse<T>(HttpResponseMessage response)
             {
                 var statusCode = response.StatusCode;
     
@@ -40,7 +40,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
         
         public class Default: ITapHttpParser
         {
-            public async Task<TapHttpResult<T>> Parse<T>(HttpResponseMessage response)
+            public override async Task<TapHttpResult<T>> Parse<T>(HttpResponseMessage response)
             {
                 var statusCode = response.StatusCode;
     

@@ -85,8 +85,9 @@ namespace AlmeRel.Core.Standalone.Internal.Http
                 System.IntPtr exc = default;
                 System.IntPtr* __params = stackalloc System.IntPtr[1];
                 // A null value is passed as a zero pointer, so assigning null clears Data on the
-                // native side; only the instance itself must be non-null.
-                __params[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+                // native side; only the instance itself must be non-null. A managed JObject has no
+                // native object and is passed as null too.
+                __params[0] = IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase);
                 var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Data_Private_set_Void_JObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -172,7 +173,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
                 // Writes through the GC write barrier rather than a raw pointer store, so the
                 // collector sees the new reference; a plain store could let the referenced JObject
                 // be collected or missed while still in use.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
             }
         }
 

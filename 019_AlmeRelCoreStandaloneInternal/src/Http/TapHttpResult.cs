@@ -11,7 +11,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http;
 /// Managed view of a native result object. All state lives in the native instance, and every member
 /// below reads it or calls into it.
 /// </summary>
-public class TapHttpResult<T> : Il2CppSystem.Object
+public partial class TapHttpResult<T> : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr__IsSuccess_k__BackingField;
 	private static readonly IntPtr NativeFieldInfoPtr__Data_k__BackingField;
@@ -61,12 +61,23 @@ public class TapHttpResult<T> : Il2CppSystem.Object
 		[CallerCount(0)]
 		get
 		{
+			// Data that managed code set (the parsers) is kept on the managed side: T may be any
+			// managed type.
+			if (hasData)
+			{
+				return data;
+			}
 			nint exc;
 			nint pointer = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Data_Public_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Value-type results come back boxed from the invoke, unlike the in-place field read
 			// in _Data_k__BackingField.
 			return IL2CPP.PointerToValueGeneric<T>(pointer, isFieldPointer: false, valueTypeWouldBeBoxed: true);
+		}
+		set
+		{
+			data = value;
+			hasData = true;
 		}
 	}
 

@@ -1,4 +1,5 @@
 using Il2CppInterop.Runtime;
+using AlmeRel.Core.Internal.Http;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Net;
 

@@ -20,7 +20,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
             }
 
             ///<inheritdoc/>
-            public async void Sign(HttpRequestMessage requestMessage)
+            public override async void Sign(HttpRequestMessage requestMessage)
             {
                 // The caller's call returns before this await finishes, so the header is added
                 // later, after the token is ready.

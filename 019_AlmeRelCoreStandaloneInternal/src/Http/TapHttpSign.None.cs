@@ -18,7 +18,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
             }
 
             /// <inheritdoc/>
-            public void Sign(HttpRequestMessage signData)
+            public override void Sign(HttpRequestMessage signData)
             {
             }
         }

@@ -9,6 +9,22 @@ using BrilaVan;
 
 namespace BrilaVan
 {
+    /// <summary>
+    /// Managed view of the native base of the special events (updatable, overwritable).
+    /// </summary>
+    public class BrilaVanEvent : Il2CppSystem.Object
+    {
+        static BrilaVanEvent()
+        {
+            Il2CppClassPointerStore<BrilaVanEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrilaVan.dll", "BrilaVan", "BrilaVanEvent");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BrilaVanEvent>.NativeClassPtr);
+        }
+
+        public BrilaVanEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     public class TDUpdatableEvent : BrilaVanEvent
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Dictionary_2_String_Object_String_0;

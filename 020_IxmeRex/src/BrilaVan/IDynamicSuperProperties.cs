@@ -49,4 +49,11 @@ public class IDynamicSuperProperties : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// Allocates a native object for a managed implementation.
+	/// </summary>
+	public IDynamicSuperProperties()
+	{
+	}
 }

@@ -219,6 +219,8 @@ namespace BrideNor.PC.Config
     }
 }
 
+namespace BrideNor.PC.Config
+{
 /// <summary>
 /// Exposes two static fields of the native class by name. Their contents are read as opaque blocks.
 /// </summary>
@@ -290,5 +292,6 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
             Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1831");
         }
     }
+}
 }
 #pragma warning restore CS0626

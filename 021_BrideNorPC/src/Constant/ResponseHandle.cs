@@ -69,10 +69,10 @@ namespace BrideNor.PC.Constant
         static ResponseHandle()
         {
             Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrideNor.dll", "BrideNor.PC.Constant", "ResponseHandle");
-            ResponseHandle.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr, 100663672U);
-            ResponseHandle.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr, 100663673U);
-            ResponseHandle.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Dictionary_2_String_Object_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr, 100663674U);
-            ResponseHandle.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr, 100663675U);
+            ResponseHandle.NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr, 100663672);
+            ResponseHandle.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr, 100663673);
+            ResponseHandle.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Dictionary_2_String_Object_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr, 100663674);
+            ResponseHandle.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ResponseHandle>.NativeClassPtr, 100663675);
         }
 
         /// <summary>

@@ -58,8 +58,8 @@ namespace BrideNor.PC.DataModel
             Il2CppClassPointerStore<BrideNorUserData>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrideNor.dll", "BrideNor.PC.DataModel", "BrideNorUserData");
             // Runs the native static initializer before any member is used.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BrideNorUserData>.NativeClassPtr);
-            BrideNorUserData.NativeMethodInfoPtr__ctor_Public_Void_BrideNorTimeInter_String_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrideNorUserData>.NativeClassPtr, 100663670U);
-            BrideNorUserData.NativeMethodInfoPtr_ToDictionary_Public_Virtual_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrideNorUserData>.NativeClassPtr, 100663671U);
+            BrideNorUserData.NativeMethodInfoPtr__ctor_Public_Void_BrideNorTimeInter_String_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrideNorUserData>.NativeClassPtr, 100663670);
+            BrideNorUserData.NativeMethodInfoPtr_ToDictionary_Public_Virtual_Dictionary_2_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BrideNorUserData>.NativeClassPtr, 100663671);
         }
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BrideNorTimeInter_String_Dictionary_2_String_Object_0;

@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Text;
 using BrideNor.PC.Constant;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Networking;
 
@@ -32,11 +33,11 @@ public class BrideNorNormalRequest : BrideNorBaseRequest
             yield return webRequest.SendWebRequest();
             if (string.IsNullOrEmpty(webRequest.error))
             {
-                responseHandle?.Invoke(ResponseStatus.Success, webRequest.responseCode);
+                responseHandle?.Invoke(Result(ResponseStatus.Success, webRequest.responseCode));
             }
             else
             {
-                responseHandle?.Invoke(ResponseStatus.Error, webRequest.responseCode);
+                responseHandle?.Invoke(Result(ResponseStatus.Error, webRequest.responseCode));
             }
         }
         finally
@@ -47,6 +48,17 @@ public class BrideNorNormalRequest : BrideNorBaseRequest
             webRequest.Abort();
 #endif
         }
+    }
+
+    /// <summary>
+    /// The handle takes the outcome as a dictionary: the status under "status", the HTTP code under "code".
+    /// </summary>
+    private static unsafe Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object> Result(ResponseStatus status, long code)
+    {
+        var result = new Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>();
+        result.Add("status", new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ResponseStatus>.NativeClassPtr, (IntPtr)(&status))));
+        result.Add("code", new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<long>.NativeClassPtr, (IntPtr)(&code))));
+        return result;
     }
 
     public static string Encode(string inputStr)

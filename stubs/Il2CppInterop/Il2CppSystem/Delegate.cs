@@ -12,6 +12,11 @@ namespace Il2CppSystem
 		public Delegate()
 		{
 		}
+
+		// P1213: placeholder until the runtime helper's Combine/Remove are on main.
+		public static Delegate Combine(Delegate a, Delegate b) => a ?? b;
+
+		public static Delegate Remove(Delegate source, Delegate value) => source == value ? null : source;
 	}
 
 	public class MulticastDelegate : Delegate

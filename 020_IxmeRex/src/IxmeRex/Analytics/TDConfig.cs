@@ -6,8 +6,12 @@ namespace IxmeRex.Analytics
 	/// 用来描述 SDK 的配置, 主要包括 APP ID、服务器地址等
 	/// </summary>
 	[Serializable]
-	public class TDConfig
+	public class TDConfig : Il2CppSystem.Object
 	{
+		public TDConfig(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// 项目的 App ID
 		/// 可以在BrilaVan 管理后台项目设置中找到

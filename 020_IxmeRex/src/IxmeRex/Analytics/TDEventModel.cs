@@ -3,8 +3,12 @@ using System.Collections.Generic;
 
 namespace IxmeRex.Analytics
 {
-    public class TDEventModel
+    public class TDEventModel : Il2CppSystem.Object
     {
+        public TDEventModel(nint pointer) : base(pointer)
+        {
+        }
+
         public TDEventModel(string eventName)
         {
             // Names failing TDUtil.isValueValid are logged as a warning and then rejected with
