@@ -27,3 +27,15 @@ public partial class TapHttpResult<T>
 
 	public System.Exception Exception { get; set; }
 }
+
+/// <summary>
+/// The outcome of one request, one kind per failure factory of TapHttpResult.
+/// </summary>
+public enum TapHttpResultType
+{
+	TapHttpResultSuccess,
+	TapHttpResultNetworkError,
+	TapHttpResultServerError,
+	TapHttpResultInvalidResponse,
+	TapHttpResultUnknown
+}
