@@ -127,19 +127,19 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public async Task PostForm_posts_the_fields_url_encoded()
+		public async Task PostForm_posts_the_fields_url_encoded_on_every_try()
 		{
-			using var server = new LoopbackServer((200, "{\"code\":0,\"data\":{}}"));
+			using var server = new LoopbackServer((502, "{\"code\":502,\"data\":null}"), (200, "{\"code\":0,\"data\":{}}"));
 			var form = new Il2CppSystem.Collections.Generic.Dictionary<string, string>();
 			form.Add("grant_type", "device code");
 			form.Add("client_id", "c1");
 
-			TapHttpResult<JObject> result = await new TapHttp().PostForm<JObject>(server.Url + "token", null, null, form, enableAuthorization: false);
+			TapHttpResult<JObject> result = await new TapHttp().PostForm<JObject>(server.Url + "token", null, null, form, enableAuthorization: false, retryStrategy: new RetryOnce());
 
 			Assert.Equal(TapHttpResultType.TapHttpResultSuccess, result.httpResultType);
-			LoopbackServer.Received request = Assert.Single(server.Requests);
-			Assert.Equal("application/x-www-form-urlencoded", request.ContentType);
-			Assert.Equal("grant_type=device+code&client_id=c1", request.Body);
+			Assert.Equal(2, server.Requests.Count);
+			Assert.All(server.Requests, request => Assert.Equal("application/x-www-form-urlencoded", request.ContentType));
+			Assert.All(server.Requests, request => Assert.Equal("grant_type=device+code&client_id=c1", request.Body));
 		}
 
 		[Fact]

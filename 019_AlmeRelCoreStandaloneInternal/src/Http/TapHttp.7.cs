@@ -23,7 +23,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
             ITapHttpRetryStrategy retryStrategy = null)
         {
             return Request<T>(url, HttpMethod.Post, enableAuthorization, ToDictionary(headers), ToDictionary(queryParams),
-                new FormUrlEncodedContent(ToDictionary(form) ?? new Dictionary<string, string>()), retryStrategy);
+                ToDictionary(form) ?? new Dictionary<string, string>(), retryStrategy);
         }
 
         private Task<TapHttpResult<T>> RequestInternal<T>(HttpMethod method, string url, bool enableAuthorization, Dictionary<string, string> headers, Dictionary<string, string> queryParams, object body)
@@ -42,7 +42,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
 
         /// <summary>
         /// Sends one request: a relative url goes to the configured domain, the query parameters are
-        /// appended, the body is JSON bytes or a ready content, and the config's signer signs it when
+        /// appended, the body is JSON bytes or form fields, and the config's signer signs it when
         /// authorization is on. The config's parser (the default one when none is set) reads the reply.
         /// </summary>
         private async Task<TapHttpResult<T>> Send<T>(HttpClient client, HttpMethod method, string url, bool enableAuthorization, Dictionary<string, string> headers, Dictionary<string, string> queryParams, object body)
@@ -67,9 +67,9 @@ namespace AlmeRel.Core.Standalone.Internal.Http
                 request.Content = new ByteArrayContent(bytes);
                 request.Content.Headers.ContentType = new MediaTypeHeaderValue("application/json");
             }
-            else if (body is HttpContent content)
+            else if (body is Dictionary<string, string> form)
             {
-                request.Content = content;
+                request.Content = new FormUrlEncodedContent(form);
             }
             if (enableAuthorization)
             {
