@@ -1,56 +1,9 @@
-// Stand-in for the Unity engine types that parts 018-021 use, until the engine helper's versions are on main:
-// behaviour bases in proxy shape, the log, and UnityWebRequest doing real HTTP through System.Net.Http.
+// Stand-in for Unity's UnityWebRequest (UnityEngine.Networking) that part 021 uses, until the engine helper's version
+// is on main: the request really goes out through System.Net.Http; the operation is done when the reply is in.
 using System;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
-
-namespace UnityEngine
-{
-	public class Object : Il2CppSystem.Object
-	{
-		public Object(IntPtr pointer) : base(pointer) { }
-
-		public Object() { }
-	}
-
-	public class Component : Object
-	{
-		public Component(IntPtr pointer) : base(pointer) { }
-
-		public Component() { }
-	}
-
-	public class Behaviour : Component
-	{
-		public Behaviour(IntPtr pointer) : base(pointer) { }
-
-		public Behaviour() { }
-	}
-
-	public class MonoBehaviour : Behaviour
-	{
-		public MonoBehaviour(IntPtr pointer) : base(pointer) { }
-
-		public MonoBehaviour() { }
-	}
-
-	public static class Debug
-	{
-		public static void Log(object message) => Console.WriteLine(message);
-
-		public static void LogWarning(object message) => Console.WriteLine(message);
-
-		public static void LogError(object message) => Console.Error.WriteLine(message);
-	}
-
-	public class AsyncOperation : Il2CppSystem.Object
-	{
-		internal Task task;
-
-		public bool isDone => task == null || task.IsCompleted;
-	}
-}
 
 namespace UnityEngine.Networking
 {
@@ -76,6 +29,7 @@ namespace UnityEngine.Networking
 
 		public long responseCode { get; private set; }
 
+		/// <summary>A POST whose body is the given form string, sent as it is.</summary>
 		public static UnityWebRequest PostWwwForm(string uri, string form)
 		{
 			var message = new HttpRequestMessage(HttpMethod.Post, uri);
@@ -94,7 +48,9 @@ namespace UnityEngine.Networking
 		public UnityWebRequestAsyncOperation SendWebRequest()
 		{
 			request.Headers.ExpectContinue = useHttpContinue;
-			return new UnityWebRequestAsyncOperation { task = Send() };
+			var operation = new UnityWebRequestAsyncOperation { isDone = false };
+			Send().ContinueWith(_ => operation.isDone = true);
+			return operation;
 		}
 
 		private async Task Send()
