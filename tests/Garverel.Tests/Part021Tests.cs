@@ -1,32 +1,42 @@
 using System;
-using System.Collections;
 using System.Text;
 using System.Threading;
+using BrideNor.PC.Constant;
 using BrideNor.PC.Request;
+using BrideNor.PC.TaskManager;
+using UnityEngine;
 using Xunit;
+using Result = Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>;
 
 namespace Garverel.Tests
 {
+	[Collection("EngineLoop")]
 	public class Part021Tests
 	{
-		/// <summary>Steps a coroutine as the engine does: an async operation it yields is waited for.</summary>
-		private static void Run(IEnumerator routine)
+		[Theory]
+		[InlineData(200, ResponseStatus.Success)]
+		[InlineData(500, ResponseStatus.Error)]
+		public void NormalRequest_run_by_the_send_queue_posts_the_base64_form_and_reports_status_and_code(int status, ResponseStatus expected)
 		{
-			var deadline = DateTime.UtcNow.AddSeconds(20);
-			while (routine.MoveNext())
-				while (routine.Current is UnityEngine.AsyncOperation operation && !operation.isDone && DateTime.UtcNow < deadline)
-					Thread.Sleep(5);
-		}
-
-		[Fact]
-		public void NormalRequest_posts_the_base64_form_with_app_id_and_integration_fields()
-		{
-			using var server = new LoopbackServer((200, "{\"code\":0}"));
+			using var server = new LoopbackServer((status, "{\"code\":0}"));
 			const string data = "[{\"#event_name\":\"login\",\"#account_id\":\"u1\"}]";
 			string encoded = Convert.ToBase64String(Encoding.UTF8.GetBytes(data));
+			var go = new GameObject("BrideNorTask");
+			BrideNorTask task = go.AddComponent<BrideNorTask>();
+			Result reported = null;
+			ResponseHandle handle = (Action<Result>)(result => reported = result);
 
-			Run(new BrideNorNormalRequest("app-1", server.Url + "sync").SendData_2(null, data, 1));
+			task.StartCoroutine(new BrideNorNormalRequest("app-1", server.Url + "sync").SendData_2(handle, data, 1));
+			for (int frame = 0; frame < 2000 && reported == null; frame++)
+			{
+				EngineLoop.RunFrame();
+				Thread.Sleep(5);
+			}
+			UnityEngine.Object.DestroyImmediate(go);
 
+			Assert.NotNull(reported);
+			Assert.Equal(expected, reported["status"].Unbox<ResponseStatus>());
+			Assert.Equal(status, reported["code"].Unbox<long>());
 			LoopbackServer.Received request = Assert.Single(server.Requests);
 			Assert.Equal("POST", request.Method);
 			Assert.Equal("/sync", request.PathAndQuery);
