@@ -5,7 +5,6 @@ using Xunit;
 
 namespace Garverel.Tests
 {
-	[Collection("EngineLoop")]
 	public class Part018Tests
 	{
 		[Fact]

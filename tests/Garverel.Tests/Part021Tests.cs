@@ -10,7 +10,6 @@ using Result = Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.
 
 namespace Garverel.Tests
 {
-	[Collection("EngineLoop")]
 	public class Part021Tests
 	{
 		[Theory]
