@@ -446,6 +446,14 @@ namespace Il2CppInterop.Runtime
 			return obj?.Pointer ?? IntPtr.Zero;
 		}
 
+		/// <summary>A plain managed object handed to the runtime (a served library's type standing where a proxy was) travels as a GC handle.</summary>
+		public static IntPtr Il2CppObjectBaseToPtr(object obj)
+		{
+			if (obj is Il2CppObjectBase objectBase)
+				return Il2CppObjectBaseToPtr(objectBase);
+			return obj == null ? IntPtr.Zero : GCHandle.ToIntPtr(GCHandle.Alloc(obj));
+		}
+
 		public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)
 		{
 			IntPtr ptr = obj?.Pointer ?? IntPtr.Zero;
