@@ -42,12 +42,12 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
     {
         // Methods with no parameters go through the string overload with a null argument, which
         // fills the one argument slot.
-        InvokeNative(NativeMethodInfoPtr_StopMusic_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_StopMusic_Public_Void_0, (string)null);
     }
 
     public unsafe CriWare.CriAtomExPlayer.Status GetMusicStatus()
     {
-        nint result = InvokeNative(NativeMethodInfoPtr_GetMusicStatus_Public_Status_0, null);
+        nint result = InvokeNative(NativeMethodInfoPtr_GetMusicStatus_Public_Status_0, (string)null);
         return *(CriAtomExPlayer.Status*)IL2CPP.il2cpp_object_unbox(result);
     }
 
@@ -55,7 +55,7 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint result = InvokeNative(NativeMethodInfoPtr_get_CurrentMusicCue_Public_get_String_0, null);
+            nint result = InvokeNative(NativeMethodInfoPtr_get_CurrentMusicCue_Public_get_String_0, (string)null);
             // Converts the returned native string into a managed string.
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -68,7 +68,7 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
 
     public unsafe void StopAll()
     {
-        InvokeNative(NativeMethodInfoPtr_StopAll_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_StopAll_Public_Void_0, (string)null);
     }
 
     public unsafe void Pause(string cueSheet)
@@ -83,32 +83,32 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
 
     public unsafe void PauseAll()
     {
-        InvokeNative(NativeMethodInfoPtr_PauseAll_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_PauseAll_Public_Void_0, (string)null);
     }
 
     public unsafe void ResumeAll()
     {
-        InvokeNative(NativeMethodInfoPtr_ResumeAll_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_ResumeAll_Public_Void_0, (string)null);
     }
 
     public unsafe void Pause3D()
     {
-        InvokeNative(NativeMethodInfoPtr_Pause3D_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_Pause3D_Public_Void_0, (string)null);
     }
 
     public unsafe void Resume3D()
     {
-        InvokeNative(NativeMethodInfoPtr_Resume3D_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_Resume3D_Public_Void_0, (string)null);
     }
 
     public unsafe void PauseAmbient3D()
     {
-        InvokeNative(NativeMethodInfoPtr_PauseAmbient3D_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_PauseAmbient3D_Public_Void_0, (string)null);
     }
 
     public unsafe void ResumeAmbient3D()
     {
-        InvokeNative(NativeMethodInfoPtr_ResumeAmbient3D_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_ResumeAmbient3D_Public_Void_0, (string)null);
     }
 
     public unsafe bool IsPaused(string cueSheet)
@@ -120,29 +120,29 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
 
     public unsafe void SuspendAll()
     {
-        InvokeNative(NativeMethodInfoPtr_SuspendAll_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_SuspendAll_Public_Void_0, (string)null);
     }
 
     public unsafe void UnsuspendAll()
     {
-        InvokeNative(NativeMethodInfoPtr_UnsuspendAll_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_UnsuspendAll_Public_Void_0, (string)null);
     }
 
     public unsafe void Mute()
     {
-        InvokeNative(NativeMethodInfoPtr_Mute_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_Mute_Public_Void_0, (string)null);
     }
 
     public unsafe void Unmute()
     {
-        InvokeNative(NativeMethodInfoPtr_Unmute_Public_Void_0, null);
+        InvokeNative(NativeMethodInfoPtr_Unmute_Public_Void_0, (string)null);
     }
 
     public unsafe float MasterVolume
     {
         get
         {
-            nint result = InvokeNative(NativeMethodInfoPtr_get_MasterVolume_Public_get_Single_0, null);
+            nint result = InvokeNative(NativeMethodInfoPtr_get_MasterVolume_Public_get_Single_0, (string)null);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -151,7 +151,7 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint result = InvokeNative(NativeMethodInfoPtr_get_SoundVolume_Public_get_Single_0, null);
+            nint result = InvokeNative(NativeMethodInfoPtr_get_SoundVolume_Public_get_Single_0, (string)null);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -160,7 +160,7 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint result = InvokeNative(NativeMethodInfoPtr_get_VoiceVolume_Public_get_Single_0, null);
+            nint result = InvokeNative(NativeMethodInfoPtr_get_VoiceVolume_Public_get_Single_0, (string)null);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -169,7 +169,7 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint result = InvokeNative(NativeMethodInfoPtr_get_MusicVolume_Public_get_Single_0, null);
+            nint result = InvokeNative(NativeMethodInfoPtr_get_MusicVolume_Public_get_Single_0, (string)null);
             return *(float*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
@@ -199,7 +199,7 @@ public partial class CriAudioManager : UnityEngine.MonoBehaviour
     {
         get
         {
-            nint result = InvokeNative(NativeMethodInfoPtr_get_LoopFadeInTimeMs_Public_get_Int32_0, null);
+            nint result = InvokeNative(NativeMethodInfoPtr_get_LoopFadeInTimeMs_Public_get_Int32_0, (string)null);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
     }
