@@ -48,5 +48,15 @@ namespace Garverel.Tests
 			component.Init(clip, go);
 			Assert.Equal(9u, component._atomExPlayback.id);
 		}
+
+		[Fact]
+		public void Cleanup_coroutines_keep_their_own_fields_apart()
+		{
+			var whenStopped = new CriAudioManager._CleanupWhenStopped_d__105(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CriAudioManager._CleanupWhenStopped_d__105>.NativeClassPtr)) { poolIndex = 3, sheetName = "se", cueName = "hit" };
+			var pooled = new CriAudioManager._CleanupPooledPlayerWhenStopped_d__115(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CriAudioManager._CleanupPooledPlayerWhenStopped_d__115>.NativeClassPtr)) { poolIndex = 5, sheetName = "voice", cueName = "hello" };
+
+			Assert.Equal((3, "se", "hit"), (whenStopped.poolIndex, whenStopped.sheetName, whenStopped.cueName));
+			Assert.Equal((5, "voice", "hello"), (pooled.poolIndex, pooled.sheetName, pooled.cueName));
+		}
 	}
 }

@@ -12,6 +12,23 @@ public partial class CriAudioManager : MonoBehaviour
 {
 	public sealed partial class _CleanupPooledPlayerWhenStopped_d__115 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_playToken;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_sheetName;
+		private static readonly IntPtr NativeFieldInfoPtr_cueName;
+		private static readonly IntPtr NativeFieldInfoPtr_category;
+		private static readonly IntPtr NativeFieldInfoPtr__player_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr_pool;
+		private static readonly IntPtr NativeFieldInfoPtr_poolIndex;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		/// <summary>
 		/// Coroutine state word of the native iterator. It is read and written in place at an
 		/// offset resolved once in the static constructor, so a write here changes where MoveNext

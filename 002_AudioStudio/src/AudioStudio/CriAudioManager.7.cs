@@ -24,6 +24,33 @@ namespace AudioStudio
         [ObfuscatedName("AudioStudio.CriAudioManager+<CleanupWhenStopped>d__105")]
         public sealed partial class _CleanupWhenStopped_d__105 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_poolIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_playToken;
+            private static readonly IntPtr NativeFieldInfoPtr_sheetName;
+            private static readonly IntPtr NativeFieldInfoPtr_cueName;
+            private static readonly IntPtr NativeFieldInfoPtr_category;
+            private static readonly IntPtr NativeFieldInfoPtr__sourceDestroyed_5__2;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            static _CleanupWhenStopped_d__105()
+            {
+                Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CriAudioManager>.NativeClassPtr, "<CleanupWhenStopped>d__105");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr);
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_poolIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr, "poolIndex");
+                NativeFieldInfoPtr_playToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr, "playToken");
+                NativeFieldInfoPtr_sheetName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr, "sheetName");
+                NativeFieldInfoPtr_cueName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr, "cueName");
+                NativeFieldInfoPtr_category = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr, "category");
+                NativeFieldInfoPtr__sourceDestroyed_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_CleanupWhenStopped_d__105>.NativeClassPtr, "<sourceDestroyed>5__2");
+            }
+
+            public _CleanupWhenStopped_d__105(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Holds the value the routine last yielded, which is what a coroutine runner reads
             /// between steps; null means nothing has been yielded yet or the yielded value was
