@@ -338,7 +338,7 @@ namespace Unity.Entities.CodeGeneratedRegistry
         public AssemblyTypeRegistry(IntPtr pointer): base(pointer)
         {
         }
-        public static unsafe global::Unity.Entities.CodeGeneratedRegistry.TypeRegistry TypeRegistry
+        public static unsafe global::Unity.Entities.TypeRegistry TypeRegistry
         {
             get
             {
@@ -347,11 +347,11 @@ namespace Unity.Entities.CodeGeneratedRegistry
                 // zero pointer becomes null below.
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TypeRegistry, &intPtr);
                 global::System.IntPtr intPtr2 = intPtr;
-                global::Unity.Entities.CodeGeneratedRegistry.TypeRegistry result;
+                global::Unity.Entities.TypeRegistry result;
                 if (intPtr == (global::System.IntPtr)0)
                     result = null;
                 else
-                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Unity.Entities.CodeGeneratedRegistry.TypeRegistry>(intPtr2);
+                    result = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Unity.Entities.TypeRegistry>(intPtr2);
                 return result;
             }
             set

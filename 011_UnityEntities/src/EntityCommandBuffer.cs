@@ -24,5 +24,9 @@ namespace Unity.Entities
             PlaybackWithTraceProcessor,
             PrePlaybackValidationProcessor
         }
+
+        public struct ParallelWriter
+        {
+        }
     }
 }

@@ -16,7 +16,7 @@ using Unity.Profiling;
 
 namespace Unity.Entities
 {
-    public unsafe partial struct EntityComponentStore
+    public unsafe partial class EntityComponentStore
     {
         public partial struct ChunkStore
         {

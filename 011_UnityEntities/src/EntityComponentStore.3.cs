@@ -4,6 +4,26 @@ namespace Unity.Entities
     {
         public unsafe partial struct EntityStore
         {
+            private static readonly nint NativeFieldInfoPtr_MaximumTheoreticalAmountOfEntities;
+            private static readonly nint NativeFieldInfoPtr_k_BlockBusy;
+            private static readonly nint NativeFieldInfoPtr_k_BlockCount;
+            private static readonly nint NativeFieldInfoPtr_k_BlockSize;
+            private static readonly nint NativeFieldInfoPtr_k_EntitiesInBlock;
+            private static readonly nint NativeFieldInfoPtr_m_DataBlocks;
+            private static readonly nint NativeFieldInfoPtr_m_EntityCount;
+            private static readonly nint NativeMethodInfoPtr_AllocateEntities_Internal_Void_NativeArray_1_Entity_0;
+            private static readonly nint NativeMethodInfoPtr_AllocateEntities_Internal_Void_ptr_Entity_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_AllocateEntities_Internal_Void_ptr_Entity_Int32_ChunkIndex_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_DeallocateEntities_Internal_Void_ptr_Entity_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Exists_Internal_Boolean_Entity_0;
+            private static readonly nint NativeMethodInfoPtr_GetEntityInChunk_Public_EntityInChunk_Entity_0;
+            private static readonly nint NativeMethodInfoPtr_GetEntityName_Internal_EntityName_Entity_0;
+            private static readonly nint NativeMethodInfoPtr_GetEntityName_Internal_EntityName_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_SetEntityInChunk_Public_Void_Entity_EntityInChunk_0;
+            private static readonly nint NativeMethodInfoPtr_SetEntityName_Public_Void_Entity_EntityName_0;
+            private static readonly nint NativeMethodInfoPtr_SetEntityVersion_Public_Void_Entity_Int32_0;
+
             /// <summary>
             /// Runs once, on first use of this struct, and resolves every native field and method
             /// handle the members below rely on.
@@ -41,58 +61,6 @@ namespace Unity.Entities
                 NativeMethodInfoPtr_GetEntityName_Internal_EntityName_Entity_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664419);
                 NativeMethodInfoPtr_GetEntityName_Internal_EntityName_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664420);
                 NativeMethodInfoPtr_SetEntityName_Public_Void_Entity_EntityName_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(classPtr, 100664421);
-            }
-
-            public static int k_EntitiesInBlock
-            {
-                get
-                {
-                    int value;
-                    // The native value is copied into this local through its address, so the
-                    // getter returns a snapshot that later native writes do not affect.
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EntityComponentStore.EntityStore.NativeFieldInfoPtr_k_EntitiesInBlock, &value);
-                    return value;
-                }
-            }
-
-            public static int k_BlockSize
-            {
-                get
-                {
-                    int value;
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EntityComponentStore.EntityStore.NativeFieldInfoPtr_k_BlockSize, &value);
-                    return value;
-                }
-            }
-
-            public static int k_BlockCount
-            {
-                get
-                {
-                    int value;
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EntityComponentStore.EntityStore.NativeFieldInfoPtr_k_BlockCount, &value);
-                    return value;
-                }
-            }
-
-            public static int k_BlockBusy
-            {
-                get
-                {
-                    int value;
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EntityComponentStore.EntityStore.NativeFieldInfoPtr_k_BlockBusy, &value);
-                    return value;
-                }
-            }
-
-            public static int MaximumTheoreticalAmountOfEntities
-            {
-                get
-                {
-                    int value;
-                    global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(EntityComponentStore.EntityStore.NativeFieldInfoPtr_MaximumTheoreticalAmountOfEntities, &value);
-                    return value;
-                }
             }
 
             /// <summary>

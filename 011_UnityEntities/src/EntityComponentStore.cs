@@ -499,7 +499,6 @@ namespace Unity.Entities
             }
         }
 
-        [StructLayout(LayoutKind.Explicit)]
         public partial struct PerChunkArray
         {
             private static readonly nint NativeFieldInfoPtr_m_PerChunkData;

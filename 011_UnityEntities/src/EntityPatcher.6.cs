@@ -7,6 +7,15 @@ namespace Unity.Entities
     {
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3 : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr_DeferredCompilation;
+
+            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3()
+            {
+                Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityPatcher>.NativeClassPtr, nameof(ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3));
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3>.NativeClassPtr);
+                NativeFieldInfoPtr_DeferredCompilation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe3>.NativeClassPtr, "DeferredCompilation");
+            }
+
             /// <summary>
             /// Reads the native static field each time it is accessed, so the value is never cached
             /// on the managed side.

@@ -15,5 +15,10 @@ public unsafe partial struct QueryEnumerableWithEntity<T1, T2> : IEnumerable<(T1
     public readonly T1 Item1;
     public readonly T2 Item2;
     public Entity Item3;
+
+    /// <summary>Generated system code enumerates the query; this body is never meant to run.</summary>
+    public IEnumerator<(T1, T2, Entity)> GetEnumerator() => throw new System.InvalidOperationException("Query enumeration must be replaced by generated code");
+
+    IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 }
 }

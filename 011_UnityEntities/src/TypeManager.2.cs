@@ -9,6 +9,27 @@ namespace Unity.Entities
     {
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___9;
+            private static readonly nint NativeFieldInfoPtr___9__111_0;
+            private static readonly nint NativeFieldInfoPtr___9__111_1;
+            private static readonly nint NativeFieldInfoPtr___9__161_0;
+            private static readonly nint NativeFieldInfoPtr___9__175_0;
+            private static readonly nint NativeFieldInfoPtr___9__178_0;
+            private static readonly nint NativeFieldInfoPtr___9__196_0;
+            private static readonly nint NativeFieldInfoPtr___9__211_0;
+            private static readonly nint NativeFieldInfoPtr___9__211_1;
+            private static readonly nint NativeFieldInfoPtr___9__240_0;
+            private static readonly nint NativeMethodInfoPtr__BuildComponentType_b__178_0_Internal_Boolean_Type_0;
+            private static readonly nint NativeMethodInfoPtr__GatherSharedComponentMethods_b__161_0_Internal_Boolean_Type_0;
+            private static readonly nint NativeMethodInfoPtr__GetSystemTypeFlags_b__240_0_Internal_Boolean_ConstructorInfo_0;
+            private static readonly nint NativeMethodInfoPtr__InitializeAspects_b__211_0_Internal_Boolean_Type_0;
+            private static readonly nint NativeMethodInfoPtr__InitializeAspects_b__211_1_Internal_Boolean_Type_0;
+            private static readonly nint NativeMethodInfoPtr__Initialize_b__111_0_Internal_Void_Object_EventArgs_0;
+            private static readonly nint NativeMethodInfoPtr__Initialize_b__111_1_Internal_Void_Object_EventArgs_0;
+            private static readonly nint NativeMethodInfoPtr__IsZeroSizeStruct_b__175_0_Internal_Boolean_FieldInfo_0;
+            private static readonly nint NativeMethodInfoPtr__RegisterStaticAssemblyTypes_b__196_0_Internal_Boolean_AssemblyName_0;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
             static __c()
             {
                 // The class pointer must be resolved before any field or method lookup below,

@@ -3,42 +3,6 @@ using System.Runtime.InteropServices;
 namespace Unity.Entities {
     public sealed partial class EntityComponentStore : Il2CppSystem.ValueType
     {
-        // Nested type: Unity.Entities.EntityComponentStore/Ulong256
-        public partial struct Ulong256
-        {
-            static Ulong256()
-            {
-                // The outer EntityComponentStore class pointer must already be resolved, because
-                // the nested type is found by name under it. Every field and method lookup below
-                // reads the pointer stored here, so this assignment has to come first.
-                Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<EntityComponentStore>.NativeClassPtr, "Ulong256");
-                // Runs the native class initializer before any lookup or static read, so native
-                // static data is set up by the time managed code touches it.
-                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr);
-                NativeFieldInfoPtr_p00 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p00");
-                NativeFieldInfoPtr_p01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p01");
-                NativeFieldInfoPtr_p02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p02");
-                NativeFieldInfoPtr_p03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p03");
-                NativeFieldInfoPtr_p04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p04");
-                NativeFieldInfoPtr_p05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p05");
-                NativeFieldInfoPtr_p06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p06");
-                NativeFieldInfoPtr_p07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p07");
-                NativeFieldInfoPtr_p08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p08");
-                NativeFieldInfoPtr_p09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p09");
-                NativeFieldInfoPtr_p10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p10");
-                NativeFieldInfoPtr_p11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p11");
-                NativeFieldInfoPtr_p12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p12");
-                NativeFieldInfoPtr_p13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p13");
-                NativeFieldInfoPtr_p14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p14");
-                NativeFieldInfoPtr_p15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, "p15");
-                // Methods are looked up by metadata token rather than by name. The token must
-                // match the loaded native metadata, or the stored method pointer will not refer to
-                // this method.
-                NativeMethodInfoPtr_get_Length_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, 100664393);
-                NativeMethodInfoPtr_ElementAt_Public_byref_Int64_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Ulong256>.NativeClassPtr, 100664394);
-            }
-        }
-
         // Nested type: Unity.Entities.EntityComponentStore/Ulong4096
         [StructLayout(LayoutKind.Explicit)]
         public struct Ulong4096

@@ -16,6 +16,14 @@ namespace Unity.Entities {
 public unsafe partial struct EntityManager {
     public unsafe partial struct EntityManagerDebug
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetArchetypeDebugString_Internal_Static_String_ptr_Archetype_0;
+
+        static EntityManagerDebug()
+        {
+            Il2CppClassPointerStore<EntityManagerDebug>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<EntityManager>.NativeClassPtr, "EntityManagerDebug");
+            NativeMethodInfoPtr_GetArchetypeDebugString_Internal_Static_String_ptr_Archetype_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EntityManagerDebug>.NativeClassPtr, false, "GetArchetypeDebugString", "System.String", "Unity.Entities.Archetype*");
+        }
+
         // string GetArchetypeDebugString(Archetype* a)
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1098687, RefRangeEnd = 1098688, XrefRangeStart = 1098668, XrefRangeEnd = 1098687, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [Il2CppInterop.Common.Attributes.CallerCount(1)]

@@ -76,6 +76,24 @@ namespace Unity.Entities.Baking
 
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_Pointer;
+            private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+
+            static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<BakeDependencies>.NativeClassPtr, nameof(ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0>.NativeClassPtr);
+                nint classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0>.NativeClassPtr;
+                NativeFieldInfoPtr_Pointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "Pointer");
+                NativeFieldInfoPtr_DeferredCompilation = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "DeferredCompilation");
+                NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetFunctionPointer", "System.IntPtr");
+                NativeMethodInfoPtr_Constructor_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Constructor", "System.Void");
+                NativeMethodInfoPtr_Initialize_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Initialize", "System.Void");
+            }
+
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1767050, XrefRangeEnd = 1767072, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public static unsafe nint GetFunctionPointer()

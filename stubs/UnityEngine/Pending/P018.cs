@@ -1,0 +1,293 @@
+// Stand-in for the engine types that parts 007, 008, 010, 011 and 012 use (UnityEngine objects, Unity.Mathematics,
+// Unity.Burst): minimal copies until the engine stand-in holds them.
+using System;
+
+namespace UnityEngine
+{
+	public class Object : Il2CppSystem.Object
+	{
+		public Object(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Object()
+		{
+		}
+	}
+
+	public class Component : Object
+	{
+		public Component(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Component()
+		{
+		}
+	}
+
+	public class Transform : Component
+	{
+		public Transform(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Transform()
+		{
+		}
+	}
+
+	public class Behaviour : Component
+	{
+		public Behaviour(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Behaviour()
+		{
+		}
+	}
+
+	public class MonoBehaviour : Behaviour
+	{
+		public MonoBehaviour(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public MonoBehaviour()
+		{
+		}
+	}
+
+	public sealed class GameObject : Object
+	{
+		public GameObject(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public GameObject()
+		{
+		}
+	}
+
+	public class ScriptableObject : Object
+	{
+		public ScriptableObject(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public ScriptableObject()
+		{
+		}
+	}
+}
+
+namespace UnityEngine.Scripting
+{
+	[AttributeUsage(AttributeTargets.All, Inherited = false)]
+	public class PreserveAttribute : Attribute
+	{
+	}
+}
+
+namespace Unity.Mathematics
+{
+	public struct float3
+	{
+		public float x;
+		public float y;
+		public float z;
+	}
+
+	public struct float4
+	{
+		public float x;
+		public float y;
+		public float z;
+		public float w;
+	}
+
+	public struct float4x4
+	{
+		public float4 c0;
+		public float4 c1;
+		public float4 c2;
+		public float4 c3;
+	}
+
+	public struct uint4
+	{
+		public uint x;
+		public uint y;
+		public uint z;
+		public uint w;
+	}
+
+	public struct quaternion
+	{
+		public float4 value;
+	}
+}
+
+namespace Unity.Burst
+{
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method | AttributeTargets.Assembly)]
+	public class BurstCompileAttribute : Attribute
+	{
+	}
+}
+
+namespace Unity.Burst.LowLevel
+{
+	internal static class LowLevelNamespace
+	{
+	}
+}
+
+namespace Unity.Burst
+{
+	public sealed class SharedStatic<T> : Il2CppSystem.ValueType
+	{
+		public SharedStatic(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+}
+
+namespace Unity.Burst.Intrinsics
+{
+	public struct v128
+	{
+		public ulong ULong0;
+
+		public ulong ULong1;
+	}
+}
+
+namespace Unity.Burst.CompilerServices
+{
+	internal static class CompilerServicesNamespace
+	{
+	}
+}
+
+namespace Unity.Jobs
+{
+	public interface IJob
+	{
+	}
+
+	public struct JobHandle
+	{
+		public IntPtr jobGroup;
+
+		public int version;
+	}
+}
+
+namespace Unity.Profiling
+{
+	public struct ProfilerMarker
+	{
+		public IntPtr m_Ptr;
+	}
+}
+
+namespace Unity.Assertions
+{
+	internal static class AssertionsNamespace
+	{
+	}
+}
+
+namespace UnityEngine.Assertions
+{
+	internal static class AssertionsNamespace
+	{
+	}
+}
+
+namespace UnityEngine.LowLevel
+{
+	internal static class LowLevelNamespace
+	{
+	}
+}
+
+namespace UnityEngine.Profiling
+{
+	internal static class ProfilingNamespace
+	{
+	}
+}
+
+namespace UnityEngine.SceneManagement
+{
+	internal static class SceneManagementNamespace
+	{
+	}
+}
+
+namespace UnityEngine.Serialization
+{
+	internal static class SerializationNamespace
+	{
+	}
+}
+
+namespace Unity.Baselib.LowLevel
+{
+	internal static class LowLevelNamespace
+	{
+	}
+}
+
+namespace AOT
+{
+	internal static class AOTNamespace
+	{
+	}
+}
+
+namespace UnityEngine
+{
+	public static class Debug
+	{
+	}
+}
+
+namespace Unity.Content
+{
+	public struct ContentNamespace
+	{
+		public long Id;
+	}
+}
+
+namespace Unity.Loading
+{
+	public struct ContentFile
+	{
+		public ulong Handle;
+	}
+
+	public struct ContentSceneFile
+	{
+		public ulong Handle;
+	}
+}
+
+namespace Unity.IO.Archive
+{
+	public struct ArchiveHandle
+	{
+		public ulong Handle;
+	}
+}
+
+namespace Unity.Jobs.LowLevel.Unsafe
+{
+	internal static class UnsafeNamespace
+	{
+	}
+}

@@ -1,0 +1,67 @@
+using System;
+using Unity.Entities;
+using Xunit;
+
+namespace Garverel.Tests
+{
+	public class Part011Tests
+	{
+		[Fact]
+		public void EntityComponentStore_fields_written_through_the_proxy_read_back()
+		{
+			var store = new EntityComponentStore();
+
+			store.m_GlobalSystemVersion = 7;
+			store.m_NextChunkSequenceNumber = 99;
+			store.m_LinkedGroupType = new TypeIndex { Value = 12 };
+
+			Assert.Equal(7u, store.m_GlobalSystemVersion);
+			Assert.Equal(99ul, store.m_NextChunkSequenceNumber);
+			Assert.Equal(12, store.m_LinkedGroupType.Value);
+			Assert.Equal(0, store.m_EntityType.Value);
+		}
+
+		[Fact]
+		public void EntityQueryFilter_needs_matching_only_with_a_shared_or_changed_filter()
+		{
+			var filter = new EntityQueryFilter { RequiredChangeVersion = 5, _UseOrderFiltering = 1 };
+			Assert.False(filter.RequiresMatchesFilter);
+
+			filter.Shared.Count = 1;
+			Assert.True(filter.RequiresMatchesFilter);
+
+			filter.Shared.Count = 0;
+			filter.Changed.Count = 2;
+			Assert.True(filter.RequiresMatchesFilter);
+		}
+
+		[Fact]
+		public void ChunkAndEnabledMask_orders_by_chunk_alone()
+		{
+			var masks = new[]
+			{
+				new EntityComponentStore.ChunkAndEnabledMask { Chunk = new ChunkIndex { Value = 9 }, ChunkEntityCount = 1 },
+				new EntityComponentStore.ChunkAndEnabledMask { Chunk = new ChunkIndex { Value = 2 }, ChunkEntityCount = 2, UseEnabledMask = 1 },
+				new EntityComponentStore.ChunkAndEnabledMask { Chunk = new ChunkIndex { Value = 5 }, ChunkEntityCount = 3 },
+			};
+
+			Array.Sort(masks);
+
+			Assert.Equal(new[] { 2, 5, 9 }, Array.ConvertAll(masks, mask => mask.Chunk.Value));
+			Assert.Equal(0, masks[0].CompareTo(new EntityComponentStore.ChunkAndEnabledMask { Chunk = new ChunkIndex { Value = 2 } }));
+		}
+
+		[Fact]
+		public unsafe void ArchetypeChunkFilter_copies_the_shared_component_values()
+		{
+			int* values = stackalloc int[] { 7, 9, 11 };
+			var shared = new SharedComponentValues { SortedSharedComponents = new SharedComponentValues.IndexList { Values = values }, Count = 2 };
+
+			var filter = new EntityComponentStore.ArchetypeChunkFilter(null, shared);
+
+			Assert.Equal(7, filter.SharedComponentValues[0]);
+			Assert.Equal(9, filter.SharedComponentValues[1]);
+			Assert.Equal(0, filter.SharedComponentValues[2]);
+		}
+	}
+}
