@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using Unity.Entities;
 using Xunit;
 
@@ -19,6 +20,18 @@ namespace Garverel.Tests
 			Assert.Equal(99ul, store.m_NextChunkSequenceNumber);
 			Assert.Equal(12, store.m_LinkedGroupType.Value);
 			Assert.Equal(0, store.m_EntityType.Value);
+		}
+
+		[Fact]
+		public unsafe void ChunkListChanges_start_at_the_runtime_empty_tracking_node()
+		{
+			IntPtr emptyNode = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityComponentStore>.NativeClassPtr);
+			IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityComponentStore>.NativeClassPtr, "EmptyArchetypeTrackingHeadNode"), &emptyNode);
+			var changes = new EntityComponentStore.ChunkListChanges();
+
+			changes.Init();
+
+			Assert.Equal(emptyNode, changes.ArchetypeTrackingHead);
 		}
 
 		[Fact]
