@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Unity.Entities;
 using Xunit;
@@ -32,6 +33,28 @@ namespace Garverel.Tests
 			changes.Init();
 
 			Assert.Equal(emptyNode, changes.ArchetypeTrackingHead);
+		}
+
+		[Fact]
+		public unsafe void SystemBase_function_delegates_combine_and_remove_managed_callbacks()
+		{
+			var calls = new List<string>();
+			SystemBaseDelegates.Function first = (Action<IntPtr, IntPtr>)((system, state) => calls.Add("first " + system));
+			SystemBaseDelegates.Function second = (Action<IntPtr, IntPtr>)((system, state) => calls.Add("second " + state));
+			IntPtr invoke = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SystemBaseDelegates.Function>.NativeClassPtr, 100664788);
+			void Invoke(SystemBaseDelegates.Function function)
+			{
+				IntPtr system = 1, state = 2;
+				void** args = stackalloc void*[] { &system, &state };
+				IL2CPP.il2cpp_runtime_invoke(invoke, function.Pointer, args, out IntPtr exception);
+				Assert.Equal(IntPtr.Zero, exception);
+			}
+
+			Invoke(first + second);
+			Invoke((first + second) - first);
+
+			Assert.Equal(new[] { "first 1", "second 2", "second 2" }, calls);
+			Assert.Null(first - first);
 		}
 
 		[Fact]

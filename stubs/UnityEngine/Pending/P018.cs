@@ -1,94 +1,6 @@
-// Stand-in for the engine types that parts 007, 008, 010, 011 and 012 use (UnityEngine objects, Unity.Mathematics,
-// Unity.Burst): minimal copies until the engine stand-in holds them.
+// Stand-in for the engine packages that parts 007, 008, 010, 011 and 012 use (Unity.Mathematics, Unity.Burst,
+// Unity.Jobs, Unity.Profiling, content loading): minimal copies until the engine stand-in holds them.
 using System;
-
-namespace UnityEngine
-{
-	public class Object : Il2CppSystem.Object
-	{
-		public Object(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public Object()
-		{
-		}
-	}
-
-	public class Component : Object
-	{
-		public Component(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public Component()
-		{
-		}
-	}
-
-	public class Transform : Component
-	{
-		public Transform(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public Transform()
-		{
-		}
-	}
-
-	public class Behaviour : Component
-	{
-		public Behaviour(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public Behaviour()
-		{
-		}
-	}
-
-	public class MonoBehaviour : Behaviour
-	{
-		public MonoBehaviour(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public MonoBehaviour()
-		{
-		}
-	}
-
-	public sealed class GameObject : Object
-	{
-		public GameObject(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public GameObject()
-		{
-		}
-	}
-
-	public class ScriptableObject : Object
-	{
-		public ScriptableObject(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public ScriptableObject()
-		{
-		}
-	}
-}
-
-namespace UnityEngine.Scripting
-{
-	[AttributeUsage(AttributeTargets.All, Inherited = false)]
-	public class PreserveAttribute : Attribute
-	{
-	}
-}
 
 namespace Unity.Mathematics
 {
@@ -221,20 +133,6 @@ namespace UnityEngine.Profiling
 	}
 }
 
-namespace UnityEngine.SceneManagement
-{
-	internal static class SceneManagementNamespace
-	{
-	}
-}
-
-namespace UnityEngine.Serialization
-{
-	internal static class SerializationNamespace
-	{
-	}
-}
-
 namespace Unity.Baselib.LowLevel
 {
 	internal static class LowLevelNamespace
@@ -245,13 +143,6 @@ namespace Unity.Baselib.LowLevel
 namespace AOT
 {
 	internal static class AOTNamespace
-	{
-	}
-}
-
-namespace UnityEngine
-{
-	public static class Debug
 	{
 	}
 }
