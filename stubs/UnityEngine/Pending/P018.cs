@@ -41,14 +41,6 @@ namespace Unity.Mathematics
 	}
 }
 
-namespace Unity.Burst
-{
-	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method | AttributeTargets.Assembly)]
-	public class BurstCompileAttribute : Attribute
-	{
-	}
-}
-
 namespace Unity.Burst.LowLevel
 {
 	internal static class LowLevelNamespace

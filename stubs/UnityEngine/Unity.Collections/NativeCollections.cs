@@ -4,15 +4,6 @@ using System;
 
 namespace Unity.Collections
 {
-	public enum Allocator
-	{
-		Invalid = 0,
-		None = 1,
-		Temp = 2,
-		TempJob = 3,
-		Persistent = 4
-	}
-
 	public sealed class NativeArray<T> : Il2CppSystem.ValueType
 	{
 		public NativeArray(IntPtr pointer) : base(pointer)
@@ -68,11 +59,6 @@ namespace Unity.Collections
 
 			public ushort Version;
 		}
-	}
-
-	[AttributeUsage(AttributeTargets.Field | AttributeTargets.Parameter)]
-	public sealed class ReadOnlyAttribute : Attribute
-	{
 	}
 }
 

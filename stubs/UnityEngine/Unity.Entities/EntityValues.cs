@@ -42,10 +42,6 @@ namespace Unity.Entities
 		public IntPtr EntityComponentStore;
 	}
 
-	public struct MatchingArchetype
-	{
-	}
-
 	public struct UnsafeMatchingArchetypePtrList
 	{
 		public IntPtr List;
@@ -96,11 +92,6 @@ namespace Unity.Entities
 	public struct ComponentTypeHash
 	{
 		public ulong StableTypeHash;
-	}
-
-	public struct LinkedEntityGroup
-	{
-		public Entity Value;
 	}
 
 	public static class Constants
