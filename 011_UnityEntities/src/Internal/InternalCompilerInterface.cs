@@ -234,13 +234,13 @@ namespace Unity.Entities.Internal
                     // The offset is measured from the start of the object pointer handed back for
                     // this wrapper, so it only points at the field if that offset and that pointer
                     // use the same base.
-                    byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ptr);
-                    return *(nint*)@field;
+                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ptr);
+                    return *(nint*)field;
                 }
                 set
                 {
-                    byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ptr);
-                    *(nint*)@field = value;
+                    byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ptr);
+                    *(nint*)field = value;
                 }
             }
         }
