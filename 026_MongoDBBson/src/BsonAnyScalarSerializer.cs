@@ -1,5 +1,6 @@
 using System;
 using Il2CppInterop.Common;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
@@ -170,6 +171,16 @@ namespace MongoDB.Bson
 
         public BsonException(string format, params Il2CppSystem.Object[] args) : this(format, new Il2CppReferenceArray<Il2CppSystem.Object>(args))
         {
+        }
+
+        public BsonException(string format, Il2CppReferenceArray<Il2CppSystem.Object> args) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BsonException>.NativeClassPtr))
+        {
+            var arguments = stackalloc IntPtr[2];
+            *arguments = IL2CPP.ManagedStringToIl2Cpp(format);
+            *(arguments + 1) = IL2CPP.Il2CppObjectBaseToPtr(args);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         /// <summary>

@@ -15,6 +15,11 @@ public partial class BsonArray
 	[ObfuscatedName("MongoDB.Bson.BsonArray+<>c")]
 	public sealed partial class __c : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___9;
+		private static readonly IntPtr NativeFieldInfoPtr___9__24_0;
+		private static readonly IntPtr NativeMethodInfoPtr__get_RawValues_b__24_0_Internal_Object_BsonValue_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 		/// <summary>
 		/// Reads the native static field holding the single shared instance of the lambda-holder
 		/// class; null if the native side has not set it yet.
@@ -71,8 +76,8 @@ public partial class BsonArray
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
 			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
 			NativeFieldInfoPtr___9__24_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_0");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100663460u);
-			NativeMethodInfoPtr__get_RawValues_b__24_0_Internal_Object_BsonValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100663461u);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100663460);
+			NativeMethodInfoPtr__get_RawValues_b__24_0_Internal_Object_BsonValue_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<__c>.NativeClassPtr, 100663461);
 		}
 
 		[CallerCount(5836)]

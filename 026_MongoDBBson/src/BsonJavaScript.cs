@@ -10,6 +10,21 @@ namespace MongoDB.Bson
 {
 	public partial class BsonJavaScript : BsonValue
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__code;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_BsonType_Public_Virtual_get_BsonType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Code_Public_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BsonJavaScript_BsonJavaScript_0;
+		private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BsonJavaScript_BsonJavaScript_0;
+		private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_BsonJavaScript_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_BsonJavaScript_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_BsonJavaScript_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Int32_BsonValue_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BsonJavaScript_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
 		static BsonJavaScript()
 		{
 			Il2CppClassPointerStore<BsonJavaScript>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "MongoDB.Bson", "BsonJavaScript");

@@ -8,6 +8,22 @@ namespace MongoDB.Bson;
 
 public partial class BsonJavaScriptWithScope : BsonJavaScript
 {
+	private static readonly IntPtr NativeFieldInfoPtr__scope;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Scope_Public_get_BsonDocument_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BsonType_Public_Virtual_get_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_BsonDocument_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BsonJavaScriptWithScope_BsonJavaScriptWithScope_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BsonJavaScriptWithScope_BsonJavaScriptWithScope_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_BsonJavaScriptWithScope_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Virtual_BsonValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeepClone_Public_Virtual_BsonValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_BsonJavaScriptWithScope_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Int32_BsonValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BsonJavaScriptWithScope_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
 	/// <summary>
 	/// Reads and writes the native object's field directly at its runtime-reported offset,
 	/// bypassing the native Scope getter; an unset field reads back as null.

@@ -10,6 +10,19 @@ namespace MongoDB.Bson
 {
     public partial class BsonMinKey : BsonValue
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BsonMinKey_BsonMinKey_0;
+        private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BsonMinKey_BsonMinKey_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_Static_get_BsonMinKey_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BsonType_Public_Virtual_get_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_BsonMinKey_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Int32_BsonValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BsonMinKey_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+        private static readonly IntPtr NativeFieldInfoPtr___value;
+
         /// <summary>
         /// Resolves the native class and every method and field pointer once, before the first use
         /// of any member.

@@ -7,6 +7,23 @@ namespace MongoDB.Bson
 {
     public partial class BsonTimestamp : BsonValue
     {
+        private static readonly IntPtr NativeFieldInfoPtr__value;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int64_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BsonTimestamp_BsonTimestamp_0;
+        private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BsonTimestamp_BsonTimestamp_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_BsonType_Public_Virtual_get_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_Int64_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Increment_Public_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Timestamp_Public_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_BsonTimestamp_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_BsonTimestamp_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Int32_BsonValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BsonTimestamp_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
         static BsonTimestamp()
         {
             // Every member below calls into the game's runtime through these cached pointers, so

@@ -19,6 +19,15 @@ namespace MongoDB.Bson
     {
         public sealed class Mapping : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr__netType;
+            private static readonly IntPtr NativeFieldInfoPtr__bsonType;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_BsonType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_FromTo_Public_Static_Mapping_Type_BsonType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_NetType_Public_get_Type_0;
+            private static readonly IntPtr NativeMethodInfoPtr_get_BsonType_Public_get_BsonType_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+
             static Mapping()
             {
                 // Mapping is nested, so it is looked up through the outer class handle; that makes

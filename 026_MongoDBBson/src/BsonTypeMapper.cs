@@ -17,6 +17,17 @@ namespace MongoDB.Bson
     #nullable enable
     public abstract unsafe partial class BsonTypeMapper : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___fromMappings;
+        private static readonly IntPtr NativeFieldInfoPtr___fromToMappings;
+        private static readonly IntPtr NativeFieldInfoPtr___customTypeMappers;
+        private static readonly IntPtr NativeMethodInfoPtr_MapToBsonValue_Public_Static_BsonValue_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MapToBsonValue_Public_Static_BsonValue_Object_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MapToDotNetValue_Public_Static_Object_BsonValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MapToDotNetValue_Public_Static_Object_BsonValue_BsonTypeMapperOptions_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterCustomTypeMapper_Public_Static_Void_Type_ICustomBsonTypeMapper_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryMapToBsonValue_Public_Static_Boolean_Object_byref_BsonValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Convert_Private_Static_BsonValue_Object_Conversion_0;
+
         static BsonTypeMapper()
         {
             // The class handle must be resolved before any field or method lookup below, since
@@ -150,6 +161,10 @@ namespace MongoDB.Bson
             set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr___customTypeMappers, (void*) IL2CPP.Il2CppObjectBaseToPtr(value));
         }
         #endregion
+
+        public enum Conversion
+        {
+        }
     }
     #nullable disable
 }

@@ -11,6 +11,35 @@ namespace MongoDB.Bson
 	{
 		public abstract partial class Flags : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_SignBit;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstFormLeadingBits;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstFormLeadingBitsMax;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstFormExponentBits;
+			private static readonly IntPtr NativeFieldInfoPtr_FirstFormSignificandBits;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondFormLeadingBits;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondFormLeadingBitsMin;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondFormLeadingBitsMax;
+			private static readonly IntPtr NativeFieldInfoPtr_SecondFormExponentBits;
+			private static readonly IntPtr NativeFieldInfoPtr_InfinityBits;
+			private static readonly IntPtr NativeFieldInfoPtr_Infinity;
+			private static readonly IntPtr NativeFieldInfoPtr_SignedInfinityBits;
+			private static readonly IntPtr NativeFieldInfoPtr_PositiveInfinity;
+			private static readonly IntPtr NativeFieldInfoPtr_NegativeInfinity;
+			private static readonly IntPtr NativeFieldInfoPtr_PartialNaNBits;
+			private static readonly IntPtr NativeFieldInfoPtr_PartialNaN;
+			private static readonly IntPtr NativeFieldInfoPtr_NaNBits;
+			private static readonly IntPtr NativeFieldInfoPtr_QNaN;
+			private static readonly IntPtr NativeFieldInfoPtr_SNaN;
+			private static readonly IntPtr NativeMethodInfoPtr_IsFirstForm_Public_Static_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsInfinity_Public_Static_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsNaN_Public_Static_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsNegative_Public_Static_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsNegativeInfinity_Public_Static_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsPositiveInfinity_Public_Static_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsQNaN_Public_Static_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsSecondForm_Public_Static_Boolean_UInt64_0;
+			private static readonly IntPtr NativeMethodInfoPtr_IsSNaN_Public_Static_Boolean_UInt64_0;
+
 			static Flags()
 			{
 				// Flags is resolved as a nested type of Decimal128, so Decimal128's class pointer
@@ -263,6 +292,16 @@ namespace MongoDB.Bson
 
 		public partial class Decimal128Comparer : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_Decimal128Comparer_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly IntPtr NativeFieldInfoPtr___instance;
+			private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_Decimal128_Decimal128_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetDecimal128Type_Private_Decimal128Type_Decimal128_0;
+			private static readonly IntPtr NativeMethodInfoPtr_CompareNumbers_Private_Int32_Decimal128_Decimal128_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetNumberClass_Private_NumberClass_Decimal128_0;
+			private static readonly IntPtr NativeMethodInfoPtr_CompareNegativeNumbers_Private_Int32_Decimal128_Decimal128_0;
+			private static readonly IntPtr NativeMethodInfoPtr_ComparePositiveNumbers_Private_Int32_Decimal128_Decimal128_0;
+
 			public unsafe static Decimal128Comparer Instance
 			{
 				[CallerCount(0)]

@@ -11,6 +11,8 @@ namespace MongoDB.Bson;
 
 public partial class MaterializedOnDemandBsonDocumentSerializer : global::MongoDB.Bson.Serialization.Serializers.AbstractClassSerializer<global::MongoDB.Bson.MaterializedOnDemandBsonDocument>
 {
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	static MaterializedOnDemandBsonDocumentSerializer()
 	{
 		Il2CppClassPointerStore<MaterializedOnDemandBsonDocumentSerializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "MongoDB.Bson", "MaterializedOnDemandBsonDocumentSerializer");

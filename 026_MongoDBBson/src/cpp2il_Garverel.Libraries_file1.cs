@@ -5,6 +5,27 @@ namespace MongoDB.Bson;
 
 public partial class BsonRegularExpression : BsonValue
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Regex_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_BsonType_Public_Virtual_get_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Pattern_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Options_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_BsonRegularExpression_Regex_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_BsonRegularExpression_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_BsonRegularExpression_BsonRegularExpression_0;
+	private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_BsonRegularExpression_BsonRegularExpression_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_BsonRegularExpression_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_BsonRegularExpression_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Int32_BsonValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_BsonRegularExpression_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ToRegex_Public_Regex_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+	private static readonly IntPtr NativeFieldInfoPtr__pattern;
+	private static readonly IntPtr NativeFieldInfoPtr__options;
+
 	static BsonRegularExpression()
 	{
 		// Every other member depends on this pointer: the constructors allocate from it, and the

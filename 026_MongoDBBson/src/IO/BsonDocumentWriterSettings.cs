@@ -10,6 +10,14 @@ namespace MongoDB.Bson.IO;
 
 public partial class BsonDocumentWriterSettings : BsonWriterSettings
 {
+	private static readonly IntPtr NativeFieldInfoPtr___defaults;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_GuidRepresentation_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Defaults_Public_Static_get_BsonDocumentWriterSettings_0;
+	private static readonly IntPtr NativeMethodInfoPtr_set_Defaults_Public_Static_set_Void_BsonDocumentWriterSettings_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_BsonDocumentWriterSettings_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CloneImplementation_Protected_Virtual_BsonWriterSettings_0;
+
 	/// <summary>
 	/// Resolves the native class, field and method handles once; every member below depends on
 	/// these being set, and the class init must run before the field lookup and method invocations.

@@ -11,6 +11,23 @@ namespace MongoDB.Bson.IO;
 
 public static partial class BsonStreamExtensions
 {
+	private static readonly IntPtr NativeFieldInfoPtr___validBsonTypes;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadBinarySubType_Public_Static_BsonBinarySubType_BsonStream_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadBoolean_Public_Static_Boolean_BsonStream_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReadBsonType_Public_Static_BsonType_BsonStream_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WriteSlice_Public_Static_Void_BsonStream_IByteBuffer_0;
+
+	static BsonStreamExtensions()
+	{
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "MongoDB.Bson.IO", "BsonStreamExtensions");
+		IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+		NativeFieldInfoPtr___validBsonTypes = IL2CPP.GetIl2CppField(nativeClassPtr, "__validBsonTypes");
+		NativeMethodInfoPtr_ReadBinarySubType_Public_Static_BsonBinarySubType_BsonStream_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReadBinarySubType", "MongoDB.Bson.BsonBinarySubType", "MongoDB.Bson.IO.BsonStream");
+		NativeMethodInfoPtr_ReadBoolean_Public_Static_Boolean_BsonStream_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReadBoolean", "System.Boolean", "MongoDB.Bson.IO.BsonStream");
+		NativeMethodInfoPtr_ReadBsonType_Public_Static_BsonType_BsonStream_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ReadBsonType", "MongoDB.Bson.BsonType", "MongoDB.Bson.IO.BsonStream");
+		NativeMethodInfoPtr_WriteSlice_Public_Static_Void_BsonStream_IByteBuffer_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "WriteSlice", "System.Void", "MongoDB.Bson.IO.BsonStream", "MongoDB.Bson.IO.IByteBuffer");
+	}
+
 	public unsafe static Il2CppStructArray<bool> __validBsonTypes
 	{
 		get

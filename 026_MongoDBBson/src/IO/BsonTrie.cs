@@ -11,6 +11,15 @@ namespace MongoDB.Bson.IO;
 
 public partial class BsonTrie<TValue> : Object
 {
+	private static readonly nint NativeFieldInfoPtr__root;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_get_Root_Public_get_BsonTrieNode_1_TValue_0;
+	private static readonly nint NativeMethodInfoPtr_Add_Public_Void_String_TValue_0;
+	private static readonly nint NativeMethodInfoPtr_TryGetNode_Public_Boolean_ArraySegment_1_Byte_byref_BsonTrieNode_1_TValue_0;
+	private static readonly nint NativeMethodInfoPtr_TryGetNode_Public_Boolean_BsonStream_byref_BsonTrieNode_1_TValue_0;
+	private static readonly nint NativeMethodInfoPtr_TryGetValue_Public_Boolean_ArraySegment_1_Byte_byref_TValue_0;
+	private static readonly nint NativeMethodInfoPtr_TryGetValue_Public_Boolean_String_byref_TValue_0;
+
 	static BsonTrie()
 	{
 		// The open generic class is closed over the native class of TValue, so each managed

@@ -9,6 +9,21 @@ namespace MongoDB.Bson.IO;
 
 public sealed partial class BsonTrieNode<TValue> : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_HasValue_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ElementName_Public_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Value_Public_get_TValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddChild_Internal_Void_BsonTrieNode_1_TValue_0;
+	private static readonly IntPtr NativeFieldInfoPtr__keyByte;
+	private static readonly IntPtr NativeFieldInfoPtr__elementName;
+	private static readonly IntPtr NativeFieldInfoPtr__value;
+	private static readonly IntPtr NativeFieldInfoPtr__onlyChild;
+	private static readonly IntPtr NativeFieldInfoPtr__children;
+	private static readonly IntPtr NativeFieldInfoPtr__childrenIndexes;
+	private static readonly IntPtr NativeFieldInfoPtr__minChildKeyByte;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Byte_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetChild_Public_BsonTrieNode_1_TValue_Byte_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetValue_Internal_Void_String_TValue_0;
+
 	public unsafe bool HasValue
 	{
 		[CallerCount(8)]
@@ -50,7 +65,7 @@ public sealed partial class BsonTrieNode<TValue> : Il2CppSystem.Object
 			// Value is read as an unboxed value type, while _value below reads the raw field slot
 			// as an object reference; the two only agree when TValue matches the flags each
 			// passes.
-			return IL2CPP.PointerToValueGeneric<TValue>(ptr, isObject: false, isValueType: true);
+			return IL2CPP.PointerToValueGeneric<TValue>(ptr, false, true);
 		}
 	}
 
@@ -138,7 +153,7 @@ public sealed partial class BsonTrieNode<TValue> : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value));
-			return IL2CPP.PointerToValueGeneric<TValue>(intPtr, isObject: true, isValueType: false);
+			return IL2CPP.PointerToValueGeneric<TValue>(intPtr, true, false);
 		}
 	}
 

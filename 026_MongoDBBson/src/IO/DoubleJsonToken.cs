@@ -11,6 +11,13 @@ namespace MongoDB.Bson.IO
 {
 	public partial class DoubleJsonToken : JsonToken
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__value;
+		private static readonly IntPtr NativeMethodInfoPtr_get_DoubleValue_Public_Virtual_get_Double_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Int32Value_Public_Virtual_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Int64Value_Public_Virtual_get_Int64_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsNumber_Public_Virtual_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Double_0;
+
 		/// <summary>
 		/// Reads and writes the native object's field in place through its runtime-resolved offset,
 		/// so a write changes the token the game holds and no managed copy is kept.

@@ -11,6 +11,13 @@ namespace MongoDB.Bson.IO
 {
 	public partial class Int32JsonToken : JsonToken
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__value;
+		private static readonly IntPtr NativeMethodInfoPtr_get_DoubleValue_Public_Virtual_get_Double_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Int32Value_Public_Virtual_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Int64Value_Public_Virtual_get_Int64_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsNumber_Public_Virtual_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Int32_0;
+
 		/// <summary>
 		/// The field is a 4-byte int at the native offset; reading it with a wider pointer type
 		/// would pull in neighbouring bytes.

@@ -8,6 +8,20 @@ namespace MongoDB.Bson.IO
 {
     public partial class JsonBuffer : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr__buffer;
+        private static readonly IntPtr NativeFieldInfoPtr__position;
+        private static readonly IntPtr NativeFieldInfoPtr__reader;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_TextReader_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Position_Public_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_Position_Public_set_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSnippet_Public_String_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSubstring_Public_String_Int32_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Read_Public_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ResetBuffer_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UnRead_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ReadMoreIfAtEndOfBuffer_Private_Void_0;
+
         static JsonBuffer()
         {
             // Resolves the native class by assembly, namespace and name; every field and method

@@ -8,6 +8,13 @@ namespace MongoDB.Bson.IO;
 
 public partial class JsonReaderSettings : BsonReaderSettings
 {
+    private static readonly IntPtr NativeFieldInfoPtr___defaults;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Defaults_Public_Static_get_JsonReaderSettings_0;
+    private static readonly IntPtr NativeMethodInfoPtr_set_Defaults_Public_Static_set_Void_JsonReaderSettings_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_JsonReaderSettings_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CloneImplementation_Protected_Virtual_BsonReaderSettings_0;
+
     public static unsafe JsonReaderSettings __defaults
     {
         get

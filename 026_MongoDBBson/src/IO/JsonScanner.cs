@@ -8,6 +8,13 @@ namespace MongoDB.Bson.IO;
 
 public abstract partial class JsonScanner : global::Il2CppSystem.Object
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetNextToken_Public_Static_JsonToken_JsonBuffer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FormatMessage_Private_Static_String_String_JsonBuffer_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetNumberToken_Private_Static_JsonToken_JsonBuffer_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetRegularExpressionToken_Private_Static_JsonToken_JsonBuffer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetStringToken_Private_Static_JsonToken_JsonBuffer_Char_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetUnquotedStringToken_Private_Static_JsonToken_JsonBuffer_0;
+
     static JsonScanner()
     {
         // Class init and the method lookups below all take this class pointer, so it must be

@@ -8,6 +8,43 @@ namespace MongoDB.Bson.IO;
 
 public partial class IBsonWriter : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Position_Public_Abstract_Virtual_New_get_Int64_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_SerializationDepth_Public_Abstract_Virtual_New_get_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Settings_Public_Abstract_Virtual_New_get_BsonWriterSettings_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_State_Public_Abstract_Virtual_New_get_BsonWriterState_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Close_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Flush_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PopElementNameValidator_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PopSettings_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PushElementNameValidator_Public_Abstract_Virtual_New_Void_IElementNameValidator_0;
+    private static readonly IntPtr NativeMethodInfoPtr_PushSettings_Public_Abstract_Virtual_New_Void_Action_1_BsonWriterSettings_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteBinaryData_Public_Abstract_Virtual_New_Void_BsonBinaryData_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteBytes_Public_Abstract_Virtual_New_Void_Il2CppStructArray_1_Byte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteEndArray_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteEndDocument_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteJavaScript_Public_Abstract_Virtual_New_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteJavaScriptWithScope_Public_Abstract_Virtual_New_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteMaxKey_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteMinKey_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteName_Public_Abstract_Virtual_New_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteNull_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteRawBsonArray_Public_Abstract_Virtual_New_Void_IByteBuffer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteRawBsonDocument_Public_Abstract_Virtual_New_Void_IByteBuffer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteRegularExpression_Public_Abstract_Virtual_New_Void_BsonRegularExpression_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteStartArray_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteStartDocument_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteString_Public_Abstract_Virtual_New_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteSymbol_Public_Abstract_Virtual_New_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteUndefined_Public_Abstract_Virtual_New_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteBoolean_Public_Abstract_Virtual_New_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteDateTime_Public_Abstract_Virtual_New_Void_Int64_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteDecimal128_Public_Abstract_Virtual_New_Void_Decimal128_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteDouble_Public_Abstract_Virtual_New_Void_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteInt32_Public_Abstract_Virtual_New_Void_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteInt64_Public_Abstract_Virtual_New_Void_Int64_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteObjectId_Public_Abstract_Virtual_New_Void_ObjectId_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteTimestamp_Public_Abstract_Virtual_New_Void_Int64_0;
+
     /// <summary>
     /// Read from the native writer on every access; nothing is cached on the managed side.
     /// </summary>

@@ -8,6 +8,10 @@ namespace MongoDB.Bson.IO;
 
 public partial class ObjectIdJsonToken : JsonToken
 {
+	private static readonly IntPtr NativeFieldInfoPtr__value;
+	private static readonly IntPtr NativeMethodInfoPtr_get_ObjectIdValue_Public_Virtual_get_ObjectId_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_ObjectId_0;
+
 	/// <summary>
 	/// Reads the ObjectId struct straight out of the native object's memory at the field offset; no
 	/// native call runs, so no exception can come back.

@@ -9,6 +9,10 @@ namespace MongoDB.Bson.IO;
 
 public partial class RegularExpressionJsonToken : JsonToken
 {
+	private static readonly IntPtr NativeFieldInfoPtr__value;
+	private static readonly IntPtr NativeMethodInfoPtr_get_RegularExpressionValue_Public_Virtual_get_BsonRegularExpression_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_BsonRegularExpression_0;
+
 	public unsafe BsonRegularExpression _value
 	{
 		get

@@ -7,6 +7,10 @@ namespace MongoDB.Bson.IO;
 
 public partial class StringJsonToken : JsonToken
 {
+	private static readonly IntPtr NativeFieldInfoPtr__value;
+	private static readonly IntPtr NativeMethodInfoPtr_get_StringValue_Public_Virtual_get_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_JsonTokenType_String_String_0;
+
 	public unsafe string _value
 	{
 		get

@@ -8,6 +8,15 @@ namespace MongoDB.Bson.Serialization
 {
     public sealed partial class BsonSerializerRegistry : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializer_Public_Virtual_Final_New_IBsonSerializer_Type_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterSerializer_Public_Void_Type_IBsonSerializer_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RegisterSerializationProvider_Public_Void_IBsonSerializationProvider_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateSerializer_Private_IBsonSerializer_Type_0;
+        private static readonly IntPtr NativeFieldInfoPtr__cache;
+        private static readonly IntPtr NativeFieldInfoPtr__serializationProviders;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializer_Public_Virtual_Final_New_IBsonSerializer_1_T_0;
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1182749, XrefRangeEnd = 1182764, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe BsonSerializerRegistry()
@@ -43,6 +52,8 @@ namespace MongoDB.Bson.Serialization
 
         private sealed partial class MethodInfoStoreGeneric_GetSerializer_Public_Virtual_Final_New_IBsonSerializer_1_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             static MethodInfoStoreGeneric_GetSerializer_Public_Virtual_Final_New_IBsonSerializer_1_T_0()
             {
                 // Each distinct T gets its own copy of this static constructor, so the closed

@@ -4,6 +4,127 @@ namespace MongoDB.Bson.Serialization;
 
 public unsafe partial class BsonClassMap : Il2CppSystem.Object
 {
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_AllMemberMaps_Public_get_ReadOnlyCollection_1_BsonMemberMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_BaseClassMap_Public_get_BsonClassMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ClassType_Public_get_Type_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CreatorMaps_Public_get_IEnumerable_1_BsonCreatorMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ConventionPack_Public_get_IConventionPack_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DeclaredMemberMaps_Public_get_IEnumerable_1_BsonMemberMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Discriminator_Public_get_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_DiscriminatorIsRequired_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ExtraElementsMemberMap_Public_get_BsonMemberMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HasCreatorMaps_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_HasRootClass_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IdMemberMap_Public_get_BsonMemberMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IgnoreExtraElements_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IgnoreExtraElementsIsInherited_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsAnonymous_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsFrozen_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_IsRootClass_Public_get_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_KnownTypes_Public_get_IEnumerable_1_Type_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetMemberInfoType_Public_Static_Type_MemberInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ExtraElementsMemberMapIndex_Internal_get_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_ElementTrie_Internal_get_BsonTrie_1_Int32_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Type_BsonClassMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryFindShouldSerializeMethod_Private_Void_BsonMemberMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnsureMemberInfoIsForThisClass_Private_Void_MemberInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_EnsureMemberMapIsForThisClass_Private_Void_BsonMemberMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetCreator_Private_Func_1_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetShouldSerializeMethod_Private_Func_2_Object_Boolean_MemberInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsAnonymousType_Private_Boolean_Type_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ThrowFrozenException_Private_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ThrowNotFrozenException_Private_Void_0;
+    private static readonly System.IntPtr NativeFieldInfoPtr___classMaps;
+    private static readonly System.IntPtr NativeFieldInfoPtr___knownTypesQueue;
+    private static readonly System.IntPtr NativeFieldInfoPtr___getUninitializedObjectMethodInfo;
+    private static readonly System.IntPtr NativeFieldInfoPtr___freezeNestingLevel;
+    private static readonly System.IntPtr NativeFieldInfoPtr__classType;
+    private static readonly System.IntPtr NativeFieldInfoPtr__creatorMaps;
+    private static readonly System.IntPtr NativeFieldInfoPtr__conventionPack;
+    private static readonly System.IntPtr NativeFieldInfoPtr__isAnonymous;
+    private static readonly System.IntPtr NativeFieldInfoPtr__allMemberMaps;
+    private static readonly System.IntPtr NativeFieldInfoPtr__allMemberMapsReadonly;
+    private static readonly System.IntPtr NativeFieldInfoPtr__declaredMemberMaps;
+    private static readonly System.IntPtr NativeFieldInfoPtr__elementTrie;
+    private static readonly System.IntPtr NativeFieldInfoPtr__frozen;
+    private static readonly System.IntPtr NativeFieldInfoPtr__baseClassMap;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetRegisteredClassMaps_Public_Static_IEnumerable_1_BsonClassMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsClassMapRegistered_Public_Static_Boolean_Type_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_LookupClassMap_Public_Static_BsonClassMap_Type_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RegisterClassMap_Public_Static_Void_BsonClassMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AutoMap_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CreateInstance_Public_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Freeze_Public_BsonClassMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetMemberMap_Public_BsonMemberMap_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetMemberMapForElement_Public_BsonMemberMap_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapConstructor_Public_BsonCreatorMap_ConstructorInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapConstructor_Public_BsonCreatorMap_ConstructorInfo_Il2CppStringArray_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapCreator_Public_BsonCreatorMap_Delegate_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapCreator_Public_BsonCreatorMap_Delegate_Il2CppStringArray_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapExtraElementsField_Public_BsonMemberMap_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapExtraElementsMember_Public_BsonMemberMap_MemberInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapExtraElementsProperty_Public_BsonMemberMap_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapFactoryMethod_Public_BsonCreatorMap_MethodInfo_0;
+    private static readonly System.IntPtr NativeFieldInfoPtr__discriminatorConvention;
+    private static readonly System.IntPtr NativeFieldInfoPtr__creator;
+    private static readonly System.IntPtr NativeFieldInfoPtr__discriminator;
+    private static readonly System.IntPtr NativeFieldInfoPtr__discriminatorIsRequired;
+    private static readonly System.IntPtr NativeFieldInfoPtr__hasRootClass;
+    private static readonly System.IntPtr NativeFieldInfoPtr__isRootClass;
+    private static readonly System.IntPtr NativeFieldInfoPtr__idMemberMap;
+    private static readonly System.IntPtr NativeFieldInfoPtr__ignoreExtraElements;
+    private static readonly System.IntPtr NativeFieldInfoPtr__ignoreExtraElementsIsInherited;
+    private static readonly System.IntPtr NativeFieldInfoPtr__extraElementsMemberMap;
+    private static readonly System.IntPtr NativeFieldInfoPtr__extraElementsMemberIndex;
+    private static readonly System.IntPtr NativeFieldInfoPtr__knownTypes;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RegisterClassMap_Public_Static_BsonClassMap_1_TClass_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RegisterClassMap_Public_Static_BsonClassMap_1_TClass_Action_1_BsonClassMap_1_TClass_0;
+
+    private sealed class MethodInfoStoreGeneric_RegisterClassMap_Public_Static_BsonClassMap_1_TClass_0<TClass>
+    {
+        internal static System.IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_RegisterClassMap_Public_Static_BsonClassMap_1_TClass_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RegisterClassMap_Public_Static_BsonClassMap_1_TClass_0, Il2CppClassPointerStore<BsonClassMap>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TClass>.NativeClassPtr)) }))));
+        }
+    }
+
+    private sealed class MethodInfoStoreGeneric_RegisterClassMap_Public_Static_BsonClassMap_1_TClass_Action_1_BsonClassMap_1_TClass_0<TClass>
+    {
+        internal static System.IntPtr Pointer;
+
+        static MethodInfoStoreGeneric_RegisterClassMap_Public_Static_BsonClassMap_1_TClass_Action_1_BsonClassMap_1_TClass_0()
+        {
+            Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RegisterClassMap_Public_Static_BsonClassMap_1_TClass_Action_1_BsonClassMap_1_TClass_0, Il2CppClassPointerStore<BsonClassMap>.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TClass>.NativeClassPtr)) }))));
+        }
+    }
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapFactoryMethod_Public_BsonCreatorMap_MethodInfo_Il2CppStringArray_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapField_Public_BsonMemberMap_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapIdField_Public_BsonMemberMap_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapIdMember_Public_BsonMemberMap_MemberInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapIdProperty_Public_BsonMemberMap_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapMember_Public_BsonMemberMap_MemberInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_MapProperty_Public_BsonMemberMap_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetCreator_Public_BsonClassMap_Func_1_Object_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetDiscriminator_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetDiscriminatorIsRequired_Public_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetExtraElementsMember_Public_Void_BsonMemberMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AddKnownType_Public_Void_Type_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetIdMember_Public_Void_BsonMemberMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetIgnoreExtraElements_Public_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetIgnoreExtraElementsIsInherited_Public_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SetIsRootClass_Public_Void_Boolean_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnmapConstructor_Public_Void_ConstructorInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnmapFactoryMethod_Public_Void_MethodInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnmapField_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnmapMember_Public_Void_MemberInfo_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_UnmapProperty_Public_Void_String_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_GetDiscriminatorConvention_Internal_IDiscriminatorConvention_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_AutoMapClass_Private_Void_0;
+
     /// <summary>
     /// Static constructor for the proxy. The runtime runs it once, before the first use of any
     /// static member, so every native pointer below is resolved before a caller can read a mapping

@@ -8,6 +8,9 @@ namespace MongoDB.Bson.Serialization
 {
     public partial class BsonClassMapSerializationProvider : BsonSerializationProviderBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializer_Public_Virtual_IBsonSerializer_Type_IBsonSerializerRegistry_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static BsonClassMapSerializationProvider()
         {
             Il2CppClassPointerStore<BsonClassMapSerializationProvider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "MongoDB.Bson.Serialization", "BsonClassMapSerializationProvider");

@@ -15,6 +15,27 @@ namespace MongoDB.Bson.Serialization
 {
 	public partial class BsonClassMapSerializer<TClass> : SerializerBase<TClass>
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__classMap;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonClassMap_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_IsDiscriminatorCompatibleWithObjectSerializer_Public_Virtual_Final_New_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_TClass_BsonDeserializationContext_BsonDeserializationArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DeserializeClass_Public_TClass_BsonDeserializationContext_0;
+		private static readonly IntPtr NativeMethodInfoPtr_GetDocumentId_Public_Virtual_Final_New_Boolean_Object_byref_Object_byref_Type_byref_IIdGenerator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TryGetMemberSerializationInfo_Public_Virtual_Final_New_Boolean_String_byref_BsonSerializationInfo_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_TClass_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetDocumentId_Public_Virtual_Final_New_Void_Object_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ChooseBestCreator_Private_BsonCreatorMap_Dictionary_2_String_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateInstanceUsingCreator_Private_TClass_Dictionary_2_String_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DeserializeExtraElementMember_Private_Void_BsonDeserializationContext_Object_String_BsonMemberMap_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DeserializeExtraElementValue_Private_Void_BsonDeserializationContext_Dictionary_2_String_Object_String_BsonMemberMap_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DeserializeMemberValue_Private_Object_BsonDeserializationContext_BsonMemberMap_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SerializeClass_Private_Void_BsonSerializationContext_BsonSerializationArgs_TClass_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SerializeExtraElements_Private_Void_BsonSerializationContext_Object_BsonMemberMap_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SerializeDiscriminator_Private_Void_BsonSerializationContext_Type_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SerializeMember_Private_Void_BsonSerializationContext_Object_BsonMemberMap_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SerializeNormalMember_Private_Void_BsonSerializationContext_Object_BsonMemberMap_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ShouldSerializeDiscriminator_Private_Boolean_Type_0;
+
 		static BsonClassMapSerializer()
 		{
 			// Resolves the native generic definition from its assembly and name, then closes it
@@ -365,6 +386,9 @@ namespace MongoDB.Bson.Serialization
 
 		public abstract partial class FastMemberMapHelper : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeMethodInfoPtr_GetBitArray_Public_Static_Il2CppStructArray_1_UInt32_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_GetLeastSignificantBit_Public_Static_Int32_UInt32_0;
+
 			static FastMemberMapHelper()
 			{
 				// The nested type is found under the constructed outer class and then closed over

@@ -11,6 +11,14 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class BsonSerializationProviderBase : Il2CppSystem.Object
 {
+	private static readonly IntPtr NativeMethodInfoPtr_GetSerializer_Public_Virtual_New_IBsonSerializer_Type_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetSerializer_Public_Abstract_Virtual_New_IBsonSerializer_Type_IBsonSerializerRegistry_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateGenericSerializer_Protected_Virtual_New_IBsonSerializer_Type_Il2CppReferenceArray_1_Type_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateGenericSerializer_Protected_Virtual_New_IBsonSerializer_Type_Il2CppReferenceArray_1_Type_IBsonSerializerRegistry_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateSerializer_Protected_Virtual_New_IBsonSerializer_Type_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateSerializer_Protected_Virtual_New_IBsonSerializer_Type_IBsonSerializerRegistry_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	/// <summary>
 	/// Looks up the serializer for the type through the native virtual, taking one pointer
 	/// argument.

@@ -2,6 +2,9 @@ namespace MongoDB.Bson.Serialization
 {
     public partial class DiscriminatedInterfaceSerializationProvider : global::MongoDB.Bson.Serialization.BsonSerializationProviderBase
     {
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetSerializer_Public_Virtual_IBsonSerializer_Type_IBsonSerializerRegistry_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         static DiscriminatedInterfaceSerializationProvider()
         {
             global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::MongoDB.Bson.Serialization.DiscriminatedInterfaceSerializationProvider>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "MongoDB.Bson.Serialization", "DiscriminatedInterfaceSerializationProvider");

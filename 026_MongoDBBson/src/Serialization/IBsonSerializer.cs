@@ -11,6 +11,9 @@ namespace MongoDB.Bson.Serialization
 {
     public unsafe partial class IBsonSerializer<TValue> : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Abstract_Virtual_New_TValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Abstract_Virtual_New_Void_BsonSerializationContext_BsonSerializationArgs_TValue_0;
+
         /// <summary>
         /// The native class for this closed generic is built once per TValue, so each TValue gets
         /// its own class and method pointers.

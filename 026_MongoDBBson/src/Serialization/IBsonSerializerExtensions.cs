@@ -11,6 +11,31 @@ namespace MongoDB.Bson.Serialization
 {
     public static unsafe partial class IBsonSerializerExtensions
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Static_Object_IBsonSerializer_BsonDeserializationContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Static_Void_IBsonSerializer_BsonSerializationContext_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ToBsonValue_Public_Static_BsonValue_IBsonSerializer_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Static_TValue_IBsonSerializer_1_TValue_BsonDeserializationContext_0;
+
+        private sealed class MethodInfoStoreGeneric_Deserialize_Public_Static_TValue_IBsonSerializer_1_TValue_BsonDeserializationContext_0<TValue>
+        {
+            internal static IntPtr Pointer;
+
+            static MethodInfoStoreGeneric_Deserialize_Public_Static_TValue_IBsonSerializer_1_TValue_BsonDeserializationContext_0()
+            {
+                Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Deserialize_Public_Static_TValue_IBsonSerializer_1_TValue_BsonDeserializationContext_0, IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "MongoDB.Bson.Serialization", "IBsonSerializerExtensions"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TValue>.NativeClassPtr)) }))));
+            }
+        }
+
+        static IBsonSerializerExtensions()
+        {
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "MongoDB.Bson.Serialization", "IBsonSerializerExtensions");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_Deserialize_Public_Static_Object_IBsonSerializer_BsonDeserializationContext_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Deserialize", "System.Object", "MongoDB.Bson.Serialization.IBsonSerializer", "MongoDB.Bson.Serialization.BsonDeserializationContext");
+            NativeMethodInfoPtr_Serialize_Public_Static_Void_IBsonSerializer_BsonSerializationContext_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Serialize", "System.Void", "MongoDB.Bson.Serialization.IBsonSerializer", "MongoDB.Bson.Serialization.BsonSerializationContext", "System.Object");
+            NativeMethodInfoPtr_ToBsonValue_Public_Static_BsonValue_IBsonSerializer_Object_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToBsonValue", "MongoDB.Bson.BsonValue", "MongoDB.Bson.Serialization.IBsonSerializer", "System.Object");
+            NativeMethodInfoPtr_Deserialize_Public_Static_TValue_IBsonSerializer_1_TValue_BsonDeserializationContext_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Deserialize", "TValue", "MongoDB.Bson.Serialization.IBsonSerializer<TValue>", "MongoDB.Bson.Serialization.BsonDeserializationContext");
+        }
+
         /// <summary>
         /// This is a static native method, so the instance pointer passed to the invoke is zero.
         /// </summary>

@@ -12,6 +12,9 @@ namespace MongoDB.Bson.Serialization
 {
     public unsafe partial class IBsonSerializerRegistry : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializer_Public_Abstract_Virtual_New_IBsonSerializer_Type_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetSerializer_Public_Abstract_Virtual_New_IBsonSerializer_1_T_0;
+
         public IBsonSerializerRegistry(IntPtr pointer) : base(pointer)
         {
         }
@@ -50,6 +53,8 @@ namespace MongoDB.Bson.Serialization
 
         private sealed partial class MethodInfoStoreGeneric_GetSerializer_Public_Abstract_Virtual_New_IBsonSerializer_1_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             /// <summary>
             /// Runs once per T. It closes the generic method over T's native class and caches the
             /// resulting method pointer.

@@ -12,6 +12,9 @@ namespace MongoDB.Bson.Serialization
 {
     public unsafe partial class IChildSerializerConfigurable : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_ChildSerializer_Public_Abstract_Virtual_New_get_IBsonSerializer_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithChildSerializer_Public_Abstract_Virtual_New_IBsonSerializer_IBsonSerializer_0;
+
         public IChildSerializerConfigurable(IntPtr pointer) : base(pointer)
         {
         }

@@ -13,6 +13,8 @@ namespace MongoDB.Bson.Serialization
 {
     public unsafe partial class ICreatorSelector : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_SelectCreator_Public_Abstract_Virtual_New_BsonCreatorMap_BsonClassMap_Dictionary_2_String_Object_0;
+
         public ICreatorSelector(IntPtr pointer) : base(pointer)
         {
         }

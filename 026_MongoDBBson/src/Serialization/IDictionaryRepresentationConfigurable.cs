@@ -12,6 +12,9 @@ namespace MongoDB.Bson.Serialization
 {
     public unsafe partial class IDictionaryRepresentationConfigurable : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_get_DictionaryRepresentation_Public_Abstract_Virtual_New_get_DictionaryRepresentation_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithDictionaryRepresentation_Public_Abstract_Virtual_New_IBsonSerializer_DictionaryRepresentation_0;
+
         public IDictionaryRepresentationConfigurable(IntPtr pointer) : base(pointer)
         {
         }

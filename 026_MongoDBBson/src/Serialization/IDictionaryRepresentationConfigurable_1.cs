@@ -9,6 +9,8 @@ namespace MongoDB.Bson.Serialization
 {
     public unsafe partial class IDictionaryRepresentationConfigurable<TSerializer> : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_WithDictionaryRepresentation_Public_Abstract_Virtual_New_TSerializer_DictionaryRepresentation_0;
+
         public IDictionaryRepresentationConfigurable(IntPtr pointer) : base(pointer)
         {
         }

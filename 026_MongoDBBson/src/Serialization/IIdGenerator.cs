@@ -8,6 +8,9 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class IIdGenerator : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GenerateId_Public_Abstract_Virtual_New_Object_Object_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsEmpty_Public_Abstract_Virtual_New_Boolean_Object_0;
+
   
     /// <summary>
     /// The native class and method handles are resolved once here, and every call below depends on

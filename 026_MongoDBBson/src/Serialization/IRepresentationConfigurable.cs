@@ -9,6 +9,9 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class IRepresentationConfigurable : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Abstract_Virtual_New_get_BsonType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Abstract_Virtual_New_IBsonSerializer_BsonType_0;
+
     static IRepresentationConfigurable()
     {
       // The class and method handles must resolve here before the Representation getter can

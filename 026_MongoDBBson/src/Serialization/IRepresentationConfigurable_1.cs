@@ -7,6 +7,8 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class IRepresentationConfigurable<TSerializer> : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Abstract_Virtual_New_TSerializer_BsonType_0;
+
     static IRepresentationConfigurable() {
       // The closed generic class is built at run time from the open native definition and
       // TSerializer's native class, so TSerializer's class pointer must already be registered.

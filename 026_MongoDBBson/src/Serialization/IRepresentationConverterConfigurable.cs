@@ -9,6 +9,9 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class IRepresentationConverterConfigurable : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_Converter_Public_Abstract_Virtual_New_get_RepresentationConverter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WithConverter_Public_Abstract_Virtual_New_IBsonSerializer_RepresentationConverter_0;
+
     static IRepresentationConverterConfigurable() {
       // Handles for both members are resolved by token on this class and must be set before any
       // call.

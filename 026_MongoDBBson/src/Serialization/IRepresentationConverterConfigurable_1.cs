@@ -10,6 +10,8 @@ namespace MongoDB.Bson.Serialization
 	
 	public partial class IRepresentationConverterConfigurable<TSerializer> : Il2CppObjectBase
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_WithConverter_Public_Abstract_Virtual_New_TSerializer_RepresentationConverter_0;
+
 		
 		static IRepresentationConverterConfigurable()
 		{

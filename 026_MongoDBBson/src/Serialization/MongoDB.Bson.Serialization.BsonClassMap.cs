@@ -338,4 +338,17 @@ public unsafe partial class BsonClassMap : Il2CppSystem.Object
         var result = ret;
         return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BsonCreatorMap>(result);
     }
+
+    public BsonCreatorMap MapFactoryMethod(Il2CppSystem.Reflection.MethodInfo methodInfo, [Optional] Il2CppStringArray argumentNames)
+    {
+        argumentNames ??= new Il2CppStringArray(0);
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        var num = stackalloc IntPtr[2];
+        *num = IL2CPP.Il2CppObjectBaseToPtr(methodInfo);
+        num[1] = IL2CPP.Il2CppObjectBaseToPtr(argumentNames);
+        var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MapFactoryMethod_Public_BsonCreatorMap_MethodInfo_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, out var exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        var result = ret;
+        return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<BsonCreatorMap>(result);
+    }
 }

@@ -9,6 +9,8 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class IBsonClassMapAttribute : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Apply_Public_Abstract_Virtual_New_Void_BsonClassMap_0;
+
 	/// <summary>
 	/// Resolves the native class before the method token lookup, since the token is looked up
 	/// within that class pointer.

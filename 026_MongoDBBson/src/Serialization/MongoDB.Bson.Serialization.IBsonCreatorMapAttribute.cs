@@ -9,6 +9,8 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class IBsonCreatorMapAttribute : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Apply_Public_Abstract_Virtual_New_Void_BsonCreatorMap_0;
+
 	/// <summary>
 	/// Binds the native class first; the method lookup by token needs the class pointer already
 	/// stored.

@@ -9,6 +9,8 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class IBsonMemberMapAttribute : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_Apply_Public_Abstract_Virtual_New_Void_BsonMemberMap_0;
+
 	/// <summary>
 	/// Fills the class pointer store first, because the method token below is resolved against it.
 	/// </summary>

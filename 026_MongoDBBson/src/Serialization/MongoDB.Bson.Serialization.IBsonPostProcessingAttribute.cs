@@ -9,6 +9,8 @@ namespace MongoDB.Bson.Serialization;
 
 public partial class IBsonPostProcessingAttribute : Il2CppObjectBase
 {
+	private static readonly IntPtr NativeMethodInfoPtr_PostProcess_Public_Abstract_Virtual_New_Void_BsonClassMap_0;
+
 	/// <summary>
 	/// The class pointer must be set before the token lookup, which reads it back from the store.
 	/// </summary>

@@ -9,6 +9,24 @@ namespace Google.Protobuf
 {
     public abstract partial class FieldCodec : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ForString_Public_Static_FieldCodec_1_String_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForBytes_Public_Static_FieldCodec_1_ByteString_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForBool_Public_Static_FieldCodec_1_Boolean_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForInt32_Public_Static_FieldCodec_1_Int32_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForSInt32_Public_Static_FieldCodec_1_Int32_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForFixed32_Public_Static_FieldCodec_1_UInt32_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForSFixed32_Public_Static_FieldCodec_1_Int32_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForUInt32_Public_Static_FieldCodec_1_UInt32_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForInt64_Public_Static_FieldCodec_1_Int64_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForSInt64_Public_Static_FieldCodec_1_Int64_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForFixed64_Public_Static_FieldCodec_1_UInt64_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForSFixed64_Public_Static_FieldCodec_1_Int64_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForUInt64_Public_Static_FieldCodec_1_UInt64_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForFloat_Public_Static_FieldCodec_1_Single_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForDouble_Public_Static_FieldCodec_1_Double_UInt32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForEnum_Public_Static_FieldCodec_1_T_UInt32_Func_2_T_Int32_Func_2_Int32_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ForMessage_Public_Static_FieldCodec_1_T_UInt32_MessageParser_1_T_0;
+
         /// <summary>
         /// This wraps an existing native object; no native constructor runs.
         /// </summary>
@@ -53,6 +71,69 @@ namespace Google.Protobuf
         
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForString_b__0_0_Internal_String_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForString_b__0_1_Internal_Void_CodedOutputStream_String_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForBytes_b__1_0_Internal_ByteString_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForBytes_b__1_1_Internal_Void_CodedOutputStream_ByteString_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForBool_b__2_0_Internal_Boolean_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForInt32_b__3_0_Internal_Int32_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForSInt32_b__4_0_Internal_Int32_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForFixed32_b__5_0_Internal_UInt32_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForSFixed32_b__6_0_Internal_Int32_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForUInt32_b__7_0_Internal_UInt32_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForInt64_b__8_0_Internal_Int64_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForSInt64_b__9_0_Internal_Int64_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForFixed64_b__10_0_Internal_UInt64_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForSFixed64_b__11_0_Internal_Int64_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForUInt64_b__12_0_Internal_UInt64_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForFloat_b__13_0_Internal_Single_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForDouble_b__14_0_Internal_Double_CodedInputStream_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__1_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__2_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__2_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__3_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__3_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__4_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__4_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__5_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__5_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__6_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__6_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__7_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__7_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__8_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__8_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__9_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__9_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__10_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__10_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__11_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__11_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__12_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__12_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__13_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__13_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__14_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__14_1;
+            private static readonly IntPtr NativeMethodInfoPtr__ForBool_b__2_1_Internal_Void_CodedOutputStream_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForInt32_b__3_1_Internal_Void_CodedOutputStream_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForSInt32_b__4_1_Internal_Void_CodedOutputStream_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForFixed32_b__5_1_Internal_Void_CodedOutputStream_UInt32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForSFixed32_b__6_1_Internal_Void_CodedOutputStream_Int32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForUInt32_b__7_1_Internal_Void_CodedOutputStream_UInt32_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForInt64_b__8_1_Internal_Void_CodedOutputStream_Int64_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForSInt64_b__9_1_Internal_Void_CodedOutputStream_Int64_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForFixed64_b__10_1_Internal_Void_CodedOutputStream_UInt64_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForSFixed64_b__11_1_Internal_Void_CodedOutputStream_Int64_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForUInt64_b__12_1_Internal_Void_CodedOutputStream_UInt64_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForFloat_b__13_1_Internal_Void_CodedOutputStream_Single_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForDouble_b__14_1_Internal_Void_CodedOutputStream_Double_0;
+
             
             [Il2CppInterop.Common.Attributes.CallerCount(5836)]
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeEnd = 27105, RefRangeStart = 21269, XrefRangeEnd = 27105, XrefRangeStart = 21269)]
@@ -417,6 +498,13 @@ namespace Google.Protobuf
         [Il2CppInterop.Common.Attributes.ObfuscatedName("Google.Protobuf.FieldCodec+<>c__16`1")]
         public sealed partial class __c__16<T> : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__16_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__16_2;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForMessage_b__16_1_Internal_Void_CodedOutputStream_T_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForMessage_b__16_2_Internal_Int32_T_0;
+
             /// <summary>
             /// This wraps an existing native object of the closed T class.
             /// </summary>
@@ -455,6 +543,13 @@ namespace Google.Protobuf
         [Il2CppInterop.Common.Attributes.ObfuscatedName("Google.Protobuf.FieldCodec+<>c__DisplayClass15_0`1")]
         public sealed partial class __c__DisplayClass15_0<T> : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_fromInt32;
+            private static readonly IntPtr NativeFieldInfoPtr_toInt32;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForEnum_b__0_Internal_T_CodedInputStream_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForEnum_b__1_Internal_Void_CodedOutputStream_T_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForEnum_b__2_Internal_Int32_T_0;
+
             /// <summary>
             /// No native constructor runs; the fields keep whatever the native object already
             /// holds.
@@ -506,6 +601,10 @@ namespace Google.Protobuf
         [Il2CppInterop.Common.Attributes.ObfuscatedName("Google.Protobuf.FieldCodec+<>c__DisplayClass16_0`1")]
         public sealed partial class __c__DisplayClass16_0<T> : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_parser;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ForMessage_b__0_Internal_T_CodedInputStream_0;
+
             /// <summary>
             /// This wraps an existing native object; the parser field is read from it on demand.
             /// </summary>
@@ -547,6 +646,8 @@ namespace Google.Protobuf
         }
         private sealed partial class MethodInfoStoreGeneric_ForEnum_Public_Static_FieldCodec_1_T_UInt32_Func_2_T_Int32_Func_2_Int32_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             /// <summary>
             /// This runs once per closed T, because every instantiation of this generic class has
             /// its own static constructor and its own Pointer. The open method is wrapped in a
@@ -558,6 +659,8 @@ namespace Google.Protobuf
         }
         private sealed partial class MethodInfoStoreGeneric_ForMessage_Public_Static_FieldCodec_1_T_UInt32_MessageParser_1_T_0<T>
         {
+            internal static IntPtr Pointer;
+
             /// <summary>
             /// This follows the same per-T pattern as the ForEnum store. The resulting Pointer is
             /// tied to one T, so a pointer cached for one message type must never be reused for

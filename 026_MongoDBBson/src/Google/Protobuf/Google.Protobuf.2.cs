@@ -7,6 +7,10 @@ namespace Google.Protobuf;
 
 public partial class IMessage : Il2CppObjectBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_MergeFrom_Public_Abstract_Virtual_New_Void_CodedInputStream_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WriteTo_Public_Abstract_Virtual_New_Void_CodedOutputStream_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CalculateSize_Public_Abstract_Virtual_New_Int32_0;
+
     [CallerCount(0)]
     public unsafe virtual void MergeFrom(CodedInputStream input)
     {

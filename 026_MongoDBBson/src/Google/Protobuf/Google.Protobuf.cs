@@ -8,6 +8,8 @@ namespace Google.Protobuf
 {
     public partial class ICustomDiagnosticMessage : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ToDiagnosticString_Public_Abstract_Virtual_New_String_0;
+
         [CallerCount(0)]
         public virtual unsafe string ToDiagnosticString()
         {
@@ -41,6 +43,8 @@ namespace Google.Protobuf
 {
     public partial class IDeepCloneable<T> : Il2CppObjectBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Clone_Public_Abstract_Virtual_New_T_0;
+
         [CallerCount(0)]
         public virtual unsafe T Clone()
         {

@@ -14,6 +14,15 @@ namespace Google.Protobuf
 {
     public sealed partial class MessageParser<T> : MessageParser
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Func_1_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CreateTemplate_Internal_T_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ParseFrom_Public_T_Il2CppStructArray_1_Byte_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ParseFrom_Public_T_ByteString_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ParseFrom_Public_T_Stream_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ParseDelimitedFrom_Public_T_Stream_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ParseFrom_Public_T_CodedInputStream_0;
+        private static readonly IntPtr NativeFieldInfoPtr_factory;
+
         // Metadata.MethodDefinition.DeclaringType.FullName(Google.Protobuf.MessageParser`1<T>), Method=.MethodDefinition(.ctor)
         [CallerCount(2)][CachedScanResults(RefRangeStart = 1204196, RefRangeEnd = 1204198, XrefRangeStart = 1204176, XrefRangeEnd = 1204196, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe MessageParser(Il2CppSystem.Func<T> factory) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<global::Google.Protobuf.MessageParser<T>>.NativeClassPtr))
@@ -167,6 +176,10 @@ namespace Google.Protobuf
         [global::Il2CppInterop.Common.Attributes.ObfuscatedName("Google.Protobuf.MessageParser`1+<>c__DisplayClass1_0")]
         public sealed partial class __c__DisplayClass1_0 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr___ctor_b__0_Internal_IMessage_0;
+            private static readonly IntPtr NativeFieldInfoPtr_factory;
+
             // Metadata.MethodDefinition.DeclaringType.FullName(Google.Protobuf.MessageParser`1<T>.<>c__DisplayClass1_0<T>), Method=.MethodDefinition(.ctor)
             [CallerCount(5836)][CachedScanResults(RefRangeStart = 21269, RefRangeEnd = 27105, XrefRangeStart = 21269, XrefRangeEnd = 27105, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             public unsafe __c__DisplayClass1_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MessageParser<T>.__c__DisplayClass1_0>.NativeClassPtr))

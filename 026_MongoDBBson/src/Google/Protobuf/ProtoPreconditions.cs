@@ -9,9 +9,14 @@ namespace Google.Protobuf
 {
     public abstract partial class ProtoPreconditions : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeMethodInfoPtr_CheckNotNull_Public_Static_T_T_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CheckNotNullUnconstrained_Internal_Static_T_T_String_0;
+
         private sealed partial class MethodInfoStoreGeneric_CheckNotNull_Public_Static_T_T_String_0<T>
         
         {
+            internal static IntPtr Pointer;
+
             static MethodInfoStoreGeneric_CheckNotNull_Public_Static_T_T_String_0() {
                 // Runs once per T. It closes the native generic method over T through reflection
                 // and keeps the resulting method pointer. Reading the outer static handle here
@@ -23,6 +28,8 @@ namespace Google.Protobuf
         private sealed partial class MethodInfoStoreGeneric_CheckNotNullUnconstrained_Internal_Static_T_T_String_0<T>
         
         {
+            internal static IntPtr Pointer;
+
             static MethodInfoStoreGeneric_CheckNotNullUnconstrained_Internal_Static_T_T_String_0() {
                 // Built the same way as the CheckNotNull store, but from the handle of the
                 // unconstrained variant.

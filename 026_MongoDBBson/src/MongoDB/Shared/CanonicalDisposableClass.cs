@@ -18,6 +18,15 @@ namespace MongoDB.Shared
 {
 	public partial class CanonicalDisposableClass : global::Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_get_Disposed_Protected_get_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IDisposable_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr__disposed;
+		private static readonly IntPtr NativeMethodInfoPtr_ThrowIfDisposed_Protected_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SomeMethod_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr__disposableResource;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
+
 		/// <summary>
 		/// Reads the native Disposed getter through the runtime rather than the _disposed field, so
 		/// any logic in the native getter still runs.

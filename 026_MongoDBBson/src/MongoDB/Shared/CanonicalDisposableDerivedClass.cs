@@ -18,6 +18,11 @@ namespace MongoDB.Shared
 {
 	public partial class CanonicalDisposableDerivedClass : global::MongoDB.Shared.CanonicalDisposableClass
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IDisposable_IDisposable_0;
+		private static readonly IntPtr NativeFieldInfoPtr__anotherDisposableResource;
+		private static readonly IntPtr NativeMethodInfoPtr_AnotherMethod_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_Void_Boolean_0;
+
 		/// <summary>
 		/// Allocates the native derived object, then runs its two-argument native constructor,
 		/// which sets any base fields on the native side.

@@ -18,6 +18,14 @@ namespace MongoDB.Shared
 {
 	public sealed partial class CanonicalDisposableStruct : global::Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IDisposable_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr__disposed;
+		private static readonly IntPtr NativeMethodInfoPtr_ThrowIfDisposed_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SomeMethod_Public_Void_0;
+		private static readonly IntPtr NativeFieldInfoPtr__disposableResource;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Private_Void_Boolean_0;
+
 		/// <summary>
 		/// The native value is boxed: a boxed instance is allocated, then the native constructor
 		/// runs on its unboxed payload.

@@ -90,6 +90,15 @@ public partial class BsonConstructorAttribute : global::Il2CppSystem.Attribute
 	{
 	}
 
+	public unsafe BsonConstructorAttribute(Il2CppStringArray argumentNames) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BsonConstructorAttribute>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = IL2CPP.Il2CppObjectBaseToPtr(argumentNames);
+		IL2CPP.il2cpp_runtime_invoke(BsonConstructorAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	/// <summary>
 	/// Wraps an existing native object without running any native constructor.
 	/// </summary>

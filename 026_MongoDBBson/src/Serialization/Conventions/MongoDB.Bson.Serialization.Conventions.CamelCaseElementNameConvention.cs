@@ -6,6 +6,10 @@ namespace MongoDB.Bson.Serialization.Conventions;
 
 public partial class CamelCaseElementNameConvention : ConventionBase
 {
+    private static readonly IntPtr NativeMethodInfoPtr_Apply_Public_Virtual_Final_New_Void_BsonMemberMap_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetElementName_Private_String_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
     // System.Void MongoDB.Bson.Serialization.Conventions.CamelCaseElementNameConvention::Apply(MongoDB.Bson.Serialization.BsonMemberMap memberMap)
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1192586, XrefRangeEnd = 1192605, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

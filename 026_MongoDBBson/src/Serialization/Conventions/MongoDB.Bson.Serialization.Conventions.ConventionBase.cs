@@ -5,6 +5,12 @@ using Il2CppInterop.Runtime;
 namespace MongoDB.Bson.Serialization.Conventions;
 
 public partial class ConventionBase : Il2CppSystem.Object {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetName_Private_Static_String_Type_0;
+    private static readonly IntPtr NativeFieldInfoPtr__name;
+
     // System.Void MongoDB.Bson.Serialization.Conventions.ConventionBase::.ctor()
     [CallerCount(38)]
     [CachedScanResults(RefRangeStart = 1192622, RefRangeEnd = 1192660, XrefRangeStart = 1192614, XrefRangeEnd = 1192622, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

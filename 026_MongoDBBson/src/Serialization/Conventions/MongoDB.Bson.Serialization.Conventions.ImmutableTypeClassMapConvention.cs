@@ -7,6 +7,9 @@ namespace MongoDB.Bson.Serialization.Conventions
 {
     public partial class ImmutableTypeClassMapConvention : ConventionBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Apply_Public_Virtual_Final_New_Void_BsonClassMap_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once, before any member is used, and resolves the native class and method handles
         /// that every other member depends on; if it fails, none of the wrappers can be called.
@@ -64,6 +67,19 @@ namespace MongoDB.Bson.Serialization.Conventions
         [ObfuscatedName("MongoDB.Bson.Serialization.Conventions.ImmutableTypeClassMapConvention+<>c")]
         public sealed partial class __c : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___9;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_0;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_1;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_2;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_3;
+            private static readonly IntPtr NativeFieldInfoPtr___9__0_4;
+            private static readonly IntPtr NativeMethodInfoPtr__Apply_b__0_0_Internal_Boolean_PropertyInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Apply_b__0_1_Internal_String_ParameterInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Apply_b__0_2_Internal_String_PropertyInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Apply_b__0_3_Internal___f__AnonymousType0_2_ParameterInfo_IEnumerable_1_PropertyInfo_ParameterInfo_IEnumerable_1_PropertyInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr__Apply_b__0_4_Internal_Boolean___f__AnonymousType0_2_ParameterInfo_IEnumerable_1_PropertyInfo_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             /// <summary>
             /// Looks up the nested class through the outer class pointer, so the outer static
             /// constructor has to run first to set that pointer.

@@ -6,6 +6,10 @@ namespace MongoDB.Bson.Serialization.IdGenerators
 {
     public partial class ZeroIdChecker<T> : global::Il2CppSystem.Object where T : new()
     {
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GenerateId_Public_Virtual_Final_New_Object_Object_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_IsEmpty_Public_Virtual_Final_New_Boolean_Object_0;
+
         static ZeroIdChecker()
 		{
 			// The native class is closed over the native class of T, so Il2CppClassPointerStore<T>

@@ -13,6 +13,15 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
     public partial class BooleanSerializer : StructSerializerBase<bool>
     {
+        private static readonly IntPtr NativeFieldInfoPtr__representation;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Virtual_Final_New_get_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Boolean_BsonDeserializationContext_BsonDeserializationArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Virtual_Final_New_BooleanSerializer_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IRepresentationConfigurable_WithRepresentation_Private_Virtual_Final_New_IBsonSerializer_BsonType_0;
+
         /// <summary>
         /// Resolves the native class, runs its static initializer, then caches field and method
         /// handles; every member below uses these handles, so this must finish before any instance

@@ -14,6 +14,13 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
     public partial class BsonArraySerializer : BsonValueSerializerBase<BsonArray>
     {
+        private static readonly IntPtr NativeFieldInfoPtr___instance;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonArraySerializer_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonArray_BsonDeserializationContext_BsonDeserializationArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetItemSerializationInfo_Public_Virtual_Final_New_Boolean_byref_BsonSerializationInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonArray_0;
+
         /// <summary>
         /// Same setup order as the other serializers: find the class, initialize it, then cache the
         /// static field handle and method handles by token.

@@ -12,6 +12,10 @@ namespace MongoDB.Bson.Serialization.Serializers;
 public unsafe partial class BsonBooleanSerializer : MongoDB.Bson.Serialization.Serializers.BsonValueSerializerBase<MongoDB.Bson.BsonBoolean>
 {
     public static IntPtr NativeFieldInfoPtr___instance;
+    public static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    public static IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonBooleanSerializer_0;
+    public static IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonBoolean_BsonDeserializationContext_BsonDeserializationArgs_0;
+    public static IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonBoolean_0;
     
     // Constructors
     [CallerCount(0)]

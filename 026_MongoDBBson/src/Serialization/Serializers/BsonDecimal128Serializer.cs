@@ -4,6 +4,12 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonDecimal128Serializer : BsonValueSerializerBase<BsonDecimal128>
 {
+	private static readonly IntPtr NativeFieldInfoPtr___instance;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonDecimal128Serializer_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonDecimal128_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonDecimal128_0;
+
 	/// <summary>
 	/// Resolves the native class, method and field handles once per process, before any member of
 	/// this wrapper runs.

@@ -10,6 +10,15 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonDocumentSerializer : BsonValueSerializerBase<BsonDocument>
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonDocumentSerializer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonDocument_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonDocument_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetDocumentId_Public_Virtual_Final_New_Void_Object_Object_0;
+    private static readonly IntPtr NativeFieldInfoPtr___instance;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDocumentId_Public_Virtual_Final_New_Boolean_Object_byref_Object_byref_Type_byref_IIdGenerator_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryGetMemberSerializationInfo_Public_Virtual_Final_New_Boolean_String_byref_BsonSerializationInfo_0;
+
     /// <summary>
     /// Creates the managed wrapper over a fresh native object, then runs the native parameterless
     /// constructor on it. il2cpp_object_new only allocates, so skipping the invoke would leave the

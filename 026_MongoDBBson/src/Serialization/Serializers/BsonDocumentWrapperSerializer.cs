@@ -10,6 +10,13 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonDocumentWrapperSerializer : BsonValueSerializerBase<BsonDocumentWrapper>
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonDocumentWrapperSerializer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_BsonDocumentWrapper_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonDocumentWrapper_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonDocumentWrapper_0;
+    private static readonly IntPtr NativeFieldInfoPtr___instance;
+
     /// <summary>
     /// Allocates the native object, then runs its parameterless constructor. Allocation alone
     /// leaves the fields uninitialized.

@@ -9,6 +9,12 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
     public partial class BsonDoubleSerializer : BsonValueSerializerBase<MongoDB.Bson.BsonDouble>
     {
+        private static readonly IntPtr NativeFieldInfoPtr___instance;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonDoubleSerializer_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonDouble_BsonDeserializationContext_BsonDeserializationArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonDouble_0;
+
         // Properties
         public static unsafe MongoDB.Bson.Serialization.Serializers.BsonDoubleSerializer __instance
         {

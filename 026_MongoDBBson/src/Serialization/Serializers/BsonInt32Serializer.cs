@@ -9,6 +9,12 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
     public partial class BsonInt32Serializer : BsonValueSerializerBase<MongoDB.Bson.BsonInt32>
     {
+        private static readonly IntPtr NativeFieldInfoPtr___instance;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonInt32Serializer_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonInt32_BsonDeserializationContext_BsonDeserializationArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonInt32_0;
+
         // Properties
         public static unsafe MongoDB.Bson.Serialization.Serializers.BsonInt32Serializer __instance
         {

@@ -2,6 +2,12 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonStringSerializer : MongoDB.Bson.Serialization.Serializers.BsonValueSerializerBase<MongoDB.Bson.BsonString>
 {
+    private static readonly nint NativeFieldInfoPtr___instance;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonStringSerializer_0;
+    private static readonly nint NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonString_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly nint NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonString_0;
+
     /// <summary>
     /// The static constructor resolves the native class, its static field and four methods by
     /// metadata token once per process; every member below reads these pointers, so none of them

@@ -7,6 +7,12 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonTimestampSerializer : BsonValueSerializerBase<BsonTimestamp>
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonTimestampSerializer_0;
+	private static readonly IntPtr NativeFieldInfoPtr___instance;
+	private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonTimestamp_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonTimestamp_0;
+
 	/// <summary>
 	/// Allocates a bare native object of the game's class, then runs the native constructor on it;
 	/// skipping the invoke would leave the native fields unset.

@@ -7,6 +7,9 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonValueCSharpNullArraySerializer<TBsonValue> : BsonValueCSharpNullSerializer<TBsonValue> where TBsonValue : BsonValue
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializer_1_TBsonValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetItemSerializationInfo_Public_Virtual_Final_New_Boolean_byref_BsonSerializationInfo_0;
+
 	/// <summary>
 	/// Resolves the native closed generic class for this array variant using TBsonValue's
 	/// registered native class.

@@ -7,6 +7,9 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonValueCSharpNullDocumentSerializer<TBsonValue> : BsonValueCSharpNullSerializer<TBsonValue> where TBsonValue : BsonValue
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializer_1_TBsonValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetMemberSerializationInfo_Public_Virtual_Final_New_Boolean_String_byref_BsonSerializationInfo_0;
+
 	/// <summary>
 	/// Resolves the native closed generic class for this document variant from TBsonValue's
 	/// registered native class.

@@ -9,6 +9,12 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonValueCSharpNullSerializer<TBsonValue> : SerializerBase<TBsonValue> where TBsonValue : BsonValue
 {
+	private static readonly IntPtr NativeFieldInfoPtr__wrappedSerializer;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializer_1_TBsonValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_TBsonValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_TBsonValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsCSharpNullRepresentation_Private_Boolean_IBsonReader_0;
+
 	/// <summary>
 	/// Reads and writes the native object's field directly at its runtime offset; the managed
 	/// wrapper holds no copy, so every get returns the current native value.

@@ -8,6 +8,15 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class ByteArraySerializer : SealedClassSerializerBase<Il2CppStructArray<byte>>
 {
+    private static readonly IntPtr NativeFieldInfoPtr__representation;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Virtual_Final_New_get_BsonType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_Il2CppStructArray_1_Byte_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_Il2CppStructArray_1_Byte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Virtual_Final_New_ByteArraySerializer_BsonType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IRepresentationConfigurable_WithRepresentation_Private_Virtual_Final_New_IBsonSerializer_BsonType_0;
+
     /// <summary>
     /// Resolves the native class, its field and its methods once per process; every wrapper member
     /// below reads these pointers, so the order matters: the class pointer must be set before the

@@ -6,6 +6,15 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class ByteSerializer : StructSerializerBase<byte>
 {
+    private static readonly IntPtr NativeFieldInfoPtr__representation;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Virtual_Final_New_get_BsonType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Byte_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_Byte_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Virtual_Final_New_ByteSerializer_BsonType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IRepresentationConfigurable_WithRepresentation_Private_Virtual_Final_New_IBsonSerializer_BsonType_0;
+
     /// <summary>
     /// Same setup as the byte-array serializer, against the byte serializer's own tokens; those
     /// tokens must match the loaded native assembly.

@@ -17,6 +17,18 @@ namespace MongoDB.Bson.Serialization.Serializers
     #nullable disable
     TDictionary, TKey, TValue> where TDictionary : class
   {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_DictionaryRepresentation_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_DictionaryRepresentation_IBsonSerializer_1_TKey_IBsonSerializer_1_TValue_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WithDictionaryRepresentation_Public_Virtual_Final_New_DictionaryInterfaceImplementerSerializer_3_TDictionary_TKey_TValue_DictionaryRepresentation_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WithDictionaryRepresentation_Public_DictionaryInterfaceImplementerSerializer_3_TDictionary_TKey_TValue_DictionaryRepresentation_IBsonSerializer_1_TKey_IBsonSerializer_1_TValue_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WithKeySerializer_Public_DictionaryInterfaceImplementerSerializer_3_TDictionary_TKey_TValue_IBsonSerializer_1_TKey_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WithValueSerializer_Public_DictionaryInterfaceImplementerSerializer_3_TDictionary_TKey_TValue_IBsonSerializer_1_TValue_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IChildSerializerConfigurable_get_ChildSerializer_Private_Virtual_Final_New_get_IBsonSerializer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IChildSerializerConfigurable_WithChildSerializer_Private_Virtual_Final_New_IBsonSerializer_IBsonSerializer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IDictionaryRepresentationConfigurable_WithDictionaryRepresentation_Private_Virtual_Final_New_IBsonSerializer_DictionaryRepresentation_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateAccumulator_Protected_Virtual_ICollection_1_KeyValuePair_2_TKey_TValue_0;
+
     /// <summary>
     /// Runs once per closed generic instantiation, so every TDictionary/TKey/TValue combination
     /// resolves its own native class and method pointers. Every member below depends on these

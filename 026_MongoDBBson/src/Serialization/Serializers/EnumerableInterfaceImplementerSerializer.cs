@@ -9,6 +9,14 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
 	public partial class EnumerableInterfaceImplementerSerializer<TValue> : EnumerableInterfaceImplementerSerializerBase<TValue> where TValue : class, new()
 	{
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializer_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializerRegistry_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WithItemSerializer_Public_EnumerableInterfaceImplementerSerializer_1_TValue_IBsonSerializer_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CreateAccumulator_Protected_Virtual_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IChildSerializerConfigurable_get_ChildSerializer_Private_Virtual_Final_New_get_IBsonSerializer_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IChildSerializerConfigurable_WithChildSerializer_Private_Virtual_Final_New_IBsonSerializer_IBsonSerializer_0;
+
 		static EnumerableInterfaceImplementerSerializer()
 		{
 			// The managed generic is bound to the native generic definition closed over TValue's

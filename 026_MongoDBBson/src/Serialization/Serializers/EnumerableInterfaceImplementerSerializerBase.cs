@@ -6,8 +6,15 @@ using MongoDB.Bson.Serialization;
 
 namespace MongoDB.Bson.Serialization.Serializers;
 
-public partial class EnumerableInterfaceImplementerSerializerBase<TValue> : EnumerableSerializerBase<TValue> where TValue : class
+public abstract partial class EnumerableInterfaceImplementerSerializerBase<TValue> : EnumerableSerializerBase<TValue> where TValue : class
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IBsonSerializer_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IBsonSerializerRegistry_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddItem_Protected_Virtual_Void_Object_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnumerateItemsInSerializationOrder_Protected_Virtual_IEnumerable_TValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FinalizeResult_Protected_Virtual_TValue_Object_0;
+
 	/// <summary>
 	/// Resolves the native generic class for this TValue once per closed type, then caches method
 	/// handles so each wrapper call can invoke by handle without another lookup.
@@ -96,6 +103,17 @@ public partial class EnumerableInterfaceImplementerSerializerBase<TValue> : Enum
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	public unsafe override Il2CppSystem.Collections.IEnumerable EnumerateItemsInSerializationOrder(TValue value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default(IntPtr);
+		void** ptr = stackalloc void*[1];
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppSystem.Object)(object)value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EnumerateItemsInSerializationOrder_Protected_Virtual_IEnumerable_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return (intPtr == IntPtr.Zero) ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerable>(intPtr);
+	}
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1187872, XrefRangeEnd = 1187873, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe override TValue FinalizeResult(Il2CppSystem.Object accumulator)
@@ -110,7 +128,7 @@ public partial class EnumerableInterfaceImplementerSerializerBase<TValue> : Enum
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result is a reference, so it is wrapped without unboxing; a null native pointer
 		// comes back as null.
-		return IL2CPP.PointerToValueGeneric<TValue>(value, unbox: false, isString: true);
+		return IL2CPP.PointerToValueGeneric<TValue>(value, false, true);
 	}
 
 	/// <summary>

@@ -8,6 +8,13 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class EnumerableInterfaceImplementerSerializerBase<TValue, TItem> : EnumerableSerializerBase<TValue, TItem> where TValue : class
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializer_1_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializerRegistry_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddItem_Protected_Virtual_Void_Object_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnumerateItemsInSerializationOrder_Protected_Virtual_IEnumerable_1_TItem_TValue_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FinalizeResult_Protected_Virtual_TValue_Object_0;
+
 	/// <summary>
 	/// Closes the two-parameter native generic over both TValue and TItem, so each distinct pair
 	/// gets its own class pointer and method handles.
@@ -83,7 +90,7 @@ public partial class EnumerableInterfaceImplementerSerializerBase<TValue, TItem>
 		IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FinalizeResult_Protected_Virtual_TValue_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Wraps the returned reference without unboxing; a null result stays null.
-		return IL2CPP.PointerToValueGeneric<TValue>(value, unbox: false, isString: true);
+		return IL2CPP.PointerToValueGeneric<TValue>(value, false, true);
 	}
 
 	/// <summary>

@@ -9,6 +9,8 @@ namespace MongoDB.Bson.Serialization.Serializers
     {
         public EnumerableSerializerBase() : this(BsonSerializer.SerializerRegistry) { }
 
+        public EnumerableSerializerBase(IntPtr pointer) : base(pointer) { }
+
         public EnumerableSerializerBase(IBsonSerializer itemSerializer)
         {
             Ensure.IsNotNull(itemSerializer, nameof(itemSerializer));
@@ -24,7 +26,7 @@ namespace MongoDB.Bson.Serialization.Serializers
 
             // The registry lookup waits until ItemSerializer is first read, and items are
             // deserialized as object.
-            _lazyItemSerializer = new Lazy<IBsonSerializer>(() => serializerRegistry.GetSerializer(typeof(object)));
+            _lazyItemSerializer = new Lazy<IBsonSerializer>(() => serializerRegistry.GetSerializer(Il2CppInterop.Runtime.Il2CppType.Of<Il2CppSystem.Object>()));
         }
 
         public IBsonSerializer ItemSerializer => _lazyItemSerializer.Value;
@@ -66,11 +68,13 @@ namespace MongoDB.Bson.Serialization.Serializers
             }
         }
 
-        public abstract void AddItem(object accumulator, object item);
+        public abstract void AddItem(Il2CppSystem.Object accumulator, Il2CppSystem.Object item);
 
-        public abstract object CreateAccumulator();
+        public abstract Il2CppSystem.Object CreateAccumulator();
 
-        public abstract TValue FinalizeResult(object accumulator);
+        public abstract Il2CppSystem.Collections.IEnumerable EnumerateItemsInSerializationOrder(TValue value);
+
+        public abstract TValue FinalizeResult(Il2CppSystem.Object accumulator);
 
         // private fields
         private IDiscriminatorConvention _discriminatorConvention;

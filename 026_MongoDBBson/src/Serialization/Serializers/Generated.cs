@@ -10,6 +10,12 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonMinKeySerializer : BsonValueSerializerBase<BsonMinKey>
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonMinKeySerializer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonMinKey_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonMinKey_0;
+    private static readonly IntPtr NativeFieldInfoPtr___instance;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1185118, XrefRangeEnd = 1185124, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe BsonMinKeySerializer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BsonMinKeySerializer>.NativeClassPtr))
@@ -121,6 +127,12 @@ public partial class BsonMinKeySerializer : BsonValueSerializerBase<BsonMinKey>
 
 public partial class BsonNullSerializer : BsonValueSerializerBase<BsonNull>
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonNullSerializer_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonNull_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonNull_0;
+    private static readonly IntPtr NativeFieldInfoPtr___instance;
+
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1185154, XrefRangeEnd = 1185160, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe BsonNullSerializer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BsonNullSerializer>.NativeClassPtr))

@@ -12,6 +12,15 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class GuidSerializer : StructSerializerBase<Il2CppSystem.Guid>
 {
+	private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Virtual_Final_New_get_BsonType_0;
+	private static readonly IntPtr NativeFieldInfoPtr__representation;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Guid_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_Guid_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Virtual_Final_New_GuidSerializer_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IRepresentationConfigurable_WithRepresentation_Private_Virtual_Final_New_IBsonSerializer_BsonType_0;
+
 	/// <summary>
 	/// Reads the stored representation by invoking the native getter directly rather than through
 	/// the vtable, so a managed override of this property is not consulted by native callers.

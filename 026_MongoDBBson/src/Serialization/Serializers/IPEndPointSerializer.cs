@@ -9,6 +9,10 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class IPEndPointSerializer : ClassSerializerBase<IPEndPoint>
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_IPEndPoint_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_IPEndPoint_0;
+
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1188682, XrefRangeEnd = 1188685)]
 	public unsafe IPEndPointSerializer()

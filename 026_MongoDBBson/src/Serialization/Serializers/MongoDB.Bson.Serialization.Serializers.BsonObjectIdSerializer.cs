@@ -2,6 +2,12 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonObjectIdSerializer : BsonValueSerializerBase<BsonObjectId>
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr___instance;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonObjectIdSerializer_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonObjectId_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonObjectId_0;
+
     /// <summary>
     /// The static constructor resolves the native class and every method and field handle once,
     /// before any member of this wrapper can run; each wrapper call below relies on these handles

@@ -2,6 +2,12 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class BsonRegularExpressionSerializer : BsonValueSerializerBase<BsonRegularExpression>
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr___instance;
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonRegularExpressionSerializer_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonRegularExpression_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonRegularExpression_0;
+
     /// <summary>
     /// Resolves the native class and every handle once, before any member of this wrapper can be
     /// used; all calls below depend on it.

@@ -5,6 +5,14 @@ namespace MongoDB.Bson.Serialization.Serializers;
 // Metadata: MongoDB.Bson.Serialization.Serializers.BsonValueSerializer
 public partial class BsonValueSerializer : global::MongoDB.Bson.Serialization.Serializers.BsonValueSerializerBase<global::MongoDB.Bson.BsonValue>
 {
+    private static readonly IntPtr NativeFieldInfoPtr___instance;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Public_Static_get_BsonValueSerializer_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_BsonValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryGetMemberSerializationInfo_Public_Virtual_Final_New_Boolean_String_byref_BsonSerializationInfo_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryGetItemSerializationInfo_Public_Virtual_Final_New_Boolean_byref_BsonSerializationInfo_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_BsonValue_0;
+
     /// <summary>
     /// Reads and writes the native static field directly rather than going through the Instance
     /// getter, so no managed getter logic in the game runs; a zero pointer comes back as null.

@@ -5,6 +5,13 @@ namespace MongoDB.Bson.Serialization.Serializers;
 // Metadata: MongoDB.Bson.Serialization.Serializers.BsonValueSerializerBase`1
 public partial class BsonValueSerializerBase<TBsonValue> : global::MongoDB.Bson.Serialization.Serializers.SerializerBase<TBsonValue> where TBsonValue : global::MongoDB.Bson.BsonValue
 {
+    private static readonly IntPtr NativeFieldInfoPtr__bsonType;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_Nullable_1_BsonType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_TBsonValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_TBsonValue_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Abstract_Virtual_New_TBsonValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Abstract_Virtual_New_Void_BsonSerializationContext_BsonSerializationArgs_TBsonValue_0;
+
     /// <summary>
     /// Read-only view of a nullable native field. The raw bytes at the field's offset are boxed
     /// into a new native Nullable, so the result is a copy and writing to it does not change the
@@ -91,6 +98,18 @@ public partial class BsonValueSerializerBase<TBsonValue> : global::MongoDB.Bson.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         var result = global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<TBsonValue>(ret, false, true);
         return result;
+    }
+
+    public unsafe virtual void SerializeValue(global::MongoDB.Bson.Serialization.BsonSerializationContext context, global::MongoDB.Bson.Serialization.BsonSerializationArgs args, TBsonValue value)
+    {
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        void** ptr = stackalloc void*[3];
+        *ptr = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(context);
+        ptr[1] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+        ptr[2] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
+        IntPtr exc;
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SerializeValue_Protected_Abstract_Virtual_New_Void_BsonSerializationContext_BsonSerializationArgs_TBsonValue_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
     /// <summary>

@@ -9,6 +9,12 @@ namespace MongoDB.Bson.Serialization.Serializers;
 public partial class ReadOnlyCollectionSubclassSerializer<TValue, TItem> : EnumerableInterfaceImplementerSerializerBase<TValue, TItem>
     where TValue : global::Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<TItem>
 {
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializer_1_TItem_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializerRegistry_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateAccumulator_Protected_Virtual_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FinalizeResult_Protected_Virtual_TValue_Object_0;
+
     // Metadata
     static ReadOnlyCollectionSubclassSerializer()
     {

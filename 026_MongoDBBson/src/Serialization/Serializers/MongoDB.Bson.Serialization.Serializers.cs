@@ -10,6 +10,15 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
     public unsafe partial class CharSerializer : global::MongoDB.Bson.Serialization.Serializers.StructSerializerBase<System.Char>
     {
+        private static readonly IntPtr NativeFieldInfoPtr__representation;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Virtual_Final_New_get_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_Char_BsonDeserializationContext_BsonDeserializationArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_Char_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Virtual_Final_New_CharSerializer_BsonType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IRepresentationConfigurable_WithRepresentation_Private_Virtual_Final_New_IBsonSerializer_BsonType_0;
+
         static CharSerializer()
         {
             // Resolves the native class by assembly file, namespace and name; every pointer below
@@ -114,6 +123,13 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
     public unsafe partial class ClassSerializerBase<TValue> : global::MongoDB.Bson.Serialization.Serializers.SerializerBase<TValue> where TValue : class
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_TValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_TValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_New_TValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetActualType_Protected_Virtual_New_Type_BsonDeserializationContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_New_Void_BsonSerializationContext_BsonSerializationArgs_TValue_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
         static ClassSerializerBase()
         {
             // The generic definition is closed over TValue's native class at run time, so TValue
@@ -197,6 +213,18 @@ namespace MongoDB.Bson.Serialization.Serializers
             IntPtr* __args = null;
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe virtual void SerializeValue(global::MongoDB.Bson.Serialization.BsonSerializationContext context, global::MongoDB.Bson.Serialization.BsonSerializationArgs args, TValue value)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            void** ptr = stackalloc void*[3];
+            *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
+            ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+            ptr[2] = (void*)(value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SerializeValue_Protected_Virtual_New_Void_BsonSerializationContext_BsonSerializationArgs_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>

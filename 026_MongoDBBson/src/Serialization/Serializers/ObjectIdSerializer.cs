@@ -11,6 +11,15 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class ObjectIdSerializer : StructSerializerBase<ObjectId>
 {
+	private static readonly IntPtr NativeFieldInfoPtr__representation;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Virtual_Final_New_get_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_ObjectId_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_ObjectId_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Virtual_Final_New_ObjectIdSerializer_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IRepresentationConfigurable_WithRepresentation_Private_Virtual_Final_New_IBsonSerializer_BsonType_0;
+
 	static ObjectIdSerializer()
 	{
 		Il2CppClassPointerStore<ObjectIdSerializer>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "MongoDB.Bson.Serialization.Serializers", "ObjectIdSerializer");

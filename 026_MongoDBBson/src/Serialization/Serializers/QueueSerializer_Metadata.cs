@@ -12,6 +12,17 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class QueueSerializer<TItem> : global::MongoDB.Bson.Serialization.Serializers.EnumerableSerializerBase<Il2CppSystem.Collections.Generic.Queue<TItem>, TItem>
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializer_1_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializerRegistry_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WithItemSerializer_Public_QueueSerializer_1_TItem_IBsonSerializer_1_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddItem_Protected_Virtual_Void_Object_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateAccumulator_Protected_Virtual_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnumerateItemsInSerializationOrder_Protected_Virtual_IEnumerable_1_TItem_Queue_1_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FinalizeResult_Protected_Virtual_Queue_1_TItem_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IChildSerializerConfigurable_get_ChildSerializer_Private_Virtual_Final_New_get_IBsonSerializer_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IChildSerializerConfigurable_WithChildSerializer_Private_Virtual_Final_New_IBsonSerializer_IBsonSerializer_0;
+
 	/// <summary>
 	/// Static setup runs once per closed TItem. It resolves the native generic class and closes it
 	/// over TItem's native class. Every method pointer below is looked up on that closed class, so

@@ -12,6 +12,10 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class RawBsonArraySerializer : global::MongoDB.Bson.Serialization.Serializers.BsonValueSerializerBase<global::MongoDB.Bson.RawBsonArray>
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_RawBsonArray_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_RawBsonArray_0;
+
 	/// <summary>
 	/// The class is not generic, so it is resolved directly by assembly, namespace and name. After
 	/// that the native class is initialised and its method pointers are bound by token.

@@ -12,6 +12,15 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
 	public partial class SByteSerializer : StructSerializerBase<sbyte>
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__representation;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Virtual_Final_New_get_BsonType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_SByte_BsonDeserializationContext_BsonDeserializationArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_SByte_0;
+		private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Virtual_Final_New_SByteSerializer_BsonType_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IRepresentationConfigurable_WithRepresentation_Private_Virtual_Final_New_IBsonSerializer_BsonType_0;
+
 		/// <summary>
 		/// Resolves the native class and every method and field handle once, before any instance
 		/// member can run, so each wrapper call reuses these cached pointers.

@@ -13,6 +13,12 @@ namespace MongoDB.Bson.Serialization.Serializers
 {
 	public partial class SealedClassSerializerBase<TValue> : SerializerBase<TValue> where TValue : class
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_TValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_TValue_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_New_TValue_BsonDeserializationContext_BsonDeserializationArgs_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_New_Void_BsonSerializationContext_BsonSerializationArgs_TValue_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 		/// <summary>
 		/// Builds the closed generic native class for TValue by taking the open definition and
 		/// applying TValue's native type, so each TValue gets its own class pointer and method
@@ -108,6 +114,18 @@ namespace MongoDB.Bson.Serialization.Serializers
 			IL2CPP.il2cpp_runtime_invoke(SealedClassSerializerBase<TValue>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Native constructor failures surface here as managed exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		public unsafe virtual void SerializeValue(global::MongoDB.Bson.Serialization.BsonSerializationContext context, global::MongoDB.Bson.Serialization.BsonSerializationArgs args, TValue value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			void** ptr = stackalloc void*[3];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
+			ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(args));
+			ptr[2] = (void*)(value is string text ? IL2CPP.ManagedStringToIl2Cpp(text) : IL2CPP.Il2CppObjectBaseToPtr(value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
+			IntPtr exc;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SerializeValue_Protected_Virtual_New_Void_BsonSerializationContext_BsonSerializationArgs_TValue_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		/// <summary>

@@ -7,6 +7,17 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 namespace MongoDB.Bson.Serialization.Serializers;
 public partial class StackSerializer<TItem> : EnumerableSerializerBase<Il2CppSystem.Collections.Generic.Stack<TItem>, TItem> {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializer_1_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IBsonSerializerRegistry_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WithItemSerializer_Public_StackSerializer_1_TItem_IBsonSerializer_1_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_AddItem_Protected_Virtual_Void_Object_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateAccumulator_Protected_Virtual_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_EnumerateItemsInSerializationOrder_Protected_Virtual_IEnumerable_1_TItem_Stack_1_TItem_0;
+	private static readonly IntPtr NativeMethodInfoPtr_FinalizeResult_Protected_Virtual_Stack_1_TItem_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IChildSerializerConfigurable_get_ChildSerializer_Private_Virtual_Final_New_get_IBsonSerializer_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IChildSerializerConfigurable_WithChildSerializer_Private_Virtual_Final_New_IBsonSerializer_IBsonSerializer_0;
+
 	static StackSerializer() {
 		// Resolves the open generic class by assembly, namespace and name, then closes it over the
 		// native class of TItem, so the native pointer of TItem must already be registered when

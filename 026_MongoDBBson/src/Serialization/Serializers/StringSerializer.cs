@@ -7,6 +7,15 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class StringSerializer : SealedClassSerializerBase<string>
 {
+	private static readonly IntPtr NativeFieldInfoPtr__representation;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Representation_Public_Virtual_Final_New_get_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DeserializeValue_Protected_Virtual_String_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SerializeValue_Protected_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_String_0;
+	private static readonly IntPtr NativeMethodInfoPtr_WithRepresentation_Public_Virtual_Final_New_StringSerializer_BsonType_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MongoDB_Bson_Serialization_IRepresentationConfigurable_WithRepresentation_Private_Virtual_Final_New_IBsonSerializer_BsonType_0;
+
 	static StringSerializer()
 	{
 		// The static constructor resolves the native class, runs its class initializer, then

@@ -8,6 +8,8 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class StructSerializerBase<TValue> : SerializerBase<TValue> where TValue : new()
 {
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 	static StructSerializerBase()
 	{
 		// The native generic type is built at run time from the open definition and TValue's

@@ -13,6 +13,17 @@ namespace Google.Protobuf.Compatibility
 {
 public static partial class PropertyInfoExtensions
 {
+    private static readonly IntPtr NativeMethodInfoPtr_GetGetMethod_Internal_Static_MethodInfo_PropertyInfo_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetSetMethod_Internal_Static_MethodInfo_PropertyInfo_0;
+
+    static PropertyInfoExtensions()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "Google.Protobuf.Compatibility", "PropertyInfoExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeMethodInfoPtr_GetGetMethod_Internal_Static_MethodInfo_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetGetMethod", "System.Reflection.MethodInfo", "System.Reflection.PropertyInfo");
+        NativeMethodInfoPtr_GetSetMethod_Internal_Static_MethodInfo_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetSetMethod", "System.Reflection.MethodInfo", "System.Reflection.PropertyInfo");
+    }
+
     /// <summary>
     /// Invokes the native GetGetMethod extension through the IL2CPP runtime; a null target is
     /// passed on as a zero pointer.

@@ -13,6 +13,17 @@ namespace Google.Protobuf.Compatibility
 {
 public static partial class StreamExtensions
 {
+    private static readonly IntPtr NativeFieldInfoPtr_BUFFER_SIZE;
+    private static readonly IntPtr NativeMethodInfoPtr_CopyTo_Public_Static_Void_Stream_Stream_0;
+
+    static StreamExtensions()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.Libraries.dll", "Google.Protobuf.Compatibility", "StreamExtensions");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_BUFFER_SIZE = IL2CPP.GetIl2CppField(nativeClassPtr, "BUFFER_SIZE");
+        NativeMethodInfoPtr_CopyTo_Public_Static_Void_Stream_Stream_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CopyTo", "System.Void", "System.IO.Stream", "System.IO.Stream");
+    }
+
     public static unsafe int BUFFER_SIZE
     {
         get
