@@ -38,6 +38,10 @@ namespace Google.Protobuf
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public MessageParser(System.Func<T> factory) : this((Il2CppSystem.Func<T>)factory)
+        {
+        }
+
         // Metadata.MethodDefinition.DeclaringType.FullName(Google.Protobuf.MessageParser`1<T>), Method=.MethodDefinition(CreateTemplate)
         [CallerCount(1)][CachedScanResults(RefRangeStart = 780197, RefRangeEnd = 780198, XrefRangeStart = 780197, XrefRangeEnd = 780198, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe T CreateTemplate()
