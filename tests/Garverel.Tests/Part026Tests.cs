@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+using Google.Protobuf;
+using Google.Protobuf.Compatibility;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using MongoDB.Bson;
+using MongoDB.Bson.IO;
+using MongoDB.Bson.Serialization;
+using MongoDB.Bson.Serialization.IdGenerators;
+using MongoDB.Bson.Serialization.Serializers;
+using Xunit;
+
+namespace Garverel.Tests
+{
+	public class Part026Tests
+	{
+		/// <summary>A reader that yields a fixed sequence of BSON types and records what was read.</summary>
+		private sealed class ScriptedReader : IBsonReader
+		{
+			private readonly Queue<BsonType> types;
+			public readonly List<string> Calls = new List<string>();
+
+			public ScriptedReader(BsonType current, params BsonType[] elements) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IBsonReader>.NativeClassPtr))
+			{
+				types = new Queue<BsonType>(elements);
+				Current = current;
+			}
+
+			private BsonType Current;
+
+			public override BsonType GetCurrentBsonType() => Current;
+
+			public override BsonType ReadBsonType()
+			{
+				Calls.Add("type");
+				return types.Dequeue();
+			}
+
+			public override void ReadStartArray() => Calls.Add("start");
+
+			public override void ReadEndArray() => Calls.Add("end");
+
+			public override void ReadNull() => Calls.Add("null");
+		}
+
+		private sealed class ReaderContext : BsonDeserializationContext
+		{
+			private readonly IBsonReader reader;
+
+			public ReaderContext(IBsonReader reader) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BsonDeserializationContext>.NativeClassPtr))
+			{
+				this.reader = reader;
+			}
+
+			public override IBsonReader Reader => reader;
+		}
+
+		/// <summary>Collects the deserialized items into a count, the way a collection serializer fills its accumulator.</summary>
+		private sealed class CountingSerializer : EnumerableSerializerBase<Il2CppSystem.Object>
+		{
+			public int Items;
+
+			public CountingSerializer(IBsonSerializer itemSerializer) : base(itemSerializer)
+			{
+			}
+
+			public override void AddItem(Il2CppSystem.Object accumulator, Il2CppSystem.Object item) => Items++;
+
+			public override Il2CppSystem.Object CreateAccumulator() => new Il2CppSystem.Object();
+
+			public override Il2CppSystem.Collections.IEnumerable EnumerateItemsInSerializationOrder(Il2CppSystem.Object value) => null;
+
+			public override Il2CppSystem.Object FinalizeResult(Il2CppSystem.Object accumulator) => accumulator;
+		}
+
+		private static CountingSerializer NewCountingSerializer() => new CountingSerializer(new BooleanSerializer().Cast<IBsonSerializer>());
+
+		[Fact]
+		public void EnumerableSerializerBase_reads_an_array_item_by_item_into_its_accumulator()
+		{
+			var serializer = NewCountingSerializer();
+			var reader = new ScriptedReader(BsonType.Array, BsonType.Int32, BsonType.String, BsonType.EndOfDocument);
+
+			Il2CppSystem.Object result = serializer.Deserialize(new ReaderContext(reader), null);
+
+			Assert.NotNull(result);
+			Assert.Equal(2, serializer.Items);
+			Assert.Equal(new[] { "start", "type", "type", "type", "end" }, reader.Calls);
+		}
+
+		[Fact]
+		public void EnumerableSerializerBase_gives_null_for_a_null_and_refuses_any_other_type()
+		{
+			var serializer = NewCountingSerializer();
+			var nullReader = new ScriptedReader(BsonType.Null);
+
+			Assert.Null(serializer.Deserialize(new ReaderContext(nullReader), null));
+			Assert.Equal(new[] { "null" }, nullReader.Calls);
+
+			var stringReader = new ScriptedReader(BsonType.String);
+			var error = Assert.Throws<FormatException>(() => serializer.Deserialize(new ReaderContext(stringReader), null));
+			Assert.EndsWith("from BsonType String.", error.Message);
+			Assert.Empty(stringReader.Calls);
+			Assert.Equal(0, serializer.Items);
+		}
+
+		[Fact]
+		public void Bson_values_keep_their_state_in_the_native_object()
+		{
+			var script = new BsonJavaScript("return 1");
+			script._code = "return 2";
+			var maxKey = new BsonMaxKey();
+			BsonMaxKey.__value = maxKey;
+
+			Assert.Equal("return 2", script._code);
+			Assert.Same(maxKey, BsonMaxKey.__value);
+			Assert.Same(script, Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BsonValue>(script.Pointer));
+			Assert.Null(script.Clone());
+		}
+
+		[Fact]
+		public void Json_buffer_and_stream_extensions_keep_their_fields()
+		{
+			var buffer = new JsonBuffer("{ }");
+			buffer._position = 2;
+			BsonStreamExtensions.__validBsonTypes = new Il2CppStructArray<bool>(new[] { false, true });
+
+			Assert.Equal(2, buffer._position);
+			Assert.Equal(new[] { false, true }, BsonStreamExtensions.__validBsonTypes.ToArray());
+		}
+
+		[Fact]
+		public void Class_map_is_registered_and_mapped_through_the_runtime()
+		{
+			var classType = Il2CppType.Of<BsonJavaScript>();
+			var map = new BsonClassMap(classType);
+			map._classType = classType;
+			map._frozen = true;
+
+			Assert.Same(classType, map._classType);
+			Assert.True(map._frozen);
+			Assert.Null(BsonClassMap.RegisterClassMap<BsonJavaScript>());
+			Assert.Null(map.MapFactoryMethod(null, "code"));
+		}
+
+		[Fact]
+		public void Serializers_keep_their_representation_and_call_the_runtime()
+		{
+			var serializer = new BooleanSerializer();
+			serializer._representation = BsonType.String;
+			var strings = new StringSerializer();
+
+			Assert.Equal(BsonType.String, serializer._representation);
+			strings.SerializeValue(null, new BsonSerializationArgs(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BsonSerializationArgs>.NativeClassPtr)), "text");
+			Assert.Null(new StackSerializer<Il2CppSystem.Object>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StackSerializer<Il2CppSystem.Object>>.NativeClassPtr)).CreateAccumulator());
+		}
+
+		[Fact]
+		public void Id_generator_is_shared_through_its_static_instance()
+		{
+			var generator = new ObjectIdGenerator();
+			ObjectIdGenerator.__instance = generator;
+
+			Assert.Same(generator, ObjectIdGenerator.__instance);
+			Assert.False(generator.IsEmpty(null));
+			Assert.Null(generator.GenerateId(null, null));
+		}
+
+		[Fact]
+		public void Message_parser_is_made_from_a_managed_factory_and_parses_through_the_runtime()
+		{
+			var parser = new MessageParser<IMessage>(() => null);
+
+			Assert.Null(parser.ParseFrom(new Il2CppStructArray<byte>(new byte[] { 8, 1 })));
+			Assert.Equal(0, StreamExtensions.BUFFER_SIZE);
+			Assert.Equal(0, CodedOutputStream.ComputeInt32Size(1));
+		}
+	}
+}
