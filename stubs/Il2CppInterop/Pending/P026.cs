@@ -1,6 +1,7 @@
 // Replacement of the proxied corlib types (Il2CppSystem.*) that part 026's proxies name: wrappers over native objects,
 // with only the members the part calls. Pending: the runtime stand-in's owner reconciles these with its own types.
 using System;
+using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
@@ -47,22 +48,20 @@ namespace Il2CppSystem
 		}
 	}
 
+	/// <summary>The value types below are read and written whole by the proxies: only their size matters.</summary>
+	[StructLayout(LayoutKind.Sequential, Size = 16)]
 	public struct Guid
 	{
-		public int _a;
-		public short _b;
-		public short _c;
-		public byte _d, _e, _f, _g, _h, _i, _j, _k;
 	}
 
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	public struct TimeSpan
 	{
-		public long _ticks;
 	}
 
+	[StructLayout(LayoutKind.Sequential, Size = 8)]
 	public struct DateTime
 	{
-		public ulong _dateData;
 	}
 
 	/// <summary>A native delegate made from a managed one calls the managed one.</summary>
