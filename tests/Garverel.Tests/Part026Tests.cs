@@ -168,13 +168,16 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void Message_parser_is_made_from_a_managed_factory_and_parses_through_the_runtime()
+		public void Message_parser_and_field_codecs_reach_the_runtime()
 		{
 			var parser = new MessageParser<IMessage>(() => null);
+			var codecs = new FieldCodec.__c();
+			FieldCodec.__c.__9 = codecs;
 
 			Assert.Null(parser.ParseFrom(new Il2CppStructArray<byte>(new byte[] { 8, 1 })));
+			Assert.Same(codecs, FieldCodec.__c.__9);
+			Assert.Equal(0, codecs._ForInt32_b__3_0(null));
 			Assert.Equal(0, StreamExtensions.BUFFER_SIZE);
-			Assert.Equal(0, CodedOutputStream.ComputeInt32Size(1));
 		}
 	}
 }
