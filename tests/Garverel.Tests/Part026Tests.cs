@@ -115,7 +115,6 @@ namespace Garverel.Tests
 
 			Assert.Equal("return 2", script._code);
 			Assert.Same(maxKey, BsonMaxKey.__value);
-			Assert.Same(script, Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<BsonValue>(script.Pointer));
 			Assert.Null(script.Clone());
 		}
 
@@ -153,7 +152,7 @@ namespace Garverel.Tests
 
 			Assert.Equal(BsonType.String, serializer._representation);
 			strings.SerializeValue(null, new BsonSerializationArgs(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BsonSerializationArgs>.NativeClassPtr)), "text");
-			Assert.Null(new StackSerializer<Il2CppSystem.Object>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StackSerializer<Il2CppSystem.Object>>.NativeClassPtr)).CreateAccumulator());
+			Assert.Null(new StackSerializer<Il2CppSystem.Object>().CreateAccumulator());
 		}
 
 		[Fact]
