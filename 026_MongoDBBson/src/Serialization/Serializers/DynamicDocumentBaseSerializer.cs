@@ -37,14 +37,14 @@ public partial class DynamicDocumentBaseSerializer<T> : SerializerBase<T>
 		NativeFieldInfoPtr__objectSerializer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, "_objectSerializer");
 		// Methods are bound by metadata token rather than name, so these tokens must match the
 		// loaded assembly exactly.
-		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665513);
-		NativeMethodInfoPtr_Deserialize_Public_Virtual_T_BsonDeserializationContext_BsonDeserializationArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665514);
-		NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665515);
-		NativeMethodInfoPtr_ConfigureDeserializationContext_Protected_Abstract_Virtual_New_Void_Builder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665516);
-		NativeMethodInfoPtr_ConfigureSerializationContext_Protected_Abstract_Virtual_New_Void_Builder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665517);
-		NativeMethodInfoPtr_CreateDocument_Protected_Abstract_Virtual_New_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665518);
-		NativeMethodInfoPtr_SetValueForMember_Protected_Abstract_Virtual_New_Void_T_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665519);
-		NativeMethodInfoPtr_TryGetValueForMember_Protected_Abstract_Virtual_New_Boolean_T_String_byref_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665520);
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665513u);
+		NativeMethodInfoPtr_Deserialize_Public_Virtual_T_BsonDeserializationContext_BsonDeserializationArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665514u);
+		NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665515u);
+		NativeMethodInfoPtr_ConfigureDeserializationContext_Protected_Abstract_Virtual_New_Void_Builder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665516u);
+		NativeMethodInfoPtr_ConfigureSerializationContext_Protected_Abstract_Virtual_New_Void_Builder_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665517u);
+		NativeMethodInfoPtr_CreateDocument_Protected_Abstract_Virtual_New_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665518u);
+		NativeMethodInfoPtr_SetValueForMember_Protected_Abstract_Virtual_New_Void_T_String_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665519u);
+		NativeMethodInfoPtr_TryGetValueForMember_Protected_Abstract_Virtual_New_Boolean_T_String_byref_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DynamicDocumentBaseSerializer<T>>.NativeClassPtr, 100665520u);
 	}
 
 	[CallerCount(28)]
