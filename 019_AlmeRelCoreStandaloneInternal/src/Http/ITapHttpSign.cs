@@ -11,7 +11,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
     /// Managed proxy over a native ITapHttpSign object, addressed only through the pointer passed
     /// to the constructor; every call is forwarded to the native implementation.
     /// </summary>
-    public class ITapHttpSign : Il2CppObjectBase
+    public partial class ITapHttpSign : Il2CppObjectBase
     {
         [CallerCount(0)]
         public unsafe virtual Il2CppSystem.Collections.Generic.Dictionary<string, string> GetFixedQueryParams()
