@@ -27,7 +27,7 @@ namespace Garverel
         {
             // Loads by scene name through Unity's SceneManager in single mode, replacing all open
             // scenes; "Game" must be in the build settings or loading fails.
-            SceneManager.LoadScene("Game");
+            UnityEngine.SceneManagement.SceneManager.LoadScene("Game");
        
         }
 

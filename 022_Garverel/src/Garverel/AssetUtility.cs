@@ -347,6 +347,16 @@ namespace Garverel
             return IL2CPP.Il2CppStringToManaged(__retval);
         }
 
+        public static unsafe System.String GetDataTableAsset(System.String assetName, WGLoadType loadType)
+        {
+            IntPtr* __params = stackalloc IntPtr[2];
+            __params[0] = IL2CPP.ManagedStringToIl2Cpp(assetName);
+            __params[1] = (IntPtr)(&loadType);
+            var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDataTableAsset_Public_Static_String_String_WGLoadType_0, IntPtr.Zero, (void**)__params, out var __exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exc);
+            return IL2CPP.Il2CppStringToManaged(__retval);
+        }
+
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1639026, XrefRangeEnd = 1639031, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         public static unsafe System.String GetMapAsset(System.String assetName)

@@ -9,8 +9,19 @@ using System.Security.Cryptography;
 namespace Garverel
 {
     [Serializable]
-    public class BuildInfo
+    public class BuildInfo : Il2CppSystem.Object
     {
+        public BuildInfo()
+        {
+        }
+
+        /// <summary>
+        /// The built-in data component keeps this object in a native field and hands it back by pointer.
+        /// </summary>
+        public BuildInfo(IntPtr pointer) : base(pointer)
+        {
+        }
+
         /// <summary>
         /// Public fields are what Unity's serializer and JsonUtility read and write, so renaming
         /// one silently drops its value from existing saved data; the properties only wrap these.

@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Garverel
 {
     [Serializable]
-    public class EntityData
+    public class EntityData : GameFramework.IReference
     {
         protected int m_Id;
         protected int m_TypeId;
@@ -28,6 +28,15 @@ namespace Garverel
         /// </summary>
         public virtual void Clear()
         {
+        }
+
+        /// <summary>
+        /// Sets the id and the type id of a data object taken from the reference pool.
+        /// </summary>
+        protected void Fill(int id, int typeId)
+        {
+            m_Id = id;
+            m_TypeId = typeId;
         }
 
         public int Id
@@ -60,6 +69,10 @@ namespace Garverel
             {
                 return mPosition;
             }
+            set
+            {
+                mPosition = value;
+            }
         }
 
         public Quaternion Rotation
@@ -68,11 +81,14 @@ namespace Garverel
             {
                 return mRotation;
             }
+            set
+            {
+                mRotation = value;
+            }
         }
 
         /// <summary>
-        /// The only settable member, so the parent can change after construction while other values
-        /// stay read-only outside.
+        /// Settable, so the parent can change after construction.
         /// </summary>
         public Transform ParentTransform
         {

@@ -20,7 +20,8 @@ namespace UnityGameFramework.Runtime
 		{
 		}
 
-		public abstract int Id { get; }
+		/// <summary>Virtual, as the runtime's abstract members are in its proxies (a proxy base of rows declares none).</summary>
+		public virtual int Id => 0;
 
 		public virtual bool ParseDataRow(string dataRowString, Il2CppSystem.Object userData)
 		{

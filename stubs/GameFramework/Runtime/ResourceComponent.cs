@@ -2,6 +2,7 @@
 // blank object carrying the component its name names; another asset type gives a blank object of that type) and
 // text assets from the files shipped with the code under ResourceRoot.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using GameFramework;
 using GameFramework.Resource;
@@ -12,6 +13,15 @@ namespace UnityGameFramework.Runtime
 	public sealed class ResourceComponent : GameFrameworkComponent
 	{
 		private static readonly string[] TextExtensions = { ".txt", ".bytes", ".xml", ".json", ".csv" };
+
+		/// <summary>The engine type of an asset loaded without a type, by its file extension.</summary>
+		private static readonly Dictionary<string, string> TypesByExtension = new Dictionary<string, string>
+		{
+			{ ".png", "UnityEngine.Sprite" }, { ".jpg", "UnityEngine.Sprite" }, { ".tga", "UnityEngine.Sprite" }, { ".psd", "UnityEngine.Sprite" },
+			{ ".mat", "UnityEngine.Material" }, { ".spriteatlas", "UnityEngine.U2D.SpriteAtlas" }, { ".asset", "UnityEngine.ScriptableObject" },
+			{ ".ogg", "UnityEngine.AudioClip" }, { ".wav", "UnityEngine.AudioClip" }, { ".mp3", "UnityEngine.AudioClip" },
+			{ ".anim", "UnityEngine.AnimationClip" }, { ".ttf", "UnityEngine.Font" }, { ".shader", "UnityEngine.Shader" }
+		};
 
 		/// <summary>The folder that asset paths of text assets are read under.</summary>
 		public string ResourceRoot { get; set; } = AppContext.BaseDirectory;
@@ -84,6 +94,8 @@ namespace UnityGameFramework.Runtime
 		{
 			string extension = Path.GetExtension(assetName).ToLowerInvariant();
 			string name = Path.GetFileNameWithoutExtension(assetName);
+			if (assetType == null && TypesByExtension.TryGetValue(extension, out string typeName))
+				assetType = typeof(GameObject).Assembly.GetType(typeName);
 			if (assetType == typeof(TextAsset) || assetType == null && Array.IndexOf(TextExtensions, extension) >= 0)
 			{
 				string path = Path.Combine(ResourceRoot, assetName);

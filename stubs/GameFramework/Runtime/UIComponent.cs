@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using GameFramework;
 using GameFramework.Resource;
+using GameFramework.UI;
 using UnityEngine;
 
 namespace UnityGameFramework.Runtime
@@ -147,31 +148,6 @@ namespace UnityGameFramework.Runtime
 			DepthInUIGroup = depthInUIGroup;
 			Logic.OnDepthChanged(uiGroupDepth, depthInUIGroup);
 		}
-	}
-
-	public interface IUIGroup
-	{
-		string Name { get; }
-
-		int Depth { get; set; }
-
-		bool Pause { get; set; }
-
-		int UIFormCount { get; }
-
-		UIForm CurrentUIForm { get; }
-
-		bool HasUIForm(int serialId);
-
-		bool HasUIForm(string uiFormAssetName);
-
-		UIForm GetUIForm(int serialId);
-
-		UIForm GetUIForm(string uiFormAssetName);
-
-		UIForm[] GetUIForms(string uiFormAssetName);
-
-		UIForm[] GetAllUIForms();
 	}
 
 	/// <summary>The forms of one group, the newest on top; forms under a form that pauses covered forms are paused.</summary>
@@ -476,5 +452,35 @@ namespace UnityGameFramework.Runtime
 			}
 			loading.Clear();
 		}
+	}
+}
+
+namespace GameFramework.UI
+{
+	using UnityGameFramework.Runtime;
+
+	public interface IUIGroup
+	{
+		string Name { get; }
+
+		int Depth { get; set; }
+
+		bool Pause { get; set; }
+
+		int UIFormCount { get; }
+
+		UIForm CurrentUIForm { get; }
+
+		bool HasUIForm(int serialId);
+
+		bool HasUIForm(string uiFormAssetName);
+
+		UIForm GetUIForm(int serialId);
+
+		UIForm GetUIForm(string uiFormAssetName);
+
+		UIForm[] GetUIForms(string uiFormAssetName);
+
+		UIForm[] GetAllUIForms();
 	}
 }

@@ -282,3 +282,45 @@ namespace UnityEngine
 		}
 	}
 }
+
+namespace UnityEngine
+{
+	public struct Quaternion
+	{
+		public float x;
+		public float y;
+		public float z;
+		public float w;
+
+		public Quaternion(float x, float y, float z, float w)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+			this.w = w;
+		}
+
+		public static Quaternion identity => new Quaternion(0f, 0f, 0f, 1f);
+	}
+}
+
+namespace UnityEngine.Rendering
+{
+	internal static class P022RenderingNamespace
+	{
+	}
+}
+
+namespace UnityEngine.SceneManagement
+{
+	internal static class P022SceneManagementNamespace
+	{
+	}
+}
+
+namespace UnityEngine.Scripting
+{
+	internal static class P022ScriptingNamespace
+	{
+	}
+}
