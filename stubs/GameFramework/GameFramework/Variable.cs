@@ -3,8 +3,16 @@ using System;
 
 namespace GameFramework
 {
-	public abstract class Variable : IReference
+	public abstract class Variable : Il2CppSystem.Object, IReference
 	{
+		protected Variable(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		protected Variable()
+		{
+		}
+
 		public abstract Type Type { get; }
 
 		public abstract object GetValue();
@@ -16,6 +24,10 @@ namespace GameFramework
 
 	public abstract class Variable<T> : Variable
 	{
+		protected Variable(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		protected Variable()
 		{
 		}

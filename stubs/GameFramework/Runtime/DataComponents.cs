@@ -220,6 +220,10 @@ namespace UnityGameFramework.Runtime
 		{
 		}
 
+		public VarInt32(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public VarInt32(int value) : base(value)
 		{
 		}
@@ -235,6 +239,10 @@ namespace UnityGameFramework.Runtime
 		{
 		}
 
+		public VarInt(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public VarInt(int value) : base(value)
 		{
 		}
@@ -247,6 +255,10 @@ namespace UnityGameFramework.Runtime
 	public sealed class VarVector3 : Variable<Vector3>
 	{
 		public VarVector3()
+		{
+		}
+
+		public VarVector3(IntPtr pointer) : base(pointer)
 		{
 		}
 

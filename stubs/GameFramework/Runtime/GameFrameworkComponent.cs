@@ -27,7 +27,14 @@ namespace UnityGameFramework.Runtime
 	{
 		private static readonly List<GameFrameworkComponent> Components = new List<GameFrameworkComponent>();
 
+		public static BaseComponent Base => GetComponent<BaseComponent>();
+
+		public static LocalizationComponent Localization => GetComponent<LocalizationComponent>();
+
 		public static T GetComponent<T>() where T : GameFrameworkComponent => (T)GetComponent(typeof(T));
+
+		/// <summary>A manager that a component created (the procedure manager, ...).</summary>
+		public static T GetModule<T>() where T : class => GameFramework.GameFrameworkEntry.GetModule<T>();
 
 		public static GameFrameworkComponent GetComponent(Type type)
 		{
