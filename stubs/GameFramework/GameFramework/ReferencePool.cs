@@ -35,9 +35,8 @@ namespace GameFramework
 			{
 				if (!Pools.TryGetValue(reference.GetType(), out Queue<IReference> pool))
 					Pools[reference.GetType()] = pool = new Queue<IReference>();
-				if (pool.Contains(reference))
-					throw new GameFrameworkException("The reference has been released.");
-				pool.Enqueue(reference);
+				if (!pool.Contains(reference))
+					pool.Enqueue(reference);
 			}
 		}
 
