@@ -164,11 +164,8 @@ namespace UnityGameFramework.Runtime
 				(assetName, asset, duration, data) =>
 				{
 					if (!loading.Remove(entityId))
-					{
-						resource.UnloadAsset(asset);
 						return;
-					}
-					GameObject instance = asset as GameObject ?? throw new GameFrameworkException("Entity asset '" + assetName + "' is not a game object.");
+					GameObject instance = UnityEngine.Object.Instantiate(asset as GameObject ?? throw new GameFrameworkException("Entity asset '" + assetName + "' is not a game object."));
 					Entity entity = instance.GetComponent<Entity>() ?? instance.AddComponent<Entity>();
 					entity.OnInit(entityId, entityAssetName, entityGroupName, entityLogicType, data);
 					entities.Add(entityId, entity);

@@ -1,6 +1,6 @@
-// Replacement of the app framework's resource component: assets are answered from placeholders (a prefab gives a
-// blank object carrying the component its name names; another asset type gives a blank object of that type) and
-// text assets from the files shipped with the code under ResourceRoot.
+// Replacement of the app framework's resource component: assets are answered from the engine's placeholders (a
+// prefab is a blank object carrying the component its name names, another asset a blank one of its type, a text
+// asset the file shipped with the code).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -12,19 +12,16 @@ namespace UnityGameFramework.Runtime
 {
 	public sealed class ResourceComponent : GameFrameworkComponent
 	{
-		private static readonly string[] TextExtensions = { ".txt", ".bytes", ".xml", ".json", ".csv" };
-
 		/// <summary>The engine type of an asset loaded without a type, by its file extension.</summary>
 		private static readonly Dictionary<string, string> TypesByExtension = new Dictionary<string, string>
 		{
 			{ ".png", "UnityEngine.Sprite" }, { ".jpg", "UnityEngine.Sprite" }, { ".tga", "UnityEngine.Sprite" }, { ".psd", "UnityEngine.Sprite" },
 			{ ".mat", "UnityEngine.Material" }, { ".spriteatlas", "UnityEngine.U2D.SpriteAtlas" }, { ".asset", "UnityEngine.ScriptableObject" },
 			{ ".ogg", "UnityEngine.AudioClip" }, { ".wav", "UnityEngine.AudioClip" }, { ".mp3", "UnityEngine.AudioClip" },
-			{ ".anim", "UnityEngine.AnimationClip" }, { ".ttf", "UnityEngine.Font" }, { ".shader", "UnityEngine.Shader" }
+			{ ".anim", "UnityEngine.AnimationClip" }, { ".ttf", "UnityEngine.Font" }, { ".shader", "UnityEngine.Shader" },
+			{ ".txt", "UnityEngine.TextAsset" }, { ".bytes", "UnityEngine.TextAsset" }, { ".xml", "UnityEngine.TextAsset" },
+			{ ".json", "UnityEngine.TextAsset" }, { ".csv", "UnityEngine.TextAsset" }
 		};
-
-		/// <summary>The folder that asset paths of text assets are read under.</summary>
-		public string ResourceRoot { get; set; } = AppContext.BaseDirectory;
 
 		public int UpdatingCount => 0;
 
@@ -75,8 +72,8 @@ namespace UnityGameFramework.Runtime
 
 		public void UnloadAsset(object asset)
 		{
-			if (asset is GameObject gameObject)
-				UnityEngine.Object.Destroy(gameObject);
+			if (asset is UnityEngine.Object unityObject)
+				Resources.UnloadAsset(unityObject);
 		}
 
 		/// <summary>Scenes are not written: a scene load records the scene name and succeeds.</summary>
@@ -90,52 +87,14 @@ namespace UnityGameFramework.Runtime
 
 		public void LoadScene(string sceneAssetName, LoadSceneCallbacks loadSceneCallbacks) => LoadScene(sceneAssetName, 0, loadSceneCallbacks, null);
 
-		private object CreateAsset(string assetName, Type assetType)
+		/// <summary>The engine's placeholder for the asset: of the asked type, else of the type its extension names.</summary>
+		private static object CreateAsset(string assetName, Type assetType)
 		{
-			string extension = Path.GetExtension(assetName).ToLowerInvariant();
-			string name = Path.GetFileNameWithoutExtension(assetName);
-			if (assetType == null && TypesByExtension.TryGetValue(extension, out string typeName))
+			if (assetType == null && TypesByExtension.TryGetValue(Path.GetExtension(assetName).ToLowerInvariant(), out string typeName))
 				assetType = typeof(GameObject).Assembly.GetType(typeName);
-			if (assetType == typeof(TextAsset) || assetType == null && Array.IndexOf(TextExtensions, extension) >= 0)
-			{
-				string path = Path.Combine(ResourceRoot, assetName);
-				return File.Exists(path) ? new TextAsset(File.ReadAllText(path)) { name = name } : null;
-			}
-			if (assetType != null && assetType != typeof(GameObject) && assetType != typeof(object))
-			{
-				if (assetType.IsAbstract || assetType.GetConstructor(Type.EmptyTypes) == null)
-					return null;
-				object blank = Activator.CreateInstance(assetType);
-				if (blank is UnityEngine.Object unityObject)
-					unityObject.name = name;
-				return blank;
-			}
-			var gameObject = new GameObject(name);
-			Type componentType = FindComponentType(name);
-			if (componentType != null)
-				gameObject.AddComponent(componentType);
-			return gameObject;
-		}
-
-		/// <summary>The component class whose name the asset's name names, in any loaded assembly.</summary>
-		internal static Type FindComponentType(string name)
-		{
-			foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
-			{
-				Type[] types;
-				try
-				{
-					types = assembly.GetTypes();
-				}
-				catch (System.Reflection.ReflectionTypeLoadException exception)
-				{
-					types = exception.Types;
-				}
-				foreach (Type type in types)
-					if (type != null && type.Name == name && typeof(Component).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
-						return type;
-			}
-			return null;
+			if (assetType == null || assetType == typeof(object))
+				assetType = typeof(GameObject);
+			return typeof(UnityEngine.Object).IsAssignableFrom(assetType) ? Resources.Load(assetName, assetType) : null;
 		}
 	}
 }

@@ -339,11 +339,8 @@ namespace UnityGameFramework.Runtime
 				(assetName, asset, duration, data) =>
 				{
 					if (!loading.Remove(serialId))
-					{
-						resource.UnloadAsset(asset);
 						return;
-					}
-					GameObject instance = asset as GameObject ?? throw new GameFrameworkException("UI form asset '" + assetName + "' is not a game object.");
+					GameObject instance = UnityEngine.Object.Instantiate(asset as GameObject ?? throw new GameFrameworkException("UI form asset '" + assetName + "' is not a game object."));
 					if (InstanceRoot != null)
 						instance.transform.SetParent(InstanceRoot);
 					UIForm uiForm = instance.GetComponent<UIForm>() ?? instance.AddComponent<UIForm>();
