@@ -50,7 +50,7 @@ public class MobileLogHandler : Il2CppSystem.Object
 			// Reference fields are stored through the runtime's write barrier so the native
 			// garbage collector sees the new reference; a plain pointer write could let it be
 			// collected or missed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDefaultLogHandler)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(num, (IntPtr)((byte*)num + (nuint)(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDefaultLogHandler)), IL2CPP.Il2CppObjectBaseToPtr(value as global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
 		}
 	}
 

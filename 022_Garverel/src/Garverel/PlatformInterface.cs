@@ -85,10 +85,10 @@ public class PlatformInterface : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCallBacks));
+			IntPtr @field = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCallBacks));
 			// A zero slot maps to null. Any other pointer is wrapped through Il2CppObjectPool, so
 			// the caller gets a managed view of the native dictionary and not a copy.
-			Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Action<Il2CppSystem.Object, CallBackStatus>> result = ((field != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Action<Il2CppSystem.Object, CallBackStatus>>>(field) : null);
+			Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Action<Il2CppSystem.Object, CallBackStatus>> result = ((@field != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Action<Il2CppSystem.Object, CallBackStatus>>>(@field) : null);
 			return result;
 		}
 		set
@@ -96,12 +96,12 @@ public class PlatformInterface : Il2CppSystem.Object
 			// This call throws when the wrapper has no native object, before any field address is
 			// computed.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = (IntPtr)((byte*)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCallBacks));
+			IntPtr @field = (IntPtr)((byte*)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mCallBacks));
 			// The store goes through the GC write barrier rather than a plain pointer write, so
 			// the collector records that this object now references the dictionary. The value is
 			// converted with Il2CppObjectBaseToPtr, not the NotNull variant, so assigning null
 			// writes a zero slot.
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), field, IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), @field, IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -120,10 +120,10 @@ public class PlatformInterface : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = (IntPtr)((byte*)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mChannelName));
+			IntPtr @field = (IntPtr)((byte*)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mChannelName));
 			// Each assignment allocates a new native string. The barrier store then makes the
 			// field reference it.
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), field, IL2CPP.ManagedStringToIl2Cpp(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), @field, IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -227,8 +227,8 @@ public class PlatformInterface : Il2CppSystem.Object
 		set
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr field = (IntPtr)((byte*)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDeviceId));
-			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), field, IL2CPP.ManagedStringToIl2Cpp(value));
+			IntPtr @field = (IntPtr)((byte*)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mDeviceId));
+			IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), @field, IL2CPP.ManagedStringToIl2Cpp(value));
 		}
 	}
 
@@ -540,10 +540,10 @@ public class PlatformInterface : Il2CppSystem.Object
 			set
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = (IntPtr)((byte*)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_placeId));
+				IntPtr @field = (IntPtr)((byte*)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_placeId));
 				// placeId is a reference field, so the new native string is stored through the GC
 				// write barrier.
-				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), field, IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.il2cpp_gc_wbarrier_set_field((IntPtr)(IntPtr*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), @field, IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
