@@ -184,6 +184,59 @@ namespace Garverel
     /// </summary>
     public class GMNotification : Il2CppSystem.Object
     {
+        public static unsafe void AddNotification(int eventId, EventHandler<GameFramework.Event.GameEventArgs> handler)
+        {
+            InvokeHandlerMethod(NativeMethodInfoPtr_AddNotification_Public_Static_Void_Int32_EventHandler_1_GameEventArgs_0, eventId, handler);
+        }
+
+        public static unsafe void RemoveNotification(int eventId, EventHandler<GameFramework.Event.GameEventArgs> handler)
+        {
+            InvokeHandlerMethod(NativeMethodInfoPtr_RemoveNotification_Public_Static_Void_Int32_EventHandler_1_GameEventArgs_0, eventId, handler);
+        }
+
+        public static unsafe void SubscribeNotification(int eventId, EventHandler<GameFramework.Event.GameEventArgs> handler)
+        {
+            InvokeHandlerMethod(NativeMethodInfoPtr_SubscribeNotification_Public_Static_Void_Int32_EventHandler_1_GameEventArgs_0, eventId, handler);
+        }
+
+        public static unsafe void UnsubscribeNotification(int eventId, EventHandler<GameFramework.Event.GameEventArgs> handler)
+        {
+            InvokeHandlerMethod(NativeMethodInfoPtr_UnsubscribeNotification_Public_Static_Void_Int32_EventHandler_1_GameEventArgs_0, eventId, handler);
+        }
+
+        public static unsafe void Push(Il2CppSystem.Object sender, int eventId, string key = null, Il2CppSystem.Object userData = null)
+        {
+            InvokePushMethod(NativeMethodInfoPtr_Push_Public_Static_Void_Object_Int32_String_Object_0, sender, eventId, key, userData);
+        }
+
+        public static unsafe void PushNow(Il2CppSystem.Object sender, int eventId, string key = null, Il2CppSystem.Object userData = null)
+        {
+            InvokePushMethod(NativeMethodInfoPtr_PushNow_Public_Static_Void_Object_Int32_String_Object_0, sender, eventId, key, userData);
+        }
+
+        // The managed handler is handed over as a native delegate object that calls it.
+        private static unsafe void InvokeHandlerMethod(IntPtr method, int eventId, EventHandler<GameFramework.Event.GameEventArgs> handler)
+        {
+            IntPtr num;
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&eventId);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(DelegateSupport.ConvertDelegate<Il2CppSystem.EventHandler<GameFramework.Event.GameEventArgs>>(handler));
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**) args, out num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
+        private static unsafe void InvokePushMethod(IntPtr method, Il2CppSystem.Object sender, int eventId, string key, Il2CppSystem.Object userData)
+        {
+            IntPtr num;
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(sender);
+            args[1] = (IntPtr)(&eventId);
+            args[2] = IL2CPP.ManagedStringToIl2Cpp(key);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(userData);
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**) args, out num);
+            Il2CppException.RaiseExceptionIfNecessary(num);
+        }
+
         [CallerCount(20)]
         [CachedScanResults(RefRangeStart = 1641214, RefRangeEnd = 1641234, XrefRangeStart = 1641210, XrefRangeEnd = 1641214, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void Fire(Il2CppSystem.Object sender, GameFramework.Event.GameEventArgs e)
