@@ -22,7 +22,7 @@ namespace UnityGameFramework.Runtime
 		}
 	}
 
-	/// <summary>The framework's registry of components, filled as each component wakes.</summary>
+	/// <summary>The framework's registry of components, filled as each component wakes; destroyed ones drop out.</summary>
 	public static class GameEntry
 	{
 		private static readonly List<GameFrameworkComponent> Components = new List<GameFrameworkComponent>();
@@ -38,6 +38,7 @@ namespace UnityGameFramework.Runtime
 
 		public static GameFrameworkComponent GetComponent(Type type)
 		{
+			Components.RemoveAll(c => !c);
 			foreach (GameFrameworkComponent component in Components)
 				if (type.IsInstanceOfType(component))
 					return component;
@@ -48,7 +49,7 @@ namespace UnityGameFramework.Runtime
 		{
 			if (component == null)
 				return;
-			Components.RemoveAll(c => c.GetType() == component.GetType());
+			Components.RemoveAll(c => !c || c.GetType() == component.GetType());
 			Components.Add(component);
 		}
 
