@@ -21,11 +21,11 @@ namespace Il2CppSystem.Runtime.Serialization
 		}
 	}
 
-	[System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential)]
-	public struct StreamingContext
+	public sealed class StreamingContext : Il2CppSystem.ValueType
 	{
-		public IntPtr m_additionalContext;
-		public int m_state;
+		public StreamingContext(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }
 
@@ -41,6 +41,13 @@ namespace Il2CppSystem.Security.Cryptography
 
 namespace Il2CppSystem.Security.Cryptography
 {
+	public class ICryptoTransform : Il2CppSystem.Object
+	{
+		public ICryptoTransform(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
 	public class RNGCryptoServiceProvider : Il2CppSystem.Object
 	{
 		public RNGCryptoServiceProvider(IntPtr pointer) : base(pointer)

@@ -68,6 +68,13 @@ namespace Il2CppSystem.Net.Http
 		}
 	}
 
+	public class HttpRequestMessage : Il2CppSystem.Object
+	{
+		public HttpRequestMessage(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
 	public class HttpResponseMessage : Il2CppSystem.Object
 	{
 		public HttpResponseMessage(IntPtr pointer) : base(pointer)
