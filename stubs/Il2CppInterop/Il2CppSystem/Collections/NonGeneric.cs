@@ -4,7 +4,8 @@ using System;
 
 namespace Il2CppSystem.Collections
 {
-	public class IEnumerator : Object
+	/// <summary>Also a managed enumerator, so the engine's coroutine runner steps it like any other.</summary>
+	public class IEnumerator : Object, System.Collections.IEnumerator, System.IDisposable
 	{
 		public IEnumerator(IntPtr pointer) : base(pointer)
 		{
@@ -22,6 +23,8 @@ namespace Il2CppSystem.Collections
 		public void Reset() => (ManagedState as System.Collections.IEnumerator)?.Reset();
 
 		public void Dispose() => (ManagedState as System.IDisposable)?.Dispose();
+
+		object System.Collections.IEnumerator.Current => ManagedState is System.Collections.IEnumerator items ? items.Current : null;
 	}
 
 	public class IEnumerable : Object
