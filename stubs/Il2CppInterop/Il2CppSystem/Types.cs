@@ -98,6 +98,14 @@ namespace Il2CppSystem
 	}
 
 	[StructLayout(LayoutKind.Sequential)]
+	public struct Int32
+	{
+		public int m_value;
+
+		public static explicit operator Int32(int value) => new Int32 { m_value = value };
+	}
+
+	[StructLayout(LayoutKind.Sequential)]
 	public struct DateTime
 	{
 		public ulong dateData;

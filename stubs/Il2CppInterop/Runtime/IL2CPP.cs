@@ -419,7 +419,7 @@ namespace Il2CppInterop.Runtime
 			return method == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)(method + HeaderSize);
 		}
 
-		private static readonly IntPtr StringClass = GetIl2CppClass("mscorlib.dll", "System", "String");
+		internal static readonly IntPtr StringClass = GetIl2CppClass("mscorlib.dll", "System", "String");
 
 		/// <summary>A native string: header, length, then the UTF-16 characters.</summary>
 		public static IntPtr ManagedStringToIl2Cpp(string str)
