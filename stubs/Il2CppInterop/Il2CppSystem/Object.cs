@@ -16,7 +16,7 @@ namespace Il2CppSystem
 		}
 
 		/// <summary>A native string object reads as its text, as the runtime's virtual ToString gives.</summary>
-		public virtual string ToString() => Pointer != IntPtr.Zero && IL2CPP.il2cpp_object_get_class(Pointer) == IL2CPP.StringClass ? IL2CPP.Il2CppStringToManaged(Pointer) : base.ToString();
+		public override string ToString() => Pointer != IntPtr.Zero && IL2CPP.il2cpp_object_get_class(Pointer) == IL2CPP.StringClass ? IL2CPP.Il2CppStringToManaged(Pointer) : base.ToString();
 
 		public virtual bool Equals(Object obj) => ReferenceEquals(this, obj);
 
