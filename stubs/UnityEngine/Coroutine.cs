@@ -107,14 +107,38 @@ namespace UnityEngine
 		public override bool keepWaiting => m_Predicate();
 	}
 
-	/// <summary>An engine operation that the stand-in completes at once.</summary>
+	/// <summary>An engine operation: the stand-in completes most at once; one that waits on outside work
+	/// (a web request) is polled by the player loop, which raises completed when it is done.</summary>
 	public class AsyncOperation : YieldInstruction
 	{
 		private Action<AsyncOperation> m_Completed;
+		private volatile bool m_Done = true;
+		private bool m_Raised;
 
-		public bool isDone { get; internal set; } = true;
+		internal void Begin()
+		{
+			m_Done = false;
+			EngineLoop.Watch(this);
+		}
 
-		public float progress => isDone ? 1f : 0f;
+		internal void Finish() => m_Done = true;
+
+		/// <summary>Raises completed once the operation is done; false while it still runs.</summary>
+		internal bool Poll()
+		{
+			if (!m_Done)
+				return false;
+			if (!m_Raised)
+			{
+				m_Raised = true;
+				m_Completed?.Invoke(this);
+			}
+			return true;
+		}
+
+		public bool isDone => m_Done;
+
+		public float progress => m_Done ? 1f : 0f;
 
 		public int priority { get; set; }
 
@@ -124,7 +148,7 @@ namespace UnityEngine
 		{
 			add
 			{
-				if (isDone)
+				if (m_Done)
 					value?.Invoke(this);
 				else
 					m_Completed += value;

@@ -24,6 +24,7 @@ namespace UnityEngine
 		private static readonly List<Behaviour> s_Behaviours = new List<Behaviour>();
 		private static readonly List<Coroutine> s_Coroutines = new List<Coroutine>();
 		private static readonly List<(Object Target, double Due)> s_PendingDestroy = new List<(Object, double)>();
+		private static readonly List<AsyncOperation> s_Operations = new List<AsyncOperation>();
 		private static readonly Dictionary<(Type, string), MethodInfo> s_Messages = new Dictionary<(Type, string), MethodInfo>();
 
 		[ThreadStatic]
@@ -40,6 +41,13 @@ namespace UnityEngine
 			{
 				Time.BeginFrame(deltaTime);
 				Input.BeginFrame();
+				AsyncOperation[] operations;
+				lock (s_Operations)
+					operations = s_Operations.ToArray();
+				foreach (AsyncOperation operation in operations)
+					if (operation.Poll())
+						lock (s_Operations)
+							s_Operations.Remove(operation);
 				foreach (Behaviour b in s_Behaviours.ToArray())
 					if (!b.m_Started && b.isActiveAndEnabled && b is MonoBehaviour mb)
 					{
@@ -90,6 +98,8 @@ namespace UnityEngine
 			s_Behaviours.Clear();
 			s_Coroutines.Clear();
 			s_PendingDestroy.Clear();
+			lock (s_Operations)
+				s_Operations.Clear();
 			Time.Reset();
 			Input.Reset();
 			SceneManager.Reset();
@@ -101,6 +111,12 @@ namespace UnityEngine
 			foreach (Behaviour b in s_Behaviours.ToArray())
 				if (b.m_Started && b.isActiveAndEnabled && b is MonoBehaviour mb)
 					Call(mb, message);
+		}
+
+		internal static void Watch(AsyncOperation operation)
+		{
+			lock (s_Operations)
+				s_Operations.Add(operation);
 		}
 
 		internal static void Register(GameObject go) => s_GameObjects.Add(go);
