@@ -65,6 +65,14 @@ public class DeathEffectFlip : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
+	/// <summary>
+	/// Applies the flip to a newly shown death effect: the refresh that 025 calls DeathEffectNew.
+	/// </summary>
+	public void DeathEffectNew()
+	{
+		ApplyFlip();
+	}
+
 	[CachedScanResults(RefRangeStart = 29363, RefRangeEnd = 29471, XrefRangeStart = 29363, XrefRangeEnd = 29471, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(108)]
 	public unsafe DeathEffectFlip()

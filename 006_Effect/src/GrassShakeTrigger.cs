@@ -61,6 +61,11 @@ public partial class GrassShakeTrigger : MonoBehaviour
         Debug.Log("GrassShakeTrigger.cs - OnTriggerExit - " + other.name + " - layer: " + other.gameObject.layer);
     }
 
+    bool IsTargetLayer(int layer)
+    {
+        return (triggerLayer.value & (1 << layer)) != 0;
+    }
+
     bool IsIgnoredCollider(string colliderName)
     {
         return colliderName == ignoreColliderName1 || colliderName == ignoreColliderName2;

@@ -31,4 +31,13 @@ public partial class SetLayerOnStart : MonoBehaviour
 	{
 		SetLayerOnStart.SetLayerRecursively(base.gameObject, this.targetLayer);
 	}
+
+	public static void SetLayerRecursively(GameObject obj, int layer)
+	{
+		obj.layer = layer;
+		foreach (Transform child in obj.transform)
+		{
+			SetLayerOnStart.SetLayerRecursively(child.gameObject, layer);
+		}
+	}
 }

@@ -32,9 +32,13 @@ namespace UnityEngine
 	}
 
 	[Serializable]
-	public class AnimationCurve
+	public class AnimationCurve : Il2CppSystem.Object
 	{
 		private readonly List<Keyframe> m_Keys = new List<Keyframe>();
+
+		public AnimationCurve(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		public AnimationCurve(params Keyframe[] keys)
 		{

@@ -454,8 +454,16 @@ namespace UnityEngine
 		public Vector2 normal { get; set; }
 	}
 
-	public class Collision
+	public class Collision : Il2CppSystem.Object
 	{
+		public Collision(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Collision()
+		{
+		}
+
 		public Collider collider { get; set; }
 
 		public GameObject gameObject => collider?.gameObject;
@@ -473,8 +481,16 @@ namespace UnityEngine
 		public ContactPoint GetContact(int index) => contacts[index];
 	}
 
-	public class Collision2D
+	public class Collision2D : Il2CppSystem.Object
 	{
+		public Collision2D(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Collision2D()
+		{
+		}
+
 		public Collider2D collider { get; set; }
 
 		public Collider2D otherCollider { get; set; }

@@ -67,7 +67,7 @@ namespace Garverel.Combat
             base.DeadEvent();
             // Turning off the body collider stops the corpse from blocking other units while its
             // death plays out.
-            CharacterController characterController = BodyController;
+            UnityEngine.CharacterController characterController = BodyController;
             if (characterController != null)
             {
                 characterController.enabled = false;

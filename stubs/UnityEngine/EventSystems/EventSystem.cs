@@ -430,6 +430,13 @@ namespace UnityEngine.EventSystems
 		[Serializable]
 		public class TriggerEvent : UnityEvent<BaseEventData>
 		{
+			public TriggerEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public TriggerEvent()
+			{
+			}
 		}
 
 		[Serializable]

@@ -407,26 +407,61 @@ namespace TMPro
 		[Serializable]
 		public class SubmitEvent : UnityEvent<string>
 		{
+			public SubmitEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public SubmitEvent()
+			{
+			}
 		}
 
 		[Serializable]
 		public class OnChangeEvent : UnityEvent<string>
 		{
+			public OnChangeEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public OnChangeEvent()
+			{
+			}
 		}
 
 		[Serializable]
 		public class SelectionEvent : UnityEvent<string>
 		{
+			public SelectionEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public SelectionEvent()
+			{
+			}
 		}
 
 		[Serializable]
 		public class TextSelectionEvent : UnityEvent<string, int, int>
 		{
+			public TextSelectionEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public TextSelectionEvent()
+			{
+			}
 		}
 
 		[Serializable]
 		public class TouchScreenKeyboardEvent : UnityEvent<TouchScreenKeyboard.Status>
 		{
+			public TouchScreenKeyboardEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public TouchScreenKeyboardEvent()
+			{
+			}
 		}
 
 		private string m_Text = "";
@@ -598,6 +633,13 @@ namespace TMPro
 		[Serializable]
 		public class DropdownEvent : UnityEvent<int>
 		{
+			public DropdownEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public DropdownEvent()
+			{
+			}
 		}
 
 		private int m_Value;

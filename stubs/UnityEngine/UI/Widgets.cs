@@ -470,6 +470,13 @@ namespace UnityEngine.UI
 		[Serializable]
 		public class ButtonClickedEvent : UnityEvent
 		{
+			public ButtonClickedEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public ButtonClickedEvent()
+			{
+			}
 		}
 
 		private ButtonClickedEvent m_OnClick = new ButtonClickedEvent();
@@ -514,6 +521,13 @@ namespace UnityEngine.UI
 		[Serializable]
 		public class ToggleEvent : UnityEvent<bool>
 		{
+			public ToggleEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public ToggleEvent()
+			{
+			}
 		}
 
 		private bool m_IsOn;
@@ -659,6 +673,13 @@ namespace UnityEngine.UI
 		[Serializable]
 		public class SliderEvent : UnityEvent<float>
 		{
+			public SliderEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public SliderEvent()
+			{
+			}
 		}
 
 		private float m_Value;
@@ -752,6 +773,13 @@ namespace UnityEngine.UI
 		[Serializable]
 		public class ScrollEvent : UnityEvent<float>
 		{
+			public ScrollEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public ScrollEvent()
+			{
+			}
 		}
 
 		private float m_Value;
@@ -817,6 +845,13 @@ namespace UnityEngine.UI
 		[Serializable]
 		public class ScrollRectEvent : UnityEvent<Vector2>
 		{
+			public ScrollRectEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public ScrollRectEvent()
+			{
+			}
 		}
 
 		private Vector2 m_NormalizedPosition = new Vector2(0f, 1f);
@@ -939,16 +974,37 @@ namespace UnityEngine.UI
 		[Serializable]
 		public class SubmitEvent : UnityEvent<string>
 		{
+			public SubmitEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public SubmitEvent()
+			{
+			}
 		}
 
 		[Serializable]
 		public class OnChangeEvent : UnityEvent<string>
 		{
+			public OnChangeEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public OnChangeEvent()
+			{
+			}
 		}
 
 		[Serializable]
 		public class EndEditEvent : UnityEvent<string>
 		{
+			public EndEditEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public EndEditEvent()
+			{
+			}
 		}
 
 		private string m_Text = "";
@@ -1057,6 +1113,13 @@ namespace UnityEngine.UI
 		[Serializable]
 		public class DropdownEvent : UnityEvent<int>
 		{
+			public DropdownEvent(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public DropdownEvent()
+			{
+			}
 		}
 
 		private int m_Value;
