@@ -1,10 +1,6 @@
 using UnityEngine;
 using Xunit;
 
-// The engine stand-in keeps one scene, one clock and one input state for the process, so test classes
-// that play frames must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Garverel.Tests
 {
 	public class EngineTests
