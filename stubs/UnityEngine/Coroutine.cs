@@ -1,12 +1,20 @@
 // Stand-in for the engine's yield instructions and Coroutine handle: the player loop stand-in
-// (EngineLoop) resumes a routine by what it yielded.
+// (EngineLoop) resumes a routine by what it yielded. They have the proxy shape (an Il2CppSystem.Object base
+// and a pointer constructor); one made here holds no native object, as a routine yields many of them.
 using System;
 using System.Collections;
 
 namespace UnityEngine
 {
-	public class YieldInstruction
+	public class YieldInstruction : Il2CppSystem.Object
 	{
+		public YieldInstruction(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public YieldInstruction() : base(IntPtr.Zero)
+		{
+		}
 	}
 
 	public sealed class Coroutine : YieldInstruction
@@ -17,6 +25,10 @@ namespace UnityEngine
 		internal bool m_Done;
 		internal Func<bool> m_Wait;
 		internal bool m_EndOfFrame;
+
+		public Coroutine(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		internal Coroutine(MonoBehaviour owner, IEnumerator routine)
 		{
@@ -29,6 +41,10 @@ namespace UnityEngine
 	{
 		internal readonly float m_Seconds;
 
+		public WaitForSeconds(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public WaitForSeconds(float seconds)
 		{
 			m_Seconds = seconds;
@@ -37,14 +53,36 @@ namespace UnityEngine
 
 	public sealed class WaitForEndOfFrame : YieldInstruction
 	{
+		public WaitForEndOfFrame(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public WaitForEndOfFrame()
+		{
+		}
 	}
 
 	public sealed class WaitForFixedUpdate : YieldInstruction
 	{
+		public WaitForFixedUpdate(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public WaitForFixedUpdate()
+		{
+		}
 	}
 
-	public abstract class CustomYieldInstruction : IEnumerator
+	public abstract class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
 	{
+		protected CustomYieldInstruction(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		protected CustomYieldInstruction() : base(IntPtr.Zero)
+		{
+		}
+
 		public abstract bool keepWaiting { get; }
 
 		public object Current => null;
@@ -114,6 +152,14 @@ namespace UnityEngine
 		private Action<AsyncOperation> m_Completed;
 		private volatile bool m_Done = true;
 		private bool m_Raised;
+
+		public AsyncOperation(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public AsyncOperation()
+		{
+		}
 
 		internal void Begin()
 		{

@@ -530,4 +530,73 @@ namespace Unity.Mathematics
 		public override int GetHashCode() => HashCode.Combine(x, y, z, w);
 		public override string ToString() => string.Format(CultureInfo.InvariantCulture, "double4({0}, {1}, {2}, {3})", x, y, z, w);
 	}
+
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential)]
+	public struct uint2 : IEquatable<uint2>
+	{
+		public uint x;
+		public uint y;
+
+		public uint2(uint x, uint y)
+		{
+			this.x = x;
+			this.y = y;
+		}
+
+		public static bool operator ==(uint2 a, uint2 b) => a.x == b.x && a.y == b.y;
+		public static bool operator !=(uint2 a, uint2 b) => !(a == b);
+
+		public bool Equals(uint2 other) => this == other;
+		public override bool Equals(object o) => o is uint2 v && Equals(v);
+		public override int GetHashCode() => HashCode.Combine(x, y);
+	}
+
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential)]
+	public struct uint3 : IEquatable<uint3>
+	{
+		public uint x;
+		public uint y;
+		public uint z;
+
+		public uint3(uint x, uint y, uint z)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+		}
+
+		public static bool operator ==(uint3 a, uint3 b) => a.x == b.x && a.y == b.y && a.z == b.z;
+		public static bool operator !=(uint3 a, uint3 b) => !(a == b);
+
+		public bool Equals(uint3 other) => this == other;
+		public override bool Equals(object o) => o is uint3 v && Equals(v);
+		public override int GetHashCode() => HashCode.Combine(x, y, z);
+	}
+
+	[Serializable]
+	[StructLayout(LayoutKind.Sequential)]
+	public struct uint4 : IEquatable<uint4>
+	{
+		public uint x;
+		public uint y;
+		public uint z;
+		public uint w;
+
+		public uint4(uint x, uint y, uint z, uint w)
+		{
+			this.x = x;
+			this.y = y;
+			this.z = z;
+			this.w = w;
+		}
+
+		public static bool operator ==(uint4 a, uint4 b) => a.x == b.x && a.y == b.y && a.z == b.z && a.w == b.w;
+		public static bool operator !=(uint4 a, uint4 b) => !(a == b);
+
+		public bool Equals(uint4 other) => this == other;
+		public override bool Equals(object o) => o is uint4 v && Equals(v);
+		public override int GetHashCode() => HashCode.Combine(x, y, z, w);
+	}
 }

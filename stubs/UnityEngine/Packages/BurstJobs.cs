@@ -100,13 +100,19 @@ namespace Unity.Burst
 		public static FunctionPointer<T> CompileFunctionPointer<T>(T delegateMethod) where T : class => new FunctionPointer<T>(delegateMethod);
 	}
 
-	/// <summary>Storage shared between managed and Burst code: one slot per context type.</summary>
-	public readonly unsafe struct SharedStatic<T> where T : struct
+	/// <summary>Storage shared between managed and Burst code: one slot per context type. It has the proxy
+	/// shape of a boxed value (an Il2CppSystem.ValueType base and a pointer constructor).</summary>
+	public sealed unsafe class SharedStatic<T> : Il2CppSystem.ValueType
 	{
 		private static readonly Dictionary<string, IntPtr> s_Slots = new Dictionary<string, IntPtr>();
 		private readonly void* m_Buffer;
 
-		private SharedStatic(void* buffer)
+		public SharedStatic(IntPtr pointer) : base(pointer)
+		{
+			m_Buffer = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(pointer);
+		}
+
+		private SharedStatic(void* buffer) : base(IntPtr.Zero)
 		{
 			m_Buffer = buffer;
 		}
@@ -203,6 +209,9 @@ namespace Unity.Jobs
 	/// <summary>A finished job: the stand-in runs every job when it is scheduled.</summary>
 	public struct JobHandle
 	{
+		public IntPtr jobGroup;
+		public int version;
+
 		public bool IsCompleted => true;
 
 		public void Complete()

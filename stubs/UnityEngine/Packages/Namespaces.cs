@@ -11,8 +11,12 @@ namespace UnityEngine
 	{
 	}
 
-	public class AndroidJavaObject : IDisposable
+	public class AndroidJavaObject : Il2CppSystem.Object, IDisposable
 	{
+		public AndroidJavaObject(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public AndroidJavaObject(string className, params object[] args)
 		{
 		}
@@ -41,6 +45,18 @@ namespace UnityEngine
 		public T CallStatic<T>(string methodName, params object[] args) => default;
 
 		public void CallStatic(string methodName, params object[] args)
+		{
+		}
+	}
+}
+
+namespace AOT
+{
+	/// <summary>Marks a static method that native code calls back (ahead-of-time compilation metadata).</summary>
+	[AttributeUsage(AttributeTargets.Method)]
+	public sealed class MonoPInvokeCallbackAttribute : Attribute
+	{
+		public MonoPInvokeCallbackAttribute(Type type)
 		{
 		}
 	}

@@ -61,6 +61,10 @@ namespace UnityEngine
 		private readonly Networking.UnityWebRequest m_Request;
 		private readonly Networking.UnityWebRequestAsyncOperation m_Operation;
 
+		public WWW(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public WWW(string url)
 		{
 			m_Request = Networking.UnityWebRequest.Get(url);
@@ -170,10 +174,18 @@ namespace UnityEngine.Networking
 
 	public class UnityWebRequestAsyncOperation : AsyncOperation
 	{
+		public UnityWebRequestAsyncOperation(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public UnityWebRequestAsyncOperation()
+		{
+		}
+
 		public UnityWebRequest webRequest { get; internal set; }
 	}
 
-	public class UnityWebRequest : IDisposable
+	public class UnityWebRequest : Il2CppSystem.Object, IDisposable
 	{
 		public enum Result
 		{
@@ -196,6 +208,10 @@ namespace UnityEngine.Networking
 		private readonly Dictionary<string, string> m_ResponseHeaders = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
 		private CancellationTokenSource m_Cancel;
 		private HttpContent m_Content;
+
+		public UnityWebRequest(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		public UnityWebRequest()
 		{

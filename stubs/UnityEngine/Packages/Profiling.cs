@@ -26,19 +26,19 @@ namespace Unity.Profiling
 
 	public struct ProfilerMarker
 	{
-		private readonly string m_Name;
+		public IntPtr m_Ptr;
 
 		public ProfilerMarker(string name)
 		{
-			m_Name = name;
+			m_Ptr = IntPtr.Zero;
 		}
 
 		public ProfilerMarker(ProfilerCategory category, string name)
 		{
-			m_Name = name;
+			m_Ptr = IntPtr.Zero;
 		}
 
-		public IntPtr Handle => IntPtr.Zero;
+		public IntPtr Handle => m_Ptr;
 
 		public void Begin()
 		{
@@ -53,8 +53,6 @@ namespace Unity.Profiling
 		}
 
 		public AutoScope Auto() => default;
-
-		public override string ToString() => m_Name ?? "";
 
 		public struct AutoScope : IDisposable
 		{

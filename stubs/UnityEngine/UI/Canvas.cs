@@ -158,8 +158,12 @@ namespace UnityEngine
 	}
 
 	[Serializable]
-	public class RectOffset
+	public class RectOffset : Il2CppSystem.Object
 	{
+		public RectOffset(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public RectOffset()
 		{
 		}
