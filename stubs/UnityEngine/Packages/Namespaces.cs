@@ -1,16 +1,12 @@
 // Stand-in for the engine's smaller modules that the code imports (Rendering.Universal, U2D, AI,
 // Animations, Assertions, Pool, LowLevel, Experimental.Rendering, Diagnostics, Analytics, Windows,
-// UIElements, Addressables, Bindings) and a few UnityEngine types named in fields (GUI layout options,
-// Android objects): plain types that keep what is set on them and draw or call out to nothing.
+// UIElements, Addressables, Bindings) and the Android objects named in fields: plain types that keep
+// what is set on them and draw or call out to nothing.
 using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
 {
-	public sealed class GUILayoutOption
-	{
-	}
-
 	public class AndroidJavaObject : Il2CppSystem.Object, IDisposable
 	{
 		public AndroidJavaObject(IntPtr pointer) : base(pointer)
