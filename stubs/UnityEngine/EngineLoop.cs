@@ -104,6 +104,7 @@ namespace UnityEngine
 			Input.Reset();
 			SceneManager.Reset();
 			Application.Reset();
+			Resources.Reset();
 		}
 
 		private static void CallAll(string message)

@@ -277,9 +277,11 @@ namespace UnityEngine
 
 		public void SendMessage(string methodName, SendMessageOptions options) => SendMessage(methodName, null, options);
 
-		/// <summary>Calls the named method, public or not, on every behaviour of this object.</summary>
+		/// <summary>Calls the named method, public or not, on every behaviour of this active object.</summary>
 		public void SendMessage(string methodName, object value, SendMessageOptions options)
 		{
+			if (!activeInHierarchy)
+				return;
 			bool received = false;
 			foreach (Component c in m_Components.ToArray())
 				if (c is MonoBehaviour behaviour && Object.IsAlive(behaviour))

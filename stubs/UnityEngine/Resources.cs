@@ -36,6 +36,12 @@ namespace UnityEngine
 
 		public static T GetBuiltinResource<T>(string path) where T : Object => Load<T>(path);
 
+		internal static void Reset()
+		{
+			lock (s_Loaded)
+				s_Loaded.Clear();
+		}
+
 		public static void UnloadAsset(Object assetToUnload)
 		{
 		}
