@@ -1,4 +1,3 @@
-using Assets.Scripts.GameMain.UI;
 using GameFramework;
 using GameFramework.Event;
 using UnityEngine;

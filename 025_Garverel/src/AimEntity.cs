@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using UGF.EntityExtension;
 using UnityEngine;
 using SObject = System.Object;
 using SIntPtr = System.IntPtr;

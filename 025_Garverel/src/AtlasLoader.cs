@@ -5,7 +5,6 @@ using UnityEngine;
 using Object = UnityEngine.Object;
 using UnityEngine.U2D;
 using UnityEngine.UI;
-using Garverel.Runtime;
 using GameFramework;
 using GameFramework.Resource;
 using Debug = UnityEngine.Debug;

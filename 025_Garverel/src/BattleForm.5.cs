@@ -1,24 +1,16 @@
 using UnityEngine;
 using TMPro;
-using HM.Utilities;
 using UnityEngine.UI;
 using System.Collections.Generic;
-using HM.Weapon;
 using UnityEngine.Assertions;
 using DG.Tweening;
-using HM.RebornSkill;
 using Mirror;
-using HM.CrossDoor;
 using GameFramework.Event;
 using System.Threading;
 using UnityEngine.EventSystems;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
-using HM.ConfigData;
 using GameFramework;
-using ActionGameFramework.Health;
-using HM.Enemy;
-using HM.Data;
 
 namespace Garverel
 {

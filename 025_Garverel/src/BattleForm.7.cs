@@ -1,16 +1,12 @@
-using cfg;
 using DG.Tweening;
 using GameFramework;
 using GameFramework.DataTable;
 using GameFramework.Procedure;
 using GameFramework.Sound;
-using ProjectSubmarine.Ai;
 using Sirenix.Serialization;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
-using Garverel.GameEditor;
-using Garverel.Runtime;
 using TMPro;
 using Mirror;
 using Object = UnityEngine.Object;

@@ -1,8 +1,6 @@
 using UnityEngine;
 using UnityEngine.Events;
 using UnityGameFramework.Runtime;
-using DataTable;
-using ProtoMsg;
 
 namespace Garverel
 {

@@ -1,13 +1,9 @@
 using System.Collections;
 using System.Collections.Generic;
 using Cysharp.Threading.Tasks;
-using Milease;
-using Milease.Core.Animator;
-using Milease.Enums;
 using Mirror;
 using UnityEngine;
 using UnityEngine.UI;
-using Garverel.GameLogic.Battle;
 
 namespace Garverel
 {

@@ -22,7 +22,6 @@ using UnityEngine.Playables;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using UnityEngine.Video;
-using Garverel.Component;
 using UnityGameFramework.Runtime;
 using Cinemachine;
 

@@ -1,5 +1,3 @@
-using Fx;
-using RJVisualStateMachine;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ using System;
 using DG.Tweening;
 using GameFramework.Event;
 using Il2CppInterop.Runtime.Injection;
-using UGFExtensions.Await;
 using UnityEngine;
 using UnityEngine.UI;
 

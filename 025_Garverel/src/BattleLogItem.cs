@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using GameData;
 using UnityEngine.UI;
 using GameFramework;
 

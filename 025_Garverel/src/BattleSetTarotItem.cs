@@ -2,8 +2,6 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
-using Garverel.Utility;
-using Garverel.Model;
 using static PalaceRoot;
 
 namespace Garverel

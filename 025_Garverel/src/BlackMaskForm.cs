@@ -5,7 +5,6 @@ using GameFramework;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using GameData;
 
 namespace Garverel
 {

@@ -4,7 +4,6 @@ using GameFramework.Localization;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
-using Garverel.Constant;
 
 namespace Garverel
 {

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using DG.Tweening;
-using Framework;
 using GameFramework;
 using GameFramework.Event;
 using Google.Protobuf.Collections;

@@ -7,12 +7,8 @@ using Mirror;
 using Sirenix.Utilities;
 using UnityEngine.SceneManagement;
 using UnityGameFramework.Runtime;
-using Garverel.Runtime;
-using Garverel.Libraries.GameFrameworkLibrary;
-using Garverel.Libraries.ORProtobuf;
 using ProtoBuf;
 using UnityEngine;
-using Garverel.Libraries.GameFrameworkLibrary.Mirror;
 using Random = UnityEngine.Random;
 
 namespace Garverel

@@ -1,6 +1,3 @@
-using cfg.define;
-using cfg.game.animation;
-using cfg.player;
 using GameFramework;
 using GameFramework.ObjectPool;
 using System.Runtime.CompilerServices;
@@ -9,8 +6,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
-using Garverel.Common;
-using Garverel.Player;
 
 namespace Garverel
 {

@@ -14,8 +14,6 @@ using System.Runtime.CompilerServices;
 using Spine.Unity;
 using Spine;
 using DG.Tweening.Plugins.Core.PathCore;
-using UnityGF;
-using Garverel.xNode;
 using static UnityEngine.UI.Image;
 
 namespace Garverel

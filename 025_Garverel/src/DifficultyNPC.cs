@@ -2,8 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using GameFramework.Event;
 using Garverel;
-using Garverel.UI;
-using Garverel.Utilities;
 namespace Garverel;
 
 /// <summary>

@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using Joysticks;
 using Garverel.Combat;
-using Goods;
 using GameFramework.Event;
 using GameFramework.ObjectPool;
 using GameFramework.Resource;
 using UnityEngine;
 using GameFramework;
 using GameFramework.DataTable;
-using RoomLevelCtrl;
 using MirrorImpl;
 using Mirror;
 

@@ -2,7 +2,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using GameFramework.Event;
 using Garverel;
-using Garverel.Utilities;
 namespace Garverel;
 
 /// <summary>

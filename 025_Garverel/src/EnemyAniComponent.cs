@@ -2,7 +2,6 @@ using Animancer;
 using Cinemachine.Utility;
 using DG.Tweening;
 using GameFramework;
-using GameFramework.Behaviours;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using DG.Tweening;
 using GameFramework.Entity;
-using HotFix.Skill.SkillsSO;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Spine;
 using Spine.Unity;

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using TPSBR;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Playables;

@@ -1,4 +1,3 @@
-using Garverel.Libraries.Utility;
 using System;
 using System.Collections.Generic;
 

@@ -8,7 +8,6 @@ using System;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using Garverel.UI;
 #endregion
 
 namespace Garverel

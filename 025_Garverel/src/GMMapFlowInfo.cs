@@ -7,7 +7,6 @@ using GameFramework.Event;
 using GameFramework.DataTable;
 using DG.Tweening;
 using GameFramework.Fsm;
-using Garverel.Libraries;
 
 namespace Garverel
 {

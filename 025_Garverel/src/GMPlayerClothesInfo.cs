@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Garverel.Libraries.Table;
 
 
 namespace Garverel

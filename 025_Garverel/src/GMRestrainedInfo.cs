@@ -5,7 +5,6 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
-using UnityFrameworkGarverel;
 using UnityEngine.EventSystems;
 using Spine.Unity;
 using Animancer;

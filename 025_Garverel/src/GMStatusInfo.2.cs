@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
-using Garverel.Define;
-using Garverel.Utility;
 using Logger = Garverel.Utility.Logger;
 
 namespace Garverel

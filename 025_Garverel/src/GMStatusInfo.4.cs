@@ -18,8 +18,6 @@ using TMPro;
 using UnityEngine.UI;
 using Effect;
 using UnityGameFramework.Runtime;
-using UnityFrameworkGarverel.Runtime;
-using Garverel.Libraries;
 using Garverel;
 
 namespace Garverel;

@@ -1,4 +1,3 @@
-using Garverel.BaseData;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;

@@ -5,8 +5,6 @@ using GameFramework.Event;
 using GameFramework.Resource;
 using UnityGameFramework.Runtime;
 using Garverel;
-using Garverel.Libraries;
-using Garverel.Libraries.Utilities;
 using Random = System.Random;
 using GameEntry = UnityGameFramework.Runtime.GameEntry;
 using Il2CppSystem;

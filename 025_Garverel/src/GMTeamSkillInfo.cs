@@ -13,12 +13,10 @@ using GameFramework.Fsm;
 using GameFramework.DataTable;
 
 using UnityEngine.SceneManagement;
-using UnityGameFramework.Extension;
 using System.Collections.Generic;
 using GameFramework.DataTable;
 using UnityGameFramework.Runtime;
 using Cysharp.Threading.Tasks;
-using Garverel.Common;
 
 
 namespace Garverel

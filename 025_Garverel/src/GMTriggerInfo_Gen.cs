@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Garverel;
-using Garverel.ProjectCommon.Battle;
 
 namespace Garverel
 {

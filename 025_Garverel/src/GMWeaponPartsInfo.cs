@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Runtime.CompilerServices;
 using Garverel;
 using GameFramework;
-using GameFramework.Binary;
 using GameFramework.DataTable;
 using GameFramework.Download;
 using GameFramework.ObjectPool;

@@ -2,7 +2,6 @@ using Garverel.Combat;
 using GameFramework.Entity;
 using UnityEngine;
 using GameFramework;
-using Garverel.Netcode;
 using Mirror;
 
 namespace Garverel

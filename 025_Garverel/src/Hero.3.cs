@@ -9,11 +9,9 @@ using UnityEngine;
 using UnityGameFramework.Runtime;
 using Animancer;
 using Effect;
-using PolyNav;
 using Sirenix.OdinInspector;
 using UnityEngine.Animations;
 using Garverel.Combat;
-using Garverel.Libraries;
 
 
 namespace Garverel

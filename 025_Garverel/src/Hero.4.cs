@@ -8,7 +8,6 @@ using GameFramework.ObjectPool;
 using GameFramework.Localization;
 using GameFramework.Procedure;
 using GameFramework.DataTable;
-using GameFramework.Definition;
 using GameFramework.Resource;
 using GameFramework.Sound;
 using GameFramework.UI;
@@ -19,12 +18,6 @@ using ReferencePool = GameFramework.ReferencePool;
 using Animancer;
 using DG.Tweening;
 using Garverel.Combat;
-using Garverel.Data;
-using Garverel.Action;
-using Garverel.Procedure;
-using Garverel.Entity;
-using Garverel.UI;
-using Garverel.Enemy;
 
 namespace Garverel
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Animancer;
-using TalesHunter;
 using GameFramework;
 using UnityEngine;
 using Mirror;
-using BBLogTools;
 using UnityEngine.Animations;
 using Garverel.Combat;
 using DG.Tweening;

@@ -10,7 +10,6 @@ using GameFramework.Resource;
 using Pathfinding;
 using UnityEngine;
 using UnityEngine.Serialization;
-using Utility;
 using Spine;
 using Spine.Unity;
 using UnityEngine.UI;

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityFramework;
 
 namespace Garverel
 {

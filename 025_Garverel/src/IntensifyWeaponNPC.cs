@@ -8,7 +8,6 @@ using GameFramework.Event;
 using UnityGameFramework.Runtime;
 using Garverel;
 using GameFramework.Procedure;
-using Garverel.Scene;
 
 namespace Garverel
 {

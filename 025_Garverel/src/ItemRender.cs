@@ -5,7 +5,6 @@ using GameFramework.Event;
 using GameFramework.Resource;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Garverel.Libraries;
 using XNode;
 
 namespace Garverel

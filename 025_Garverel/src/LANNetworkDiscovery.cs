@@ -5,8 +5,6 @@ using GameFramework.Event;
 using Mirror;
 using Mirror.Discovery;
 using UnityEngine;
-using Garverel.Define;
-using Garverel.FiniteStateMachine;
 
 
 namespace Garverel

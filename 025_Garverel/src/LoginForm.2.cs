@@ -10,7 +10,6 @@ using UnityEngine.Video;
 
 
 using TMPro;
-using Garverel.Runtime;
 
 namespace Garverel
 {
