@@ -8,7 +8,6 @@ using UnityEngine.SceneManagement;
 using UnityEngine.Windows;
 using UnityEngine.EventSystems;
 using System.ComponentModel.Design;
-using Animancer.Units;
 using DG.Tweening;
 using Spine.Unity;
 

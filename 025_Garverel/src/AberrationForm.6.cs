@@ -1,5 +1,4 @@
 using GameFramework.Event;
-using MemoryPack;
 using System;
 using System.Collections;
 using System.Collections.Generic;

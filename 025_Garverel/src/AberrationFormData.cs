@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using GameFramework;
-using MemoryPack;
 using UnityEngine;
 
 namespace Garverel

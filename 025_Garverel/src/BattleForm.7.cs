@@ -3,15 +3,12 @@ using GameFramework;
 using GameFramework.DataTable;
 using GameFramework.Procedure;
 using GameFramework.Sound;
-using Sirenix.Serialization;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using TMPro;
 using Mirror;
 using Object = UnityEngine.Object;
-using Animancer;
-using Joysticks;
 using Unity.Mathematics;
 
 namespace Garverel

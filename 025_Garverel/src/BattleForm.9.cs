@@ -1,6 +1,5 @@
 using System.Collections;
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
 using Mirror;
 using UnityEngine;
 using UnityEngine.UI;

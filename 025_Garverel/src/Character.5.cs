@@ -1,4 +1,3 @@
-using Animancer;
 using DG.Tweening;
 using GameFramework;
 using Spine;

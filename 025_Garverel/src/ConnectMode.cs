@@ -4,7 +4,6 @@ using GameFramework;
 using GameFramework.Event;
 using GameFramework.Network;
 using Mirror;
-using Sirenix.Utilities;
 using UnityEngine.SceneManagement;
 using UnityGameFramework.Runtime;
 using ProtoBuf;

@@ -10,8 +10,6 @@ using GameFramework.Network;
 using Mirror;
 using UnityEngine.SceneManagement;
 using UnityEngine.Events;
-using Steamworks;
-using Animancer;
 using Unity.Mathematics;
 using UnityEngine.UI;
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using TMPro;
-using Animancer.Units;
 
 
 namespace Garverel

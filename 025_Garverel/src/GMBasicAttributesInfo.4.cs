@@ -12,97 +12,76 @@ namespace Garverel;
 
 public partial class GMBasicAttributesInfo : GMModelBase
 {
-	// Properties
-	public unsafe int BAtt1380
+	private static readonly IntPtr NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_String_Object_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1002_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1004_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1005_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1006_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1015_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1022_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1031_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1033_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1035_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1037_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1039_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1121_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1122_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1141_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1146_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1225_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1226_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1227_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1228_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1229_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1230_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1231_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1285_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1380_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1381_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1382_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1383_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1384_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1385_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__BAtt1904_k__BackingField;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	static GMBasicAttributesInfo()
 	{
-		[CallerCount(0)]
-		get
-		{
-			// The returned pointer is discarded. The call is kept for its check, which throws
-			// here, before any native call, if this wrapper holds no native object.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void* ptr = null;
-			// Getters take no arguments, so a null argument array is passed. The runtime boxes the
-			// int return value, and a native exception is reported through the out pointer instead
-			// of being thrown.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1380_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			// Must run before the unbox on the next line. If the native getter threw, there is no
-			// boxed result to read.
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
-		}
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "GMBasicAttributesInfo");
+		NativeFieldInfoPtr__BAtt1002_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1002>k__BackingField");
+		NativeFieldInfoPtr__BAtt1004_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1004>k__BackingField");
+		NativeFieldInfoPtr__BAtt1005_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1005>k__BackingField");
+		NativeFieldInfoPtr__BAtt1006_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1006>k__BackingField");
+		NativeFieldInfoPtr__BAtt1015_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1015>k__BackingField");
+		NativeFieldInfoPtr__BAtt1022_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1022>k__BackingField");
+		NativeFieldInfoPtr__BAtt1031_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1031>k__BackingField");
+		NativeFieldInfoPtr__BAtt1033_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1033>k__BackingField");
+		NativeFieldInfoPtr__BAtt1035_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1035>k__BackingField");
+		NativeFieldInfoPtr__BAtt1037_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1037>k__BackingField");
+		NativeFieldInfoPtr__BAtt1039_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1039>k__BackingField");
+		NativeFieldInfoPtr__BAtt1121_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1121>k__BackingField");
+		NativeFieldInfoPtr__BAtt1122_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1122>k__BackingField");
+		NativeFieldInfoPtr__BAtt1141_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1141>k__BackingField");
+		NativeFieldInfoPtr__BAtt1146_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1146>k__BackingField");
+		NativeFieldInfoPtr__BAtt1225_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1225>k__BackingField");
+		NativeFieldInfoPtr__BAtt1226_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1226>k__BackingField");
+		NativeFieldInfoPtr__BAtt1227_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1227>k__BackingField");
+		NativeFieldInfoPtr__BAtt1228_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1228>k__BackingField");
+		NativeFieldInfoPtr__BAtt1229_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1229>k__BackingField");
+		NativeFieldInfoPtr__BAtt1230_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1230>k__BackingField");
+		NativeFieldInfoPtr__BAtt1231_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1231>k__BackingField");
+		NativeFieldInfoPtr__BAtt1285_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1285>k__BackingField");
+		NativeFieldInfoPtr__BAtt1380_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1380>k__BackingField");
+		NativeFieldInfoPtr__BAtt1381_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1381>k__BackingField");
+		NativeFieldInfoPtr__BAtt1382_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1382>k__BackingField");
+		NativeFieldInfoPtr__BAtt1383_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1383>k__BackingField");
+		NativeFieldInfoPtr__BAtt1384_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1384>k__BackingField");
+		NativeFieldInfoPtr__BAtt1385_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1385>k__BackingField");
+		NativeFieldInfoPtr__BAtt1904_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, "<BAtt1904>k__BackingField");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, false, ".ctor", "Void_0");
+		NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_String_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMBasicAttributesInfo>.NativeClassPtr, false, "ParseDataRow", "Virtual_Boolean_String_Object_0");
 	}
 
-	public unsafe int BAtt1381
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1381_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
-		}
-	}
-
-	public unsafe int BAtt1382
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1382_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
-		}
-	}
-
-	public unsafe int BAtt1383
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1383_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
-		}
-	}
-
-	public unsafe int BAtt1384
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1384_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
-		}
-	}
-
-	public unsafe int BAtt1385
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void* ptr = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAtt1385_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
-		}
-	}
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 101254, XrefRangeEnd = 101331, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -130,35 +109,6 @@ public partial class GMBasicAttributesInfo : GMModelBase
 		return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
 	}
 
-	public unsafe int BAttCount
-	{
-		[CallerCount(0)]
-		get
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr;
-			void* ptr = null;
-			// Read through a native call like the other getters, so the count reflects whatever
-			// the native getter computes at the time of the call.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_get_BAttCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr2));
-		}
-	}
-
-	[CallerCount(2)]
-	[CachedScanResults(RefRangeStart = 101574, RefRangeEnd = 101576, XrefRangeStart = 101441, XrefRangeEnd = 101574, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void GeneratePropertyArray()
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr intPtr;
-		void* ptr = null;
-		// The native method returns nothing, so the result pointer is never unboxed; only the
-		// exception check matters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMBasicAttributesInfo.NativeMethodInfoPtr_GeneratePropertyArray_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-		Il2CppException.RaiseExceptionIfNecessary(intPtr);
-	}
-
 	/// <summary>
 	/// A fresh native object is allocated first, then its native constructor is run on it.
 	/// Allocation alone does not run the constructor body.
@@ -183,25 +133,6 @@ public partial class GMBasicAttributesInfo : GMModelBase
 	public GMBasicAttributesInfo(IntPtr pointer)
 		: base(pointer)
 	{
-	}
-
-	// Fields
-	public unsafe int m_Id
-	{
-		get
-		{
-			// Fields are read straight from native memory at the object's address plus the field
-			// offset. No native code runs, so there is no exception to check. The offset is looked
-			// up again on every access.
-			IntPtr intPtr = (IntPtr)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(GMBasicAttributesInfo.NativeFieldInfoPtr_m_Id));
-			return *(int*)((void*)intPtr);
-		}
-		// The write goes straight to memory without running native code, so nothing on the native
-		// side is notified of the new value.
-		set
-		{
-			*(int*)((byte*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(GMBasicAttributesInfo.NativeFieldInfoPtr_m_Id)) = value;
-		}
 	}
 
 	public unsafe int _BAtt1015_k__BackingField

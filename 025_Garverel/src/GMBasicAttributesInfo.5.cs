@@ -157,30 +157,5 @@ namespace Garverel
 			}
 		}
 
-		/// <summary>
-		/// Holds a native reference, so the getter and setter differ from the int fields: it reads
-		/// a pointer, not a value.
-		/// </summary>
-		public unsafe Il2CppReferenceArray<Il2CppSystem.Collections.Generic.KeyValuePair<int, int>> m_BAtt
-		{
-			get
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(GMBasicAttributesInfo.NativeFieldInfoPtr_m_BAtt);
-				// A zero pointer means the native array is unset, and the getter then returns null
-				// rather than an empty array.
-				IntPtr value = *(IntPtr*)(void*)intPtr;
-				// The object pool maps the native pointer to a managed wrapper, so repeated reads
-				// of the same array go through one lookup path.
-				return (!(value == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppSystem.Collections.Generic.KeyValuePair<int, int>>>(value) : null;
-			}
-			set
-			{
-				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				// Reference stores go through the GC write barrier so the native collector sees
-				// the new reference. A raw pointer write here could let it miss a live array.
-				// Passing null stores a zero pointer.
-				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((void*)((ulong)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(GMBasicAttributesInfo.NativeFieldInfoPtr_m_BAtt))), IL2CPP.Il2CppObjectBaseToPtr(value));
-			}
-		}
 	}
 }

@@ -11,6 +11,144 @@ namespace Garverel
 {
     public partial class GMMapIdInfo : GMModelBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_String_Object_0;
+
+        private static readonly IntPtr NativeFieldInfoPtr__Announcement_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__AssetName_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__BGM_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__BaseAtk_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__BaseHp_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__BossDead_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Challenge10201_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__CrossIndex_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff10Ch_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff10W_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff3Ch_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff3W_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff4Ch_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff4W_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff5Ch_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff5W_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff6Ch_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff6W_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff7Ch_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff7W_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff8Ch_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff8W_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff9Ch_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Diff9W_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__EffectInfo_DeathTalk_ID_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__EnvironmentSound_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_10_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_1_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_2_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_3_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_4_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_5_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_6_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_7_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_8_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__ExtraEffectInfo_9_IDs_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__GroupId_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__IfAhead_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__MapType_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Name_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PearlLevel_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PeopleAtkUp_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__PeopleHpUp_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Phase_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Recuperation_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__RoomExp_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Roommany_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr__Wave_k__BackingField;
+        private static readonly IntPtr NativeFieldInfoPtr_m_Challenge;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ExtraEffectInfo_1_IDsList;
+        private static readonly IntPtr NativeFieldInfoPtr_m_ExtraEffectInfo_2_IDsList;
+        private static readonly IntPtr NativeMethodInfoPtr_GeneratePropertyArray_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetEffectInfo_DeathTalk_ID_Public_GMEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_10_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_1_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_2_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_3_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_4_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_5_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_6_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_7_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_8_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExtraEffectInfo_9_IDsList_Public_List_1_GMExtraEffectInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ChallengeCount_Public_get_Int32_0;
+        static GMMapIdInfo()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "GMMapIdInfo");
+            NativeFieldInfoPtr__Announcement_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Announcement>k__BackingField");
+            NativeFieldInfoPtr__AssetName_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<AssetName>k__BackingField");
+            NativeFieldInfoPtr__BGM_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<BGM>k__BackingField");
+            NativeFieldInfoPtr__BaseAtk_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<BaseAtk>k__BackingField");
+            NativeFieldInfoPtr__BaseHp_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<BaseHp>k__BackingField");
+            NativeFieldInfoPtr__BossDead_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<BossDead>k__BackingField");
+            NativeFieldInfoPtr__Challenge10201_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Challenge10201>k__BackingField");
+            NativeFieldInfoPtr__CrossIndex_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<CrossIndex>k__BackingField");
+            NativeFieldInfoPtr__Diff10Ch_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff10Ch>k__BackingField");
+            NativeFieldInfoPtr__Diff10W_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff10W>k__BackingField");
+            NativeFieldInfoPtr__Diff3Ch_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff3Ch>k__BackingField");
+            NativeFieldInfoPtr__Diff3W_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff3W>k__BackingField");
+            NativeFieldInfoPtr__Diff4Ch_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff4Ch>k__BackingField");
+            NativeFieldInfoPtr__Diff4W_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff4W>k__BackingField");
+            NativeFieldInfoPtr__Diff5Ch_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff5Ch>k__BackingField");
+            NativeFieldInfoPtr__Diff5W_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff5W>k__BackingField");
+            NativeFieldInfoPtr__Diff6Ch_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff6Ch>k__BackingField");
+            NativeFieldInfoPtr__Diff6W_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff6W>k__BackingField");
+            NativeFieldInfoPtr__Diff7Ch_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff7Ch>k__BackingField");
+            NativeFieldInfoPtr__Diff7W_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff7W>k__BackingField");
+            NativeFieldInfoPtr__Diff8Ch_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff8Ch>k__BackingField");
+            NativeFieldInfoPtr__Diff8W_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff8W>k__BackingField");
+            NativeFieldInfoPtr__Diff9Ch_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff9Ch>k__BackingField");
+            NativeFieldInfoPtr__Diff9W_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Diff9W>k__BackingField");
+            NativeFieldInfoPtr__EffectInfo_DeathTalk_ID_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<EffectInfo_DeathTalk_ID>k__BackingField");
+            NativeFieldInfoPtr__EnvironmentSound_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<EnvironmentSound>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_10_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_10_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_1_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_1_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_2_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_2_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_3_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_3_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_4_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_4_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_5_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_5_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_6_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_6_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_7_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_7_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_8_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_8_IDs>k__BackingField");
+            NativeFieldInfoPtr__ExtraEffectInfo_9_IDs_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<ExtraEffectInfo_9_IDs>k__BackingField");
+            NativeFieldInfoPtr__GroupId_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<GroupId>k__BackingField");
+            NativeFieldInfoPtr__IfAhead_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<IfAhead>k__BackingField");
+            NativeFieldInfoPtr__MapType_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<MapType>k__BackingField");
+            NativeFieldInfoPtr__Name_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Name>k__BackingField");
+            NativeFieldInfoPtr__PearlLevel_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<PearlLevel>k__BackingField");
+            NativeFieldInfoPtr__PeopleAtkUp_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<PeopleAtkUp>k__BackingField");
+            NativeFieldInfoPtr__PeopleHpUp_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<PeopleHpUp>k__BackingField");
+            NativeFieldInfoPtr__Phase_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Phase>k__BackingField");
+            NativeFieldInfoPtr__Recuperation_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Recuperation>k__BackingField");
+            NativeFieldInfoPtr__RoomExp_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<RoomExp>k__BackingField");
+            NativeFieldInfoPtr__Roommany_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Roommany>k__BackingField");
+            NativeFieldInfoPtr__Wave_k__BackingField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "<Wave>k__BackingField");
+            NativeFieldInfoPtr_m_Challenge = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "m_Challenge");
+            NativeFieldInfoPtr_m_ExtraEffectInfo_1_IDsList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "m_ExtraEffectInfo_1_IDsList");
+            NativeFieldInfoPtr_m_ExtraEffectInfo_2_IDsList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, "m_ExtraEffectInfo_2_IDsList");
+            NativeMethodInfoPtr_GeneratePropertyArray_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GeneratePropertyArray", "Void_0");
+            NativeMethodInfoPtr_GetEffectInfo_DeathTalk_ID_Public_GMEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetEffectInfo_DeathTalk_ID", "GMEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_10_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_10_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_1_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_1_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_2_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_2_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_3_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_3_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_4_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_4_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_5_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_5_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_6_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_6_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_7_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_7_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_8_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_8_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr_GetExtraEffectInfo_9_IDsList_Public_List_1_GMExtraEffectInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "GetExtraEffectInfo_9_IDsList", "List_1_GMExtraEffectInfo_0");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, ".ctor", "Void_0");
+            NativeMethodInfoPtr_get_ChallengeCount_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "get_ChallengeCount", "get_Int32_0");
+            NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_String_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<GMMapIdInfo>.NativeClassPtr, false, "ParseDataRow", "Virtual_Boolean_String_Object_0");
+        }
+
         /// <summary>
         /// Calls the native method on this object to fetch the _3 extra effect list. It returns
         /// null when the native side gives no list, so callers must check before iterating.
@@ -266,25 +404,6 @@ namespace Garverel
         public GMMapIdInfo(IntPtr pointer)
             : base(pointer)
         {
-        }
-
-        /// <summary>
-        /// Every access reads or writes native memory at the offset the runtime reports for this
-        /// field. Values are never cached on the managed side, so changes made by the game are seen
-        /// at once.
-        /// </summary>
-        public unsafe int m_Id
-        {
-            get
-            {
-                return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Id));
-            }
-            // Int fields are stored with a plain write. They hold no object reference, so no GC
-            // write barrier is needed.
-            set
-            {
-                *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Id)) = value;
-            }
         }
 
         public unsafe int _Phase_k__BackingField

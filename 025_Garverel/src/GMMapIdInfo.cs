@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Il2CppDataTable;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.IO;
@@ -125,19 +124,6 @@ namespace Garverel
         public string BGM { get; private set; }
 
         public string EnvironmentSound { get; private set; }
-
-        /// <summary>
-        /// Jagged array: inner arrays can differ in length, and each one stays null until assigned.
-        /// </summary>
-        public int[][] m_Challenge;
-
-        /// <summary>
-        /// These list fields are public and stay null until assigned, so readers must check for
-        /// null before iterating.
-        /// </summary>
-        public List<GMExtraEffectInfo> m_ExtraEffectInfo_1_IDsList;
-
-        public List<GMExtraEffectInfo> m_ExtraEffectInfo_2_IDsList;
 
         public List<GMExtraEffectInfo> m_ExtraEffectInfo_3_IDsList;
 

@@ -7,7 +7,6 @@ using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using UnityEngine.EventSystems;
 using Spine.Unity;
-using Animancer;
 
 namespace Garverel
 {

@@ -1,10 +1,8 @@
-using Cysharp.Threading.Tasks;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.Universal;
-using Logger = Garverel.Utility.Logger;
 
 namespace Garverel
 {

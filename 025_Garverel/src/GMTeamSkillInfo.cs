@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Text;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Cysharp.Text;
 using GameFramework;
 using GameFramework.Resource;
 using GameFramework.Procedure;
@@ -16,7 +15,6 @@ using UnityEngine.SceneManagement;
 using System.Collections.Generic;
 using GameFramework.DataTable;
 using UnityGameFramework.Runtime;
-using Cysharp.Threading.Tasks;
 
 
 namespace Garverel

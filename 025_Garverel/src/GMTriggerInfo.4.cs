@@ -11,19 +11,6 @@ namespace Garverel;
 
 public partial class GMTriggerInfo : GMModelBase
 {
-    public unsafe int m_Id
-    {
-        get
-        {
-            // Plain value fields are read and written straight at their native offset with no
-            // barrier, because they hold no references for the collector to track.
-            return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Id));
-        }
-        set
-        {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Id)) = value;
-        }
-    }
 
     /// <summary>
     /// Names ending in k__BackingField are the native storage behind auto-properties, so writing
@@ -364,38 +351,6 @@ public partial class GMTriggerInfo : GMModelBase
         {
             IntPtr thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IL2CPP.il2cpp_gc_wbarrier_set_field(thisPointer, (IntPtr)((byte*)thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BulletType_k__BackingField)), value == null ? IntPtr.Zero : ((Il2CppObjectBase)value).Pointer);
-        }
-    }
-
-    public unsafe int DestroyTriggerPriority
-    {
-        [CallerCount(0)]
-        get
-        {
-            // This call only validates that the wrapper still points at a live native object; it
-            // throws on a null pointer before any invoke is attempted.
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DestroyTriggerPriority_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
-            // The int result is returned boxed by the runtime invoke and must be unboxed; reading
-            // the returned pointer directly would give the box address, not the priority.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(num2);
-        }
-    }
-
-    public unsafe bool NoOperateTrigger
-    {
-        [CallerCount(0)]
-        get
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr num = default(IntPtr);
-            IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoOperateTrigger_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
-            Il2CppException.RaiseExceptionIfNecessary(num);
-            // As with ParseDataRow, a boxed native bool is read as one byte and treated as true
-            // when non-zero.
-            return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(num2) != 0;
         }
     }
 

@@ -91,7 +91,7 @@ public class GMWeaponSkinInfo : GMModelBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppException exc2;
+			IntPtr exc2;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BasicID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -105,7 +105,7 @@ public class GMWeaponSkinInfo : GMModelBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppException exc2;
+			IntPtr exc2;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Icon_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
 			// Converts the returned native string to a managed one; a zero pointer gives null.
@@ -132,7 +132,7 @@ public class GMWeaponSkinInfo : GMModelBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppException exc2;
+			IntPtr exc2;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Spine_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -146,7 +146,7 @@ public class GMWeaponSkinInfo : GMModelBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppException exc2;
+			IntPtr exc2;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SkinLv_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -160,7 +160,7 @@ public class GMWeaponSkinInfo : GMModelBase
 		get
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			Il2CppException exc2;
+			IntPtr exc2;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EntityInfo_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 			Il2CppException.RaiseExceptionIfNecessary(exc2);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -191,7 +191,7 @@ public class GMWeaponSkinInfo : GMModelBase
 	public unsafe void GeneratePropertyArray()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Il2CppException exc2;
+		IntPtr exc2;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePropertyArray_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}
@@ -201,7 +201,7 @@ public class GMWeaponSkinInfo : GMModelBase
 	public unsafe GMEntityInfo? GetEntityInfo_ID()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		Il2CppException exc2;
+		IntPtr exc2;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEntityInfo_ID_Public_GMEntityInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 		IntPtr intPtr2 = intPtr;
@@ -215,7 +215,7 @@ public class GMWeaponSkinInfo : GMModelBase
 	public unsafe GMWeaponSkinInfo()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GMWeaponSkinInfo>.NativeClassPtr))
 	{
-		Il2CppException exc2;
+		IntPtr exc2;
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 	}

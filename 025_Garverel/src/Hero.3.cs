@@ -7,7 +7,6 @@ using GameFramework.Procedure;
 using GameFramework.Localization;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Animancer;
 using Effect;
 using Sirenix.OdinInspector;
 using UnityEngine.Animations;

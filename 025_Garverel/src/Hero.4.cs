@@ -15,7 +15,6 @@ using UnityGameFramework.Runtime;
 using UnityEngine.UI;
 using GameFramework.FileSystem;
 using ReferencePool = GameFramework.ReferencePool;
-using Animancer;
 using DG.Tweening;
 using Garverel.Combat;
 

@@ -1,7 +1,5 @@
-using Animancer;
 using Cinemachine;
 using DG.Tweening;
-using Joysticks;
 using Unity.Collections;
 using Unity.Jobs;
 using Unity.Mathematics;

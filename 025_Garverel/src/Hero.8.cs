@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
-using Animancer;
 using GameFramework;
 using UnityEngine;
 using Mirror;
 using UnityEngine.Animations;
 using Garverel.Combat;
 using DG.Tweening;
-using Sirenix.Utilities;
 using Il2CppInterop.Runtime;
 using Vector3 = UnityEngine.Vector3;
 using UnityEngine.Playables;

@@ -1,4 +1,3 @@
-using Cysharp.Threading.Tasks;
 using GameFramework;
 using GameFramework.Event;
 using GameFramework.Localization;

@@ -5,7 +5,6 @@ using GameFramework.Event;
 using GameFramework.Resource;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using XNode;
 
 namespace Garverel
 {

@@ -1,4 +1,3 @@
-using Cysharp.Text;
 using GameFramework.DataTable;
 using GameFramework.ObjectPool;
 using GameFramework.Procedure;

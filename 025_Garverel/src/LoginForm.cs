@@ -3,7 +3,6 @@ using UnityEngine.UI;
 using TMPro;
 using System.Collections.Generic;
 using System;
-using Animancer;
 using DG.Tweening;
 using GameFramework.Event;
 
