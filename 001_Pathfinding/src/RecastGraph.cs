@@ -1,5 +1,9 @@
 namespace Pathfinding {
 	public partial class RecastGraph : NavmeshBase {
+		static RecastGraph() {
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<RecastGraph>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("AstarPathfindingProject.dll", "Pathfinding", "RecastGraph");
+		}
+
 		public enum DimensionMode {
 			Dimension2D,
 
@@ -23,7 +27,18 @@ namespace Pathfinding {
 			Unwalkable,
 		}
 		public partial class RecastMovePromise : Il2CppSystem.Object {
+			static RecastMovePromise() {
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<RecastMovePromise>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecastGraph>.NativeClassPtr, "RecastMovePromise");
+			}
+
 			public sealed partial class _Prepare_d__5 : Il2CppSystem.Object {
+				private static readonly nint NativeFieldInfoPtr__pendingPromise_5__4;
+
+				static _Prepare_d__5() {
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<_Prepare_d__5>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecastMovePromise>.NativeClassPtr, "<Prepare>d__5");
+					_Prepare_d__5.NativeFieldInfoPtr__pendingPromise_5__4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_Prepare_d__5>.NativeClassPtr, "<pendingPromise>5__4");
+				}
+
 				public unsafe Pathfinding.Sync.Promise<Pathfinding.Graphs.Navmesh.TileBuilder.TileBuilderOutput> _pendingPromise_5__4 {
 					get {
 						// Computes the field's native address as the object's base pointer plus
