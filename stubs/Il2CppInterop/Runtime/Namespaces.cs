@@ -10,6 +10,12 @@ namespace Il2CppInterop.Runtime.Injection
 		public static void DerivedConstructorBody(Il2CppObjectBase objectBase)
 		{
 		}
+
+		/// <summary>A new native object of the injected class, for the class's pointer constructor.</summary>
+		public static IntPtr DerivedConstructorPointer<T>()
+		{
+			return IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
+		}
 	}
 }
 
@@ -100,6 +106,28 @@ namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type
 namespace Il2CppInterop.Runtime.InteropTypes.Fields
 {
 	internal static class FieldsNamespace
+	{
+	}
+}
+
+namespace Il2CppInterop.Runtime.Il2CppDataConversions
+{
+	internal static class Il2CppDataConversionsNamespace
+	{
+	}
+}
+
+namespace Il2CppInterop.Runtime.Il2CppDataStructures
+{
+	internal static class Il2CppDataStructuresNamespace
+	{
+	}
+}
+
+namespace Il2CppInterop.Runtime
+{
+	/// <summary>Imported under an alias; no member of it is called.</summary>
+	public static class NativePointerExtensions
 	{
 	}
 }
