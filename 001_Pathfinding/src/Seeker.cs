@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 
 namespace Pathfinding {
 	/// <summary>Wrapper over the native path-requesting component an Enemy holds.</summary>
-	public class Seeker : Il2CppSystem.Object {
+	public class Seeker : UnityEngine.MonoBehaviour {
 		public Seeker (nint pointer) : base(pointer) {
 		}
 

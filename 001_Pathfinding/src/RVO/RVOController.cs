@@ -5,7 +5,7 @@ namespace Pathfinding.RVO;
 /// <summary>
 /// Wrapper over the native local-avoidance component an Enemy holds.
 /// </summary>
-public class RVOController : Il2CppSystem.Object
+public class RVOController : UnityEngine.MonoBehaviour
 {
 	public RVOController(nint pointer)
 		: base(pointer)
