@@ -1,5 +1,5 @@
-// Stand-in for Unity.Mathematics and the package types that parts 001 and 004 use, until the engine stand-in
-// holds them. The maths is real: the parts' geometry rests on it.
+// Stand-in for the Unity.Mathematics types that parts 001 and 004 use, until the engine stand-in holds them. The
+// maths is real: the parts' geometry rests on it.
 using System;
 
 namespace Unity.Mathematics
@@ -108,44 +108,5 @@ namespace Unity.Mathematics
 		public static float length(float2 v) => MathF.Sqrt(dot(v, v));
 		public static float degrees(float radians) => radians * (180f / MathF.PI);
 		public static float atan2(float y, float x) => MathF.Atan2(y, x);
-	}
-}
-
-namespace Unity.Collections
-{
-	public class NativeList<T> : Il2CppSystem.ValueType
-	{
-		public NativeList(IntPtr pointer) : base(pointer)
-		{
-		}
-	}
-}
-
-namespace Unity.Profiling
-{
-	public struct ProfilerMarker
-	{
-		private IntPtr handle;
-	}
-}
-
-namespace Unity.Burst
-{
-	internal static class BurstNamespace
-	{
-	}
-}
-
-namespace Unity.Entities
-{
-	internal static class EntitiesNamespace
-	{
-	}
-}
-
-namespace Unity.Jobs
-{
-	internal static class JobsNamespace
-	{
 	}
 }
