@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 
 namespace Pathfinding {
 	/// <summary>Wrapper over a native graph node; lists of nodes are handed to the native RVO code as they are.</summary>
-	public abstract class GraphNode : Il2CppSystem.Object {
+	public class GraphNode : Il2CppSystem.Object {
 		public GraphNode (nint pointer) : base(pointer) {
 		}
 
