@@ -7,6 +7,7 @@ using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using WELVANO;
 using EvroBex.TrackManagers;
+using WELVANO.UWASDK.GOT;
 
 public partial class WELVANOStarter : MonoBehaviour
 {

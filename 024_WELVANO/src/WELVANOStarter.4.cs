@@ -10,6 +10,40 @@ public partial class WELVANOStarter : MonoBehaviour
 {
 	public sealed partial class _DownloadAndInitConfig_d__50 : Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__www_5__1;
+
+		private static readonly IntPtr NativeFieldInfoPtr__configBytes_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__configBytes_5__3;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		/// <summary>
+		/// The file carries no method tokens for this coroutine, so its two methods are found by
+		/// name.
+		/// </summary>
+		static _DownloadAndInitConfig_d__50()
+		{
+			Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WELVANOStarter>.NativeClassPtr, "<DownloadAndInitConfig>d__50");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__www_5__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr, "<www>5__1");
+			NativeFieldInfoPtr__configBytes_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr, "<configBytes>5__2");
+			NativeFieldInfoPtr__configBytes_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr, "<configBytes>5__3");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DownloadAndInitConfig_d__50>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1611166, XrefRangeEnd = 1611171, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(0)]
 		public unsafe void System_Collections_IEnumerator_Reset()

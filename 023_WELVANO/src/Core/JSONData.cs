@@ -1,6 +1,7 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
+using WELVANO.UWASDK;
 
 namespace WELVANO.Core
 {

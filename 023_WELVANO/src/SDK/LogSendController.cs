@@ -31,7 +31,7 @@ namespace WELVANO.SDK
         /// </summary>
         [Il2CppInterop.Common.Attributes.CallerCount(1)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 1487304, RefRangeEnd = 1487305, XrefRangeStart = 1487292, XrefRangeEnd = 1487304, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe static GarmeRel.Client AddTaskToSend(string filePath, string uploadName)
+        public unsafe static Client AddTaskToSend(string filePath, string uploadName)
         {
             IntPtr exception;
             // One slot per argument, in declared order; the runtime reads the arguments from this
@@ -45,7 +45,7 @@ namespace WELVANO.SDK
             // used, so a failed call never returns a partial result.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
-            GarmeRel.Client result;
+            Client result;
             if (intPtr == (IntPtr)0)
             {
                 result = null;
@@ -54,7 +54,7 @@ namespace WELVANO.SDK
             {
                 // Goes through the object pool so that repeated returns of one native object map
                 // to a managed wrapper, rather than a new wrapper being built by hand.
-                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<GarmeRel.Client>(intPtr2);
+                result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Client>(intPtr2);
             }
             return result;
         }

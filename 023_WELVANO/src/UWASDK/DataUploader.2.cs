@@ -12,9 +12,31 @@ namespace WELVANO.UWASDK
     // WELVANO.UWASDK.DataUploader
     public abstract partial class DataUploader : Il2CppSystem.Object
     {
+        static DataUploader()
+        {
+            Il2CppClassPointerStore<DataUploader>.NativeClassPtr = IL2CPP.GetIl2CppClass("BrameVia.dll", "WELVANO.UWASDK", "DataUploader");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataUploader>.NativeClassPtr);
+        }
+
         // WELVANO.UWASDK.DataUploader+OKUInfo
         public partial class OKUInfo : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_TimeLimit;
+
+            private static readonly IntPtr NativeFieldInfoPtr_CallBack;
+
+            static OKUInfo()
+            {
+                Il2CppClassPointerStore<OKUInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DataUploader>.NativeClassPtr, "OKUInfo");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<OKUInfo>.NativeClassPtr);
+                NativeFieldInfoPtr_TimeLimit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OKUInfo>.NativeClassPtr, "TimeLimit");
+                NativeFieldInfoPtr_CallBack = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<OKUInfo>.NativeClassPtr, "CallBack");
+            }
+
+            public OKUInfo(IntPtr pointer) : base(pointer)
+            {
+            }
+
             public unsafe Int32 TimeLimit
             {
                 // The field offset is resolved on every access from the field handle set up when

@@ -4,7 +4,6 @@ using System.IO.Compression;
 using UnityEngine;
 using UnityEngine.Networking;
 using Object = UnityEngine.Object;
-using Def = WELVANO.UWASDK.Config;    
 
 namespace WELVANO.UWASDK
 {

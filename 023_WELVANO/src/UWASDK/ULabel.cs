@@ -106,7 +106,7 @@ namespace WELVANO.UWASDK
                 int offset = (int)IL2CPP.il2cpp_field_get_offset(ULabel.NativeFieldInfoPtr__Text_k__BackingField);
                 // The write barrier tells the native garbage collector about the new string
                 // reference. A plain pointer store would bypass it.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (nint)((byte*)intPtr + offset), value: IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (nint)((byte*)intPtr + offset), gcObj: IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -134,7 +134,7 @@ namespace WELVANO.UWASDK
                 int offset = (int)IL2CPP.il2cpp_field_get_offset(ULabel.NativeFieldInfoPtr__Texture_k__BackingField);
                 // Written through the write barrier for the same reason as the text backing field.
                 // A null texture is stored as a zero pointer.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (nint)((byte*)intPtr + offset), value: IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (nint)((byte*)intPtr + offset), gcObj: IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

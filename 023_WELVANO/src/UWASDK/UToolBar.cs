@@ -273,7 +273,7 @@ public class UToolBar : UControl
 		}
 	}
 
-	public unsafe Il2CppReferenceArray<UToggle<int>> tgs
+	public unsafe Il2CppReferenceArray<UToggle> tgs
 	{
 		get
 		{
@@ -281,7 +281,7 @@ public class UToolBar : UControl
 			nint value = *(nint*)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(UToolBar.NativeFieldInfoPtr_tgs));
 			// The toggle array is owned by the native control; replacing it without RefreshTGs may
 			// leave it out of step with Options.
-			return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UToggle<int>>>(value);
+			return (value == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<UToggle>>(value);
 		}
 		set
 		{

@@ -1,17 +1,12 @@
 using System;
 using System.Runtime.Versioning;
 using System.Security;
-using DecodeData;
-using GC;
-using GPU;
-using Hierarchy;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using ParticleCacheMode = SCPE.ParticleCacheMode;
 
 namespace WELVANO.UWASDK
 {

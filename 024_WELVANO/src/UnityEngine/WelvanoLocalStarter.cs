@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 
-namespace UnityEngine;
 
 public partial class WelvanoLocalStarter : MonoBehaviour
 {

@@ -27,7 +27,7 @@ namespace WELVANO
         /// </summary>
         static SystyemInfoBuilder()
         {
-            ((Il2CppClassPointerStore<SystyemInfoBuilder>.NativeClassPtr) = (IL2CPP.GetIl2CppClass("FenveNix.dll", "WELVANO", "SystyemInfoBuilder")));
+            Il2CppClassPointerStore<SystyemInfoBuilder>.NativeClassPtr = IL2CPP.GetIl2CppClass("FenveNix.dll", "WELVANO", "SystyemInfoBuilder");
             // The native class is initialised before handles are looked up so its static state
             // exists when methods are invoked.
             IL2CPP.il2cpp_runtime_class_init((Il2CppClassPointerStore<SystyemInfoBuilder>.NativeClassPtr));
@@ -165,7 +165,7 @@ namespace WELVANO
 
             static HardwareInfo()
             {
-                ((Il2CppClassPointerStore<HardwareInfo>.NativeClassPtr) = (IL2CPP.GetIl2CppNestedType((Il2CppClassPointerStore<SystyemInfoBuilder>.NativeClassPtr), "HardwareInfo")));
+                Il2CppClassPointerStore<HardwareInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType((Il2CppClassPointerStore<SystyemInfoBuilder>.NativeClassPtr), "HardwareInfo");
                 IL2CPP.il2cpp_runtime_class_init((Il2CppClassPointerStore<HardwareInfo>.NativeClassPtr));
                 NativeFieldInfoPtr_CpuName = IL2CPP.GetIl2CppField((Il2CppClassPointerStore<HardwareInfo>.NativeClassPtr), "CpuName");
                 NativeFieldInfoPtr_CpuHardware = IL2CPP.GetIl2CppField((Il2CppClassPointerStore<HardwareInfo>.NativeClassPtr), "CpuHardware");
@@ -318,7 +318,7 @@ namespace WELVANO
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
             static AppInfo()
             {
-                ((Il2CppClassPointerStore<AppInfo>.NativeClassPtr) = (IL2CPP.GetIl2CppNestedType((Il2CppClassPointerStore<SystyemInfoBuilder>.NativeClassPtr), "AppInfo")));
+                Il2CppClassPointerStore<AppInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType((Il2CppClassPointerStore<SystyemInfoBuilder>.NativeClassPtr), "AppInfo");
                 IL2CPP.il2cpp_runtime_class_init((Il2CppClassPointerStore<AppInfo>.NativeClassPtr));
                 NativeFieldInfoPtr_ApplicationName = IL2CPP.GetIl2CppField((Il2CppClassPointerStore<AppInfo>.NativeClassPtr), "ApplicationName");
                 NativeFieldInfoPtr_PackageName = IL2CPP.GetIl2CppField((Il2CppClassPointerStore<AppInfo>.NativeClassPtr), "PackageName");

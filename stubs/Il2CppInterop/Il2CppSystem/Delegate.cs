@@ -12,6 +12,10 @@ namespace Il2CppSystem
 		public Delegate()
 		{
 		}
+
+		public static Delegate Combine(Delegate a, Delegate b) => Il2CppInterop.Runtime.DelegateSupport.Combine(a, b);
+
+		public static Delegate Remove(Delegate source, Delegate value) => Il2CppInterop.Runtime.DelegateSupport.Remove(source, value);
 	}
 
 	public class MulticastDelegate : Delegate

@@ -138,7 +138,7 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
-		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token)
 		{
 			lock (Sync)
 			{

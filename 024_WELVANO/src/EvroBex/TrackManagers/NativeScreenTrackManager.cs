@@ -10,7 +10,7 @@ namespace EvroBex.TrackManagers
 	/// Managed wrapper over the runtime's NativeScreenTrackManager object. Every member forwards to
 	/// the native class through pointers resolved once in the static constructor.
 	/// </summary>
-	public class NativeScreenTrackManager : ScreenTrackManager
+	public class NativeScreenTrackManager : WELVANO.UWASDK.GOT.ScreenTrackManager
 	{
 		/// <summary>
 		/// The class pointer has to be resolved and the class initialized before any field or

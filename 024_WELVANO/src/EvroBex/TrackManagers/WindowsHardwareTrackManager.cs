@@ -9,7 +9,7 @@ using Il2CppSystem.Collections.Generic;
 
 namespace EvroBex.TrackManagers;
 
-public class WindowsHardwareTrackManager : BaseTrackerManager
+public class WindowsHardwareTrackManager : WELVANO.UWASDK.GOT.BaseTrackerManager
 {
 	static WindowsHardwareTrackManager()
 	{

@@ -2,11 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
-using bsdiff;
-using LitJson;
-using ProtoBuf;
 using UnityEngine;
-using BrameVia;
 using Debug = UnityEngine.Debug;
 
 namespace GarmeRel.Editor.NetWork {

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using System;
-using WELVANO.UWASDK.RealProfiler;
 
 namespace WELVANO.UWASDK.GOT
 {

@@ -33,6 +33,22 @@ public class ScreenTrackManager : BaseTrackerManager
         NativeMethodInfoPtr_get_LogFile_Protected_Virtual_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenTrackManager>.NativeClassPtr, 100663806);
         NativeMethodInfoPtr_set_LogFile_Protected_Virtual_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenTrackManager>.NativeClassPtr, 100663807);
         NativeMethodInfoPtr_GetInterval_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ScreenTrackManager>.NativeClassPtr, 100663808);
+        NativeMethodInfoPtr_Shot_Public_Virtual_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ScreenTrackManager>.NativeClassPtr, false, "Shot", "System.Boolean", "System.String");
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_Shot_Public_Virtual_Boolean_String_0;
+
+    /// <summary>
+    /// Takes a screenshot into path; resolved on the object's runtime class, so a subclass's Shot
+    /// runs.
+    /// </summary>
+    public unsafe virtual bool Shot(string path)
+    {
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
+        IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Shot_Public_Virtual_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(value);
     }
 
     /// <summary>
