@@ -153,6 +153,18 @@ public partial class WELVANOStarter : MonoBehaviour
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663898);
     }
 
+    public unsafe WELVANOStarter()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WELVANOStarter>.NativeClassPtr))
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public WELVANOStarter(nint pointer)
+        : base(pointer)
+    {
+    }
+
     // Methods
     [CallerCount(14)]
     [CachedScanResults(RefRangeStart = 1611277, RefRangeEnd = 1611291, XrefRangeStart = 1611275, XrefRangeEnd = 1611277, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -257,5 +269,39 @@ public partial class WELVANOStarter : MonoBehaviour
         // A zero result yields null instead of an empty enumerator. Check for null before starting
         // it as a coroutine.
         return result == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(result);
+    }
+
+    // The engine's messages and the key setter: their method handles are resolved above, and
+    // each forwards to the native method like Awake.
+    public unsafe void Start()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void Update()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void OnDisable()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public unsafe void OnDestroy()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public static unsafe void SetWELVANOKey(string key)
+    {
+        nint* args = stackalloc nint[1];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(key);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWELVANOKey_Public_Static_Void_String_0, 0, (void**)args, out nint exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

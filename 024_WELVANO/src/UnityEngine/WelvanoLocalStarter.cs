@@ -302,4 +302,16 @@ public partial class WelvanoLocalStarter : MonoBehaviour
 		// constructor.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WelvanoLocalStarter>.NativeClassPtr, 100663486);
 	}
+
+	public unsafe WelvanoLocalStarter()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WelvanoLocalStarter>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public WelvanoLocalStarter(nint pointer)
+		: base(pointer)
+	{
+	}
 }

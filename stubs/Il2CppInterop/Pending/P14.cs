@@ -24,7 +24,7 @@ namespace Il2CppInterop.Runtime
 		public static T ConvertDelegate<T>(Delegate managed) where T : Il2CppObjectBase => Wrap<T>(Il2CppClassPointerStore<T>.NativeClassPtr, managed);
 
 		/// <summary>The managed delegate that a native delegate object stands for, or null.</summary>
-		public static Delegate GetManaged(Il2CppObjectBase native)
+		private static Delegate GetManaged(Il2CppObjectBase native)
 		{
 			lock (Managed)
 				return native != null && Managed.TryGetValue(native.Pointer, out Delegate managed) ? managed : null;
