@@ -138,7 +138,7 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
-		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, long token)
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token)
 		{
 			lock (Sync)
 			{
@@ -146,6 +146,11 @@ namespace Il2CppInterop.Runtime
 					MethodsByToken[(clazz, token)] = method = Alloc(16);
 				return method;
 			}
+		}
+
+		public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token)
+		{
+			return GetIl2CppMethodByToken(clazz, (int)token);
 		}
 
 		public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
@@ -367,11 +372,12 @@ namespace Il2CppInterop.Runtime
 			return obj;
 		}
 
-		/// <summary>The game's native method bodies are not here: a call returns no value and raises nothing.</summary>
+		/// <summary>The game's native method bodies are not here: a call returns no value and raises nothing. Only the
+		/// Invoke of a delegate object made from a managed delegate runs, calling that delegate.</summary>
 		public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
 		{
 			exc = IntPtr.Zero;
-			return IntPtr.Zero;
+			return DelegateSupport.TryInvoke(method, obj, param, out IntPtr result) ? result : IntPtr.Zero;
 		}
 
 		public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
