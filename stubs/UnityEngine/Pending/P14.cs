@@ -26,16 +26,6 @@ namespace UnityEngine
 	}
 }
 
-namespace UnityEngine.Networking
-{
-	public class UnityWebRequest : Il2CppSystem.Object
-	{
-		public UnityWebRequest(IntPtr pointer) : base(pointer)
-		{
-		}
-	}
-}
-
 namespace UnityEngine.Experimental.Rendering
 {
 	internal static class ExperimentalRenderingNamespace
