@@ -14,8 +14,7 @@ namespace Il2CppSystem.IO
 		{
 		}
 
-		// The virtual members that the parts' stream proxies override (023: ZipHelperStream, DeflaterOutputStream);
-		// each goes to the native method of that name, resolved on the object's class.
+		/// <summary>Calls the native member of the stream class, as the proxies do.</summary>
 		private unsafe IntPtr Call(string name, string returnType, IntPtr* args = null)
 		{
 			IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Stream>.NativeClassPtr, false, name, returnType);

@@ -21,7 +21,6 @@ namespace Il2CppSystem.Runtime.Serialization
 		}
 	}
 
-	/// <summary>A boxed value, as 023's exception proxies hand it over (unboxed from its native object).</summary>
 	public sealed class StreamingContext : Il2CppSystem.ValueType
 	{
 		public StreamingContext(IntPtr pointer) : base(pointer)
@@ -42,6 +41,13 @@ namespace Il2CppSystem.Security.Cryptography
 
 namespace Il2CppSystem.Security.Cryptography
 {
+	public class ICryptoTransform : Il2CppSystem.Object
+	{
+		public ICryptoTransform(IntPtr pointer) : base(pointer)
+		{
+		}
+	}
+
 	public class RNGCryptoServiceProvider : Il2CppSystem.Object
 	{
 		public RNGCryptoServiceProvider(IntPtr pointer) : base(pointer)
