@@ -43,7 +43,7 @@ namespace Garverel.Tests
 		public void Local_starter_is_one_class_whose_native_fields_read_back()
 		{
 			var starter = new WelvanoLocalStarter();
-			var endOfFrame = new WaitForEndOfFrame();
+			var endOfFrame = new WaitForEndOfFrame(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaitForEndOfFrame>.NativeClassPtr));
 			starter.isPause = true;
 			starter._flagWriteInterval = 0.5f;
 			starter._endOfFrame = endOfFrame;
