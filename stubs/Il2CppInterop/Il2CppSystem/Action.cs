@@ -1,4 +1,4 @@
-// Replacement of the proxied corlib delegates Action, Func, Predicate, Comparison, EventHandler and AsyncCallback:
+// Replacement of the proxied corlib delegates Action, Func, Predicate, Comparison, EventHandler(<T>) and AsyncCallback:
 // a native delegate object that calls the managed delegate it was made from.
 using System;
 using Il2CppInterop.Runtime;
@@ -155,6 +155,17 @@ namespace Il2CppSystem
 		}
 
 		public void Invoke(Object sender, EventArgs e) => InvokeManaged(sender, e);
+	}
+
+	public sealed class EventHandler<TEventArgs> : MulticastDelegate
+	{
+		public EventHandler(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public void Invoke(Object sender, TEventArgs e) => InvokeManaged(sender, e);
+
+		public static implicit operator EventHandler<TEventArgs>(System.EventHandler<TEventArgs> d) => DelegateSupport.ConvertDelegate<EventHandler<TEventArgs>>(d);
 	}
 
 	public sealed class AsyncCallback : MulticastDelegate
