@@ -1,6 +1,6 @@
 // Stand-in for the Burst compiler and the job system (Unity.Burst, Unity.Jobs): nothing is compiled to
-// native code; a scheduled job runs at once on the calling thread, and shared statics are plain managed
-// storage, one per context type.
+// native code or scheduled; job handles are complete, and shared statics are plain storage, one per
+// context type.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -196,14 +196,13 @@ namespace Unity.Burst.LowLevel
 
 namespace Unity.Jobs
 {
+	/// <summary>A job's data; the part's jobs are value-type proxies whose Execute is native.</summary>
 	public interface IJob
 	{
-		void Execute();
 	}
 
 	public interface IJobParallelFor
 	{
-		void Execute(int index);
 	}
 
 	/// <summary>A finished job: the stand-in runs every job when it is scheduled.</summary>
@@ -231,33 +230,6 @@ namespace Unity.Jobs
 		}
 
 		public static bool CheckFenceIsDependencyOrDidSyncFence(JobHandle jobHandle, JobHandle dependsOn) => true;
-	}
-
-	public static class IJobExtensions
-	{
-		public static JobHandle Schedule<T>(this T jobData, JobHandle dependsOn = default) where T : struct, IJob
-		{
-			jobData.Execute();
-			return default;
-		}
-
-		public static void Run<T>(this T jobData) where T : struct, IJob => jobData.Execute();
-	}
-
-	public static class IJobParallelForExtensions
-	{
-		public static JobHandle Schedule<T>(this T jobData, int arrayLength, int innerloopBatchCount, JobHandle dependsOn = default) where T : struct, IJobParallelFor
-		{
-			for (int i = 0; i < arrayLength; i++)
-				jobData.Execute(i);
-			return default;
-		}
-
-		public static void Run<T>(this T jobData, int arrayLength) where T : struct, IJobParallelFor
-		{
-			for (int i = 0; i < arrayLength; i++)
-				jobData.Execute(i);
-		}
 	}
 }
 
