@@ -1,6 +1,6 @@
 // Stand-in for the engine's content-loading module (Unity.Content, Unity.Loading, Unity.IO.Archive) and the
-// low-level namespaces that 011 imports (Unity.Assertions, Unity.Baselib.LowLevel): handles as plain
-// values; no content archive is opened.
+// low-level namespaces that 011 and 022 import (Unity.Assertions, Unity.Baselib.LowLevel,
+// Unity.IO.LowLevel.Unsafe): handles as plain values; no content archive is opened.
 namespace Unity.Content
 {
 	public struct ContentNamespace
@@ -27,6 +27,13 @@ namespace Unity.IO.Archive
 	public struct ArchiveHandle
 	{
 		public ulong Handle;
+	}
+}
+
+namespace Unity.IO.LowLevel.Unsafe
+{
+	internal static class LowLevelUnsafeNamespace
+	{
 	}
 }
 
