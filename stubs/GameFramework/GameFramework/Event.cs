@@ -38,7 +38,8 @@ namespace GameFramework.Event
 		{
 		}
 
-		public abstract int Id { get; }
+		/// <summary>Virtual, as the runtime's abstract members are in its proxies (a proxy packet base declares none).</summary>
+		public virtual int Id => 0;
 	}
 
 	public abstract class GameEventArgs : BaseEventArgs

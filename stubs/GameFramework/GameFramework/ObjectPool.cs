@@ -49,7 +49,10 @@ namespace GameFramework.ObjectPool
 		{
 		}
 
-		protected internal abstract void Release(bool isShutdown);
+		/// <summary>Virtual, as the runtime's abstract members are in its proxies (proxy objects declare no override).</summary>
+		protected internal virtual void Release(bool isShutdown)
+		{
+		}
 	}
 
 	public interface IObjectPool<T> where T : ObjectBase

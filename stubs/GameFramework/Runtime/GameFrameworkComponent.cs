@@ -98,4 +98,9 @@ namespace UnityGameFramework.Runtime
 
 		public float GameSpeed { get; set; } = 1f;
 	}
+
+	/// <summary>The debugger window component; the game imports its statics and calls none.</summary>
+	public sealed class DebuggerComponent : GameFrameworkComponent
+	{
+	}
 }
