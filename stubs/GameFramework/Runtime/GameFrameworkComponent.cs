@@ -90,6 +90,14 @@ namespace UnityGameFramework.Runtime
 	public static class UnityExtension
 	{
 		public static T GetOrAddComponent<T>(this GameObject gameObject) where T : Component => gameObject.GetComponent<T>() ?? gameObject.AddComponent<T>();
+
+		/// <summary>Sets the layer of the object and of every object below it.</summary>
+		public static void SetLayerRecursively(this GameObject gameObject, int layer)
+		{
+			gameObject.layer = layer;
+			foreach (Transform child in gameObject.transform)
+				child.gameObject.SetLayerRecursively(layer);
+		}
 	}
 
 	public sealed class BaseComponent : GameFrameworkComponent
