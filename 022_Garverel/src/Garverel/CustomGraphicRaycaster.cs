@@ -10,9 +10,8 @@ namespace Garverel
     {
         public static Canvas UICanvas;
 
-        protected override void Awake()
+        private void Awake()
         {
-            base.Awake();
             UICanvas = GetComponent<Canvas>();
         }
     }

@@ -8,6 +8,7 @@ using TMPro;
 using UnityEngine;
 using UnityEngine.Networking;
 using UnityEngine.UI;
+using UnityGameFramework.Runtime;
 using ZXing;
 using Sprite = UnityEngine.Sprite;
 using Texture2D = UnityEngine.Texture2D;

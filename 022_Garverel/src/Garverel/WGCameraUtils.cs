@@ -53,6 +53,16 @@ namespace Garverel
         /// when no camera is tagged as main.
         /// </summary>
         public static bool IsInView(Vector3 vector3) => IsInView(vector3,Camera.main);
+
+        public static unsafe bool IsInView(Vector3 vector3, Camera camera)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&vector3);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IsInViewWithCameraMethod, IntPtr.Zero, (void**)args, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
         
     }
 }

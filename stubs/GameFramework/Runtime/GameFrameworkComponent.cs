@@ -31,6 +31,12 @@ namespace UnityGameFramework.Runtime
 
 		public static LocalizationComponent Localization => GetComponent<LocalizationComponent>();
 
+		public static ResourceComponent Resource => GetComponent<ResourceComponent>();
+
+		public static DataTableComponent DataTable => GetComponent<DataTableComponent>();
+
+		public static WebRequestComponent WebRequest => GetComponent<WebRequestComponent>();
+
 		public static T GetComponent<T>() where T : GameFrameworkComponent => (T)GetComponent(typeof(T));
 
 		/// <summary>A manager that a component created (the procedure manager, ...).</summary>
