@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 
-namespace UnityEngine;
 
 public partial class WelvanoLocalStarter : MonoBehaviour
 {
@@ -302,5 +301,17 @@ public partial class WelvanoLocalStarter : MonoBehaviour
 		// through the managed side goes through this handle, so it must point at the parameterless
 		// constructor.
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<WelvanoLocalStarter>.NativeClassPtr, 100663486);
+	}
+
+	public unsafe WelvanoLocalStarter()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WelvanoLocalStarter>.NativeClassPtr))
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public WelvanoLocalStarter(nint pointer)
+		: base(pointer)
+	{
 	}
 }
