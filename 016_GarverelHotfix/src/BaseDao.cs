@@ -1,4 +1,3 @@
-using Garverel.Libraries;
 
 namespace Garverel.Hotfix
 {

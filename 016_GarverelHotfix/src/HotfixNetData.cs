@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using LitJson;
 using UnityGameFramework.Runtime;
-using Garverel.Libraries;
 
 namespace Garverel.Hotfix
 {

@@ -5,7 +5,6 @@ using LitJson;
 using System.Linq;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Garverel.Libraries;
 namespace Garverel.Hotfix
 {
 	public class LoginDao : BaseDao<LoginDao>, IBaseDao

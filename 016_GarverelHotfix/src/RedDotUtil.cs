@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityGameFramework.Runtime;
 using GameFramework.Resource;
 using System;
-using Garverel.Libraries;
 
 namespace Garverel.Hotfix
 {

@@ -1,0 +1,59 @@
+using System.Collections.Generic;
+using Garverel.Hotfix;
+using ILRuntime.CLR.Method;
+using ILRuntime.CLR.TypeSystem;
+using UnityEngine;
+using Xunit;
+
+namespace Garverel.Tests
+{
+	public class Part016Tests
+	{
+		[Fact]
+		public void GMNotification_pushes_to_subscribers_on_the_next_update_and_now_and_stops_after_removal()
+		{
+			var received = new List<string>();
+			System.EventHandler<HotfixGameEventArgs> handler = (sender, e) => received.Add(((Garverel.Hotfix.GMEventArgs)e).EventType + ":" + ((Garverel.Hotfix.GMEventArgs)e).UserData);
+			Garverel.Hotfix.GMNotification.AddNotification(16001, handler);
+			Garverel.Hotfix.GMNotification.AddNotification(16001, handler);
+
+			Garverel.Hotfix.GMNotification.Push(null, 16001, "queued", 1);
+			Assert.Empty(received);
+			HotfixGameEntry.Event.Update(0f, 0f);
+			Garverel.Hotfix.GMNotification.PushNow(this, 16001, "now", 2);
+			Garverel.Hotfix.GMNotification.PushNow(this, 16002, "other", 3);
+			Garverel.Hotfix.GMNotification.RemoveNotification(16001, handler);
+			Garverel.Hotfix.GMNotification.PushNow(this, 16001, "removed", 4);
+
+			Assert.Equal(new[] { "queued:1", "now:2" }, received);
+		}
+
+		[Fact]
+		public void Table_texts_handed_over_by_the_host_become_the_script_tables_and_the_loader_is_told()
+		{
+			var domain = new ILRuntime.Runtime.Enviorment.AppDomain();
+			domain.LoadAssembly(typeof(HotfixGameEntry).Assembly, "Garverel.Hotfix");
+			IType type = domain.LoadedTypes["Garverel.Hotfix.HotfixDataTableManager"];
+			object instance = domain.Instantiate("Garverel.Hotfix.HotfixDataTableManager");
+			IMethod receiveData = type.GetMethod("ReceiveData", 1);
+			var texts = new Dictionary<string, TextAsset> { { "GMUIFormInfo", new TextAsset("#\tId\tAssetName\n\t7\tTest/Form\t70\tDefault\tFalse\tTrue\n") } };
+			domain.Invoke(receiveData, instance, texts);
+			var results = new List<string>();
+			System.EventHandler<HotfixGameEventArgs> handler = (sender, e) => results.Add(((PreloadEventArgs)e).EventType + ":" + ((PreloadEventArgs)e).UserData);
+			Garverel.Hotfix.GMNotification.SubscribeNotification(PreloadEventArgs.EventId, handler);
+
+			DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMUIFormInfo", "forms", this);
+			DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMWordInfo", "words", this);
+			DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMNoSuchInfo", "missing", this);
+			Garverel.Hotfix.GMNotification.UnsubscribeNotification(PreloadEventArgs.EventId, handler);
+
+			GMUIFormInfo form = HotfixGameEntry.DataTable.GetDataTable<GMUIFormInfo>().GetDataRow(7);
+			Assert.Equal("Test/Form", form.AssetName);
+			Assert.Equal(70, form.AnalyticsId);
+			Assert.True(form.PauseCoveredUIForm);
+			GMWordInfo word = HotfixGameEntry.DataTable.GetDataTable<GMWordInfo>().GetDataRow(1);
+			Assert.Equal("2|3", word.Type);
+			Assert.Equal(new[] { "InitDataTableEnd:forms", "InitDataTableEnd:words", "InitDataTableFailure:missing" }, results);
+		}
+	}
+}
