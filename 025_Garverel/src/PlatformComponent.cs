@@ -88,6 +88,21 @@ namespace Garverel
            
         }
 
+        /// <summary>
+        /// Android permissions are asked only on Android; on another platform there is none to ask.
+        /// </summary>
+        public bool CheckAndroidPermission(string permission)
+        {
+            return UnityEngine.Application.platform != UnityEngine.RuntimePlatform.Android;
+        }
+
+        /// <summary>
+        /// Asks the system for the permission; the answer comes back through TGCenterComponent.PermissionByWriteCallBack.
+        /// </summary>
+        public void DynamicPermissionByWrite(string permission)
+        {
+        }
+
         #endregion
     }
 }

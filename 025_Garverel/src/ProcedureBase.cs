@@ -35,6 +35,17 @@ namespace Garverel
         public ProcedureBase(IntPtr pointer) : base(pointer)
         {
         }
+
+        /// <summary>
+        /// Whether the procedure shows the platform's own dialogs; only ProcedurePlatformSDK does.
+        /// </summary>
+        public virtual bool UseNativeDialog
+        {
+            get
+            {
+                return false;
+            }
+        }
         
         static ProcedureBase()
         {

@@ -1,11 +1,9 @@
 using GameFramework.Config;
 using GameFramework.Procedure;
 using GameFramework.Event;
-using UnityFramework;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using GameFramework;
-using StarForce;
 using GameFramework.Fsm;
 using GameFramework.Resource;
 

@@ -67,7 +67,7 @@ public class ProcedureMain : ProcedureBase
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 120179, XrefRangeEnd = 120181, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnInit(GameFramework.Fsm.IFsm<GameFramework.Procedure.IProcedureManager> procedureOwner)
+    protected override unsafe void OnInit(GameFramework.Fsm.IFsm<GameFramework.Procedure.IProcedureManager> procedureOwner)
     {
         // Throws early if this proxy no longer points at a native object, before any argument is
         // marshalled.
@@ -85,7 +85,7 @@ public class ProcedureMain : ProcedureBase
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 120181, XrefRangeEnd = 120182, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnDestroy(GameFramework.Fsm.IFsm<GameFramework.Procedure.IProcedureManager> procedureOwner)
+    protected override unsafe void OnDestroy(GameFramework.Fsm.IFsm<GameFramework.Procedure.IProcedureManager> procedureOwner)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint intPtr;
@@ -97,7 +97,7 @@ public class ProcedureMain : ProcedureBase
     
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 120182, XrefRangeEnd = 120224, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-    public override unsafe void OnEnter(GameFramework.Fsm.IFsm<GameFramework.Procedure.IProcedureManager> procedureOwner)
+    protected override unsafe void OnEnter(GameFramework.Fsm.IFsm<GameFramework.Procedure.IProcedureManager> procedureOwner)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint intPtr;

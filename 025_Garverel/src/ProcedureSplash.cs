@@ -2,7 +2,6 @@ using System.Linq;
 using GameFramework;
 using GameFramework.Fsm;
 using GameFramework.Procedure;
-using Garverel.Runtime;
 
 namespace Garverel
 {
@@ -17,7 +16,7 @@ namespace Garverel
             base.OnEnter(procedureOwner);
             // The query is deferred, so every Count and ToArray call re-runs GetAllSplashs and the
             // sort.
-            screenSplashSort = GameEntry.ScreenSplash.GetAllSplashs().OrderBy(e => (int)e.SplashMode);
+            screenSplashSort = GameEntry.ScreenSplash.GetAllSplashs().OrderBy(e => (int)e.Sort);
             NextSplash();
         }
 
@@ -33,7 +32,7 @@ namespace Garverel
             GameEntry.ScreenSplash.StopSplashImage();
             GameEntry.ScreenSplash.PlaySplashImageByIndex(splashIndex);
             splashIndex++;
-            waitTime = _ss.TransformTime;
+            waitTime = _ss.SplashTime;
         }
     }
 }
