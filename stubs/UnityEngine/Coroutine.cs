@@ -1,12 +1,20 @@
 // Stand-in for the engine's yield instructions and Coroutine handle: the player loop stand-in
-// (EngineLoop) resumes a routine by what it yielded.
+// (EngineLoop) resumes a routine by what it yielded. They have the proxy shape (an Il2CppSystem.Object base
+// and a pointer constructor); one made here holds no native object, as a routine yields many of them.
 using System;
 using System.Collections;
 
 namespace UnityEngine
 {
-	public class YieldInstruction
+	public class YieldInstruction : Il2CppSystem.Object
 	{
+		public YieldInstruction(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public YieldInstruction() : base(IntPtr.Zero)
+		{
+		}
 	}
 
 	public sealed class Coroutine : YieldInstruction
@@ -17,6 +25,10 @@ namespace UnityEngine
 		internal bool m_Done;
 		internal Func<bool> m_Wait;
 		internal bool m_EndOfFrame;
+
+		public Coroutine(IntPtr pointer) : base(pointer)
+		{
+		}
 
 		internal Coroutine(MonoBehaviour owner, IEnumerator routine)
 		{
@@ -29,6 +41,10 @@ namespace UnityEngine
 	{
 		internal readonly float m_Seconds;
 
+		public WaitForSeconds(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public WaitForSeconds(float seconds)
 		{
 			m_Seconds = seconds;
@@ -37,14 +53,36 @@ namespace UnityEngine
 
 	public sealed class WaitForEndOfFrame : YieldInstruction
 	{
+		public WaitForEndOfFrame(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public WaitForEndOfFrame()
+		{
+		}
 	}
 
 	public sealed class WaitForFixedUpdate : YieldInstruction
 	{
+		public WaitForFixedUpdate(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public WaitForFixedUpdate()
+		{
+		}
 	}
 
-	public abstract class CustomYieldInstruction : IEnumerator
+	public abstract class CustomYieldInstruction : Il2CppSystem.Object, IEnumerator
 	{
+		protected CustomYieldInstruction(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		protected CustomYieldInstruction() : base(IntPtr.Zero)
+		{
+		}
+
 		public abstract bool keepWaiting { get; }
 
 		public object Current => null;
@@ -107,14 +145,46 @@ namespace UnityEngine
 		public override bool keepWaiting => m_Predicate();
 	}
 
-	/// <summary>An engine operation that the stand-in completes at once.</summary>
+	/// <summary>An engine operation: the stand-in completes most at once; one that waits on outside work
+	/// (a web request) is polled by the player loop, which raises completed when it is done.</summary>
 	public class AsyncOperation : YieldInstruction
 	{
 		private Action<AsyncOperation> m_Completed;
+		private volatile bool m_Done = true;
+		private bool m_Raised;
 
-		public bool isDone { get; internal set; } = true;
+		public AsyncOperation(IntPtr pointer) : base(pointer)
+		{
+		}
 
-		public float progress => isDone ? 1f : 0f;
+		public AsyncOperation()
+		{
+		}
+
+		internal void Begin()
+		{
+			m_Done = false;
+			EngineLoop.Watch(this);
+		}
+
+		internal void Finish() => m_Done = true;
+
+		/// <summary>Raises completed once the operation is done; false while it still runs.</summary>
+		internal bool Poll()
+		{
+			if (!m_Done)
+				return false;
+			if (!m_Raised)
+			{
+				m_Raised = true;
+				m_Completed?.Invoke(this);
+			}
+			return true;
+		}
+
+		public bool isDone => m_Done;
+
+		public float progress => m_Done ? 1f : 0f;
 
 		public int priority { get; set; }
 
@@ -124,7 +194,7 @@ namespace UnityEngine
 		{
 			add
 			{
-				if (isDone)
+				if (m_Done)
 					value?.Invoke(this);
 				else
 					m_Completed += value;

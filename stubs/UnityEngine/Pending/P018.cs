@@ -2,45 +2,6 @@
 // Unity.Jobs, Unity.Profiling, content loading): minimal copies until the engine stand-in holds them.
 using System;
 
-namespace Unity.Mathematics
-{
-	public struct float3
-	{
-		public float x;
-		public float y;
-		public float z;
-	}
-
-	public struct float4
-	{
-		public float x;
-		public float y;
-		public float z;
-		public float w;
-	}
-
-	public struct float4x4
-	{
-		public float4 c0;
-		public float4 c1;
-		public float4 c2;
-		public float4 c3;
-	}
-
-	public struct uint4
-	{
-		public uint x;
-		public uint y;
-		public uint z;
-		public uint w;
-	}
-
-	public struct quaternion
-	{
-		public float4 value;
-	}
-}
-
 namespace Unity.Burst.LowLevel
 {
 	internal static class LowLevelNamespace
@@ -48,25 +9,6 @@ namespace Unity.Burst.LowLevel
 	}
 }
 
-namespace Unity.Burst
-{
-	public sealed class SharedStatic<T> : Il2CppSystem.ValueType
-	{
-		public SharedStatic(IntPtr pointer) : base(pointer)
-		{
-		}
-	}
-}
-
-namespace Unity.Burst.Intrinsics
-{
-	public struct v128
-	{
-		public ulong ULong0;
-
-		public ulong ULong1;
-	}
-}
 
 namespace Unity.Burst.CompilerServices
 {
@@ -75,34 +17,7 @@ namespace Unity.Burst.CompilerServices
 	}
 }
 
-namespace Unity.Jobs
-{
-	public interface IJob
-	{
-	}
 
-	public struct JobHandle
-	{
-		public IntPtr jobGroup;
-
-		public int version;
-	}
-}
-
-namespace Unity.Profiling
-{
-	public struct ProfilerMarker
-	{
-		public IntPtr m_Ptr;
-	}
-}
-
-namespace Unity.Assertions
-{
-	internal static class AssertionsNamespace
-	{
-	}
-}
 
 namespace UnityEngine.Assertions
 {
@@ -125,13 +40,6 @@ namespace UnityEngine.Profiling
 	}
 }
 
-namespace Unity.Baselib.LowLevel
-{
-	internal static class LowLevelNamespace
-	{
-	}
-}
-
 namespace AOT
 {
 	internal static class AOTNamespace
@@ -139,34 +47,7 @@ namespace AOT
 	}
 }
 
-namespace Unity.Content
-{
-	public struct ContentNamespace
-	{
-		public long Id;
-	}
-}
 
-namespace Unity.Loading
-{
-	public struct ContentFile
-	{
-		public ulong Handle;
-	}
-
-	public struct ContentSceneFile
-	{
-		public ulong Handle;
-	}
-}
-
-namespace Unity.IO.Archive
-{
-	public struct ArchiveHandle
-	{
-		public ulong Handle;
-	}
-}
 
 namespace Unity.Jobs.LowLevel.Unsafe
 {
