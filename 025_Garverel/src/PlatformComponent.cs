@@ -1,6 +1,4 @@
 using System;
-using Ameba;
-using Cysharp.Threading.Tasks;
 using GameEntry = UnityGameFramework.Runtime.GameEntry;
 using Object = UnityEngine.Object;
 
@@ -47,7 +45,7 @@ namespace Garverel
         /// The callback is never invoked, so a caller awaiting a score gets no value and no
         /// completion signal.
         /// </summary>
-        public override void GetMyScore(string leaderboardID, Action<long> callback)
+        public override void GetMyScore(string leaderboardID, Il2CppSystem.Action<long> callback)
         {
            
         }
@@ -60,7 +58,7 @@ namespace Garverel
         /// Action defaults to null and is never called, so callers receive no login result or
         /// CallBackStatus.
         /// </summary>
-        public override void Login(Action<object, CallBackStatus> action=null)
+        public override void Login(Il2CppSystem.Action<Il2CppSystem.Object, CallBackStatus> action=null)
         {
            
         }

@@ -764,7 +764,7 @@ namespace Garverel
         {
             mType = (int)type;
             mPlaceId = placeId;
-            if (type == AdsType.RewardedAd)
+            if (type == AdsType.AT_RewardVideo)
             {
                 if (mIsTaurusXAdLoader)
                 {
@@ -775,16 +775,16 @@ namespace Garverel
                     ShowRewardAd();
                 }
             }
-            else if (type == AdsType.InterstitialAd)
+            else if (type == AdsType.AT_Interstitial)
             {
                 ShowInterstitialAd();
-            } else if (type == AdsType.MixViewAd) {
+            } else if (type == AdsType.AT_Native) {
                 ShowMixViewAd();
-            }else if (type == AdsType.BannerAdTop) {
+            }else if (type == AdsType.AT_Banner_Top) {
                 ShowBanner(BannerAdPosition.TOP_CENTER, px, py);
-            }else if (type == AdsType.BannerAdBottom) {
+            }else if (type == AdsType.AT_Banner_Bottom) {
                 ShowBanner(BannerAdPosition.BOTTOM_CENTER, px, py);
-            }else if (type == AdsType.MixInterstitialAd) {
+            }else if (type == AdsType.AT_FullScreenVideo) {
                 ShowInterstitialAd();
             }
         }

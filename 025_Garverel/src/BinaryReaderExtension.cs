@@ -1,0 +1,15 @@
+using System.IO;
+
+namespace Garverel
+{
+    /// <summary>
+    /// Reads the integers of a binary data row, written seven bits at a time.
+    /// </summary>
+    public static class BinaryReaderExtension
+    {
+        public static int Read7BitEncodedInt32(this BinaryReader binaryReader)
+        {
+            return binaryReader.Read7BitEncodedInt();
+        }
+    }
+}
