@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using GameFramework.Event;
+using TGCenterSdk.Api;
+using UnityEngine;
+using UnityGameFramework.Runtime;
+using Xunit;
+
+namespace Garverel.Tests
+{
+	public class StartTests
+	{
+		private sealed class PingEventArgs : GameEventArgs
+		{
+			public static readonly int EventId = typeof(PingEventArgs).GetHashCode();
+
+			public override int Id => EventId;
+
+			public override void Clear()
+			{
+			}
+		}
+
+		private static GameFramework.Procedure.ProcedureBase Current(GameObject entry) => entry.GetComponent<ProcedureComponent>().CurrentProcedure;
+
+		private static (GameObject Entry, List<string> Log) Start(Type entrance)
+		{
+			var log = new List<string>();
+			return (Launcher.Program.Run(entrance, log.Add), log);
+		}
+
+		[Fact]
+		public void The_start_enters_ProcedureLaunch_with_every_procedure_and_loads_the_Game_scene()
+		{
+			(GameObject entry, List<string> log) = Start(typeof(ProcedureLaunch));
+
+			Assert.Equal(new[] { "Procedure entered: ProcedureLaunch", "Scene loaded: Game (Single)" },
+				log.Where(l => l.StartsWith("Procedure") || l.StartsWith("Scene")).ToArray());
+			Assert.Equal("Game", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
+			Assert.False(entry);
+			Type[] procedures = Launcher.Program.Procedures().Select(p => p.GetType()).ToArray();
+			Assert.Contains(typeof(ProcedurePlatformSDK), procedures);
+			Assert.Contains(typeof(ProcedureMain), procedures);
+			Assert.DoesNotContain(typeof(ProcedureBase), procedures);
+		}
+
+		[Fact]
+		public void ProcedurePlatformSDK_waits_for_consent_then_stores_it_and_goes_on_to_the_version_check_and_preload()
+		{
+			PlayerPrefs.DeleteAll();
+			(GameObject entry, List<string> log) = Start(typeof(ProcedurePlatformSDK));
+
+			Assert.IsType<ProcedurePlatformSDK>(Current(entry));
+			Assert.True(PrivacyPolicyHelper.Instance.IsDialogShown);
+			Assert.False(GameEntry.Setting.GetBool("UserAgreePolicy"));
+
+			PrivacyPolicyHelper.Instance.Listener.OnUserAgree();
+			EngineLoop.RunFrames(3);
+
+			Assert.True(GameEntry.Setting.GetBool("UserAgreePolicy"));
+			Assert.IsType<ProcedurePreload>(Current(entry));
+		}
+
+		[Fact]
+		public void ProcedurePlatformSDK_with_stored_consent_asks_nothing_and_moves_on()
+		{
+			PlayerPrefs.DeleteAll();
+			PlayerPrefs.SetInt("UserAgreePolicy", 1);
+			(GameObject entry, List<string> log) = Start(typeof(ProcedurePlatformSDK));
+
+			Assert.Contains("Procedure entered: ProcedureCheckVersion", log);
+			Assert.IsType<ProcedurePreload>(Current(entry));
+		}
+
+		[Fact]
+		public void Refusing_the_privacy_policy_quits_the_game_without_storing_consent()
+		{
+			PlayerPrefs.DeleteAll();
+			(GameObject entry, List<string> log) = Start(typeof(ProcedurePlatformSDK));
+
+			PrivacyPolicyHelper.Instance.Listener.OnUserDisagree();
+			EngineLoop.RunFrames(3);
+
+			Assert.True(Application.isQuitRequested);
+			Assert.False(GameEntry.Setting.GetBool("UserAgreePolicy"));
+			Assert.IsType<ProcedurePlatformSDK>(Current(entry));
+		}
+
+		[Fact]
+		public void An_event_fired_through_the_entry_is_handled_on_the_next_frame()
+		{
+			PlayerPrefs.SetInt("UserAgreePolicy", 1);
+			Start(typeof(ProcedurePreload));
+			var handled = new List<object>();
+			void OnPing(object sender, GameEventArgs e) => handled.Add(sender);
+			GameEntry.Event.Subscribe(PingEventArgs.EventId, OnPing);
+
+			GameEntry.Event.Fire("sender", new PingEventArgs());
+			Assert.Empty(handled);
+			EngineLoop.RunFrame();
+
+			Assert.Equal(new object[] { "sender" }, handled);
+		}
+
+		[Fact]
+		public void A_form_opened_through_the_entry_is_open_in_its_group()
+		{
+			Start(typeof(ProcedurePreload));
+			GameEntry.UI.AddUIGroup("Default");
+
+			int serialId = GameEntry.UI.OpenUIForm("Assets/GameMain/UI/UIForms/WGDialogBase.prefab", "Default");
+			EngineLoop.RunFrame();
+
+			Assert.IsType<WGDialogBase>(GameEntry.UI.GetUIForm(serialId).Logic);
+			Assert.True(GameEntry.UI.HasUIForm("Assets/GameMain/UI/UIForms/WGDialogBase.prefab"));
+		}
+	}
+}
