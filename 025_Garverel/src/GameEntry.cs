@@ -82,4 +82,11 @@ namespace Garverel
             }
         }
     }
+
+    /// <summary>
+    /// The entry under the name some of the game's code uses; its members are the entry's.
+    /// </summary>
+    public class GameEntryMain : GameEntry
+    {
+    }
 }
