@@ -2,7 +2,10 @@ using System;
 using AlmeRel.Core.Internal.Utils;
 using AlmeRel.Core.Standalone.Internal.Bean;
 using BrideNor.PC.Constant;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
+using Unity.Entities;
 using Xunit;
 using Result = Il2CppSystem.Collections.Generic.Dictionary<string, Il2CppSystem.Object>;
 
@@ -24,6 +27,18 @@ namespace Garverel.Tests
 
 			Assert.Equal(new[] { "first:7", "second:7", "second:7" }, calls);
 			Assert.Null(first - first);
+		}
+
+		[Fact]
+		public void Converted_func_invoked_through_the_runtime_gets_the_native_argument_and_hands_back_its_result()
+		{
+			var attributes = new Il2CppReferenceArray<Il2CppSystem.Attribute>(new Il2CppSystem.Attribute[] { new Cinemachine.CinemachineImpulseChannelPropertyAttribute() });
+			Il2CppSystem.Type asked = null;
+			TypeRegistry.GetSystemAttributesFn fn = (Func<Il2CppSystem.Type, Il2CppReferenceArray<Il2CppSystem.Attribute>>)(type => { asked = type; return attributes; });
+			Il2CppSystem.Type system = Il2CppType.Of<TypeRegistry>();
+
+			Assert.Same(attributes, fn.Invoke(system));
+			Assert.Same(system, asked);
 		}
 
 		[Fact]
