@@ -22,8 +22,20 @@ namespace Il2CppSystem
 			set => ManagedState = value;
 		}
 
-		/// <summary>Calls what the delegate wraps; a native delegate with nothing managed behind it does nothing.</summary>
-		internal object InvokeManaged(params object[] args) => Managed?.DynamicInvoke(args);
+		/// <summary>Calls what the delegate wraps; a native delegate with nothing managed behind it does nothing. What the
+		/// managed target throws comes out as itself.</summary>
+		internal object InvokeManaged(params object[] args)
+		{
+			try
+			{
+				return Managed?.DynamicInvoke(args);
+			}
+			catch (System.Reflection.TargetInvocationException e) when (e.InnerException != null)
+			{
+				System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(e.InnerException).Throw();
+				throw;
+			}
+		}
 
 		internal TResult InvokeManaged<TResult>(params object[] args) => InvokeManaged(args) is TResult result ? result : default;
 

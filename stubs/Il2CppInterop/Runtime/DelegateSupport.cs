@@ -42,7 +42,7 @@ namespace Il2CppInterop.Runtime
 			var args = new object[parameters.Length];
 			for (int i = 0; i < args.Length; i++)
 				args[i] = FromNative(parameters[i].ParameterType, param == null ? IntPtr.Zero : (IntPtr)param[i]);
-			result = ToNative(invoke.ReturnType, native.Managed.DynamicInvoke(args));
+			result = ToNative(invoke.ReturnType, native.InvokeManaged(args));
 			return true;
 		}
 
