@@ -1,6 +1,6 @@
 // Stand-in for the engine's yield instructions and Coroutine handle: the player loop stand-in
 // (EngineLoop) resumes a routine by what it yielded. They have the proxy shape (an Il2CppSystem.Object base
-// and a pointer constructor); one made here holds no native object, as a routine yields many of them.
+// and a pointer constructor), so a proxy field can hold one.
 using System;
 using System.Collections;
 
@@ -12,7 +12,7 @@ namespace UnityEngine
 		{
 		}
 
-		public YieldInstruction() : base(IntPtr.Zero)
+		public YieldInstruction()
 		{
 		}
 	}
@@ -79,7 +79,7 @@ namespace UnityEngine
 		{
 		}
 
-		protected CustomYieldInstruction() : base(IntPtr.Zero)
+		protected CustomYieldInstruction()
 		{
 		}
 
