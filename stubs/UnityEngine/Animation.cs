@@ -613,6 +613,16 @@ namespace UnityEngine
 
 		public float spatialBlend { get; set; }
 
+		public float panStereo { get; set; }
+
+		public float dopplerLevel { get; set; } = 1f;
+
+		public float reverbZoneMix { get; set; } = 1f;
+
+		public int timeSamples { get; set; }
+
+		public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
+
 		public float time { get; set; }
 
 		public int priority { get; set; } = 128;
@@ -663,5 +673,44 @@ namespace UnityEngine
 		public static float volume { get; set; } = 1f;
 
 		public static bool pause { get; set; }
+	}
+}
+
+namespace UnityEngine.Audio
+{
+	public class AudioMixer : Object
+	{
+		private readonly System.Collections.Generic.Dictionary<string, float> m_Floats = new System.Collections.Generic.Dictionary<string, float>();
+
+		public AudioMixer(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public AudioMixer()
+		{
+		}
+
+		public bool SetFloat(string name, float value)
+		{
+			m_Floats[name] = value;
+			return true;
+		}
+
+		public bool GetFloat(string name, out float value) => m_Floats.TryGetValue(name, out value);
+
+		public AudioMixerGroup[] FindMatchingGroups(string subPath) => new AudioMixerGroup[0];
+	}
+
+	public class AudioMixerGroup : Object
+	{
+		public AudioMixerGroup(System.IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public AudioMixerGroup()
+		{
+		}
+
+		public AudioMixer audioMixer { get; set; }
 	}
 }

@@ -14,15 +14,32 @@ namespace UnityEngine
 		Exception
 	}
 
-	public interface ILogHandler
+	/// <summary>A log handler, with the class shape that the proxies give an engine interface.</summary>
+	public class ILogHandler : Il2CppSystem.Object
+	{
+		public ILogHandler(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public ILogHandler()
+		{
+		}
+
+		public virtual void LogFormat(LogType logType, Object context, string format, params object[] args)
+		{
+		}
+
+		public virtual void LogException(Exception exception, Object context)
+		{
+		}
+	}
+
+	public interface ILogger
 	{
 		void LogFormat(LogType logType, Object context, string format, params object[] args);
 
 		void LogException(Exception exception, Object context);
-	}
 
-	public interface ILogger : ILogHandler
-	{
 		ILogHandler logHandler { get; set; }
 
 		bool logEnabled { get; set; }
@@ -100,13 +117,13 @@ namespace UnityEngine
 
 	internal sealed class ConsoleLogHandler : ILogHandler
 	{
-		public void LogFormat(LogType logType, Object context, string format, params object[] args)
+		public override void LogFormat(LogType logType, Object context, string format, params object[] args)
 		{
 			string message = args == null || args.Length == 0 ? format : string.Format(CultureInfo.InvariantCulture, format, args);
 			Write(logType, message, "");
 		}
 
-		public void LogException(Exception exception, Object context) => Write(LogType.Exception, exception.GetType().Name + ": " + exception.Message, exception.ToString());
+		public override void LogException(Exception exception, Object context) => Write(LogType.Exception, exception.GetType().Name + ": " + exception.Message, exception.ToString());
 
 		private static void Write(LogType logType, string message, string stackTrace)
 		{

@@ -23,6 +23,8 @@ namespace UnityEngine
 
 		public bool isVisible => enabled && gameObject.activeInHierarchy;
 
+		public bool isPartOfStaticBatch => false;
+
 		public int sortingOrder { get; set; }
 
 		public int sortingLayerID { get; set; }
@@ -124,6 +126,8 @@ namespace UnityEngine
 
 		public Mesh sharedMesh { get; set; }
 
+		public SkinQuality quality { get; set; }
+
 		public Transform rootBone { get; set; }
 
 		public Transform[] bones { get; set; } = new Transform[0];
@@ -131,6 +135,14 @@ namespace UnityEngine
 		public void BakeMesh(Mesh mesh)
 		{
 		}
+	}
+
+	public enum SkinQuality
+	{
+		Auto = 0,
+		Bone1 = 1,
+		Bone2 = 2,
+		Bone4 = 4
 	}
 
 	public enum SpriteDrawMode

@@ -136,6 +136,24 @@ namespace Spine
 		}
 	}
 
+	public class TextureRegion : Il2CppSystem.Object
+	{
+		public TextureRegion(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public TextureRegion()
+		{
+		}
+
+		public int width;
+		public int height;
+		public float u;
+		public float v;
+		public float u2;
+		public float v2;
+	}
+
 	public class MeshAttachment : Attachment
 	{
 		public MeshAttachment(IntPtr pointer) : base(pointer)
@@ -145,6 +163,10 @@ namespace Spine
 		public MeshAttachment(string name) : base(name)
 		{
 		}
+
+		public TextureRegion Region { get; set; }
+
+		public object RendererObject { get; set; }
 	}
 
 	public class BoneData : Il2CppSystem.Object
@@ -389,7 +411,7 @@ namespace Spine
 
 		public ExposedList<Slot> Slots { get; } = new ExposedList<Slot>();
 
-		public Skin Skin { get; private set; }
+		public Skin Skin { get; set; }
 
 		public Bone RootBone => Bones.Count > 0 ? Bones[0] : null;
 
@@ -925,6 +947,7 @@ namespace Spine.Unity
 		public bool startingLoop;
 		public float timeScale = 1f;
 		public bool freeze;
+		public MaterialPropertyBlock m_MatPropertyBlock;
 
 		public SkeletonDataAsset SkeletonDataAsset => skeletonDataAsset;
 

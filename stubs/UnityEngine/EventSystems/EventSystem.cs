@@ -110,9 +110,17 @@ namespace UnityEngine.EventSystems
 		None
 	}
 
-	public abstract class AbstractEventData
+	public abstract class AbstractEventData : Il2CppSystem.Object
 	{
 		protected bool m_Used;
+
+		protected AbstractEventData(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		protected AbstractEventData()
+		{
+		}
 
 		public virtual bool used => m_Used;
 
@@ -123,6 +131,10 @@ namespace UnityEngine.EventSystems
 
 	public class BaseEventData : AbstractEventData
 	{
+		public BaseEventData(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public BaseEventData(EventSystem eventSystem)
 		{
 			currentInputModule = eventSystem?.currentInputModule;
@@ -142,6 +154,10 @@ namespace UnityEngine.EventSystems
 
 	public class AxisEventData : BaseEventData
 	{
+		public AxisEventData(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public AxisEventData(EventSystem eventSystem) : base(eventSystem)
 		{
 		}
@@ -193,6 +209,10 @@ namespace UnityEngine.EventSystems
 			Released,
 			PressedAndReleased,
 			NotChanged
+		}
+
+		public PointerEventData(IntPtr pointer) : base(pointer)
+		{
 		}
 
 		public PointerEventData(EventSystem eventSystem) : base(eventSystem)
@@ -259,6 +279,38 @@ namespace UnityEngine.EventSystems
 		}
 
 		public virtual bool IsActive() => isActiveAndEnabled;
+
+		protected virtual void Awake()
+		{
+		}
+
+		protected virtual void OnEnable()
+		{
+		}
+
+		protected virtual void Start()
+		{
+		}
+
+		protected virtual void OnDisable()
+		{
+		}
+
+		protected virtual void OnDestroy()
+		{
+		}
+
+		protected virtual void OnRectTransformDimensionsChange()
+		{
+		}
+
+		protected virtual void OnTransformParentChanged()
+		{
+		}
+
+		protected virtual void OnCanvasGroupChanged()
+		{
+		}
 
 		public bool IsDestroyed() => !this;
 	}

@@ -342,6 +342,12 @@ namespace TMPro
 		public TextMeshProUGUI()
 		{
 		}
+
+		public new virtual void Awake() => base.Awake();
+
+		public new virtual void OnEnable() => base.OnEnable();
+
+		public new virtual void OnDisable() => base.OnDisable();
 	}
 
 	public class TextMeshPro : TMP_Text

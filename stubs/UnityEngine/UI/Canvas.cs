@@ -78,6 +78,8 @@ namespace UnityEngine
 
 		public bool pixelPerfect { get; set; }
 
+		public bool overridePixelPerfect { get; set; }
+
 		public AdditionalCanvasShaderChannels additionalShaderChannels { get; set; }
 
 		public bool isRootCanvas => transform.parent == null || transform.parent.GetComponentInParent<Canvas>() == null;

@@ -353,6 +353,15 @@ namespace UnityEngine.UI
 			Animation
 		}
 
+		protected enum SelectionState
+		{
+			Normal,
+			Highlighted,
+			Pressed,
+			Selected,
+			Disabled
+		}
+
 		private static readonly List<Selectable> s_Selectables = new List<Selectable>();
 		private bool m_Interactable = true;
 
@@ -417,6 +426,11 @@ namespace UnityEngine.UI
 				}
 			}
 			return true;
+		}
+
+		/// <summary>Nothing is drawn: a state change has no tint or sprite to apply.</summary>
+		protected virtual void DoStateTransition(SelectionState state, bool instant)
+		{
 		}
 
 		public virtual void Select()
@@ -1518,10 +1532,18 @@ namespace UnityEngine.UI
 		public Rect canvasRect => ((RectTransform)transform).rect;
 	}
 
-	public class VertexHelper : IDisposable
+	public class VertexHelper : Il2CppSystem.Object, IDisposable
 	{
 		private readonly List<UIVertex> m_Vertices = new List<UIVertex>();
 		private readonly List<int> m_Indices = new List<int>();
+
+		public VertexHelper(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public VertexHelper()
+		{
+		}
 
 		public int currentVertCount => m_Vertices.Count;
 
