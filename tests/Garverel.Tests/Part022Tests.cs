@@ -1,6 +1,8 @@
 using System.Collections.Generic;
 using Garverel;
 using UnityEngine;
+using UnityEngine.UI;
+using UnityGameFramework.Runtime;
 using Xunit;
 
 namespace Garverel.Tests
@@ -76,6 +78,71 @@ namespace Garverel.Tests
 
 			for (int i = 0; i < 50; i++)
 				Assert.Contains(WeightRandomUtility.WeightRandom(weights), new[] { 1, 3 });
+		}
+	
+
+		[Fact]
+		public void UIUtils_replaces_an_image_with_the_sprite_the_framework_resources_load_once_per_path()
+		{
+			new GameObject("GameEntry").AddComponent<ResourceComponent>();
+			Image image = new GameObject("Icon").AddComponent<Image>();
+
+			UIUtils.ReplaceUIImage(image, "Assets/GameMain/UI/Icons/Sword.png");
+
+			Assert.Equal("Sword", image.sprite.texture.name);
+			Assert.Equal(1f, image.color.a);
+			Sprite loaded = image.sprite;
+			UIUtils.ReplaceUIImage(image, "Assets/GameMain/UI/Icons/Sword.png");
+			Assert.Same(loaded, image.sprite);
+		}
+
+		[Fact]
+		public void UIUtils_hands_the_loaded_material_to_the_caller()
+		{
+			new GameObject("GameEntry").AddComponent<ResourceComponent>();
+			Material material = null;
+
+			UIUtils.OutputMaterial("Assets/GameMain/Materials/Gray.mat", loaded => material = loaded);
+
+			Assert.Equal("Gray", material.name);
+		}
+
+		[Fact]
+		public void UIUtils_CreateQr_draws_a_code_that_reads_back_as_its_text()
+		{
+			Texture2D texture = UIUtils.CreateQr("https://example.org/invite/42");
+
+			Color32[] pixels = texture.GetPixels32();
+			var luminance = new byte[pixels.Length];
+			for (int y = 0; y < texture.height; y++)
+				for (int x = 0; x < texture.width; x++)
+					luminance[y * texture.width + x] = pixels[(texture.height - 1 - y) * texture.width + x].r;
+			var source = new ZXing.RGBLuminanceSource(luminance, texture.width, texture.height, ZXing.RGBLuminanceSource.BitmapFormat.Gray8);
+			ZXing.Result result = new ZXing.BarcodeReaderGeneric().Decode(source);
+
+			Assert.Equal(256, texture.width);
+			Assert.Equal("https://example.org/invite/42", result.Text);
+		}
+
+		[Fact]
+		public void UIHorizontal_fills_a_whole_row_of_item_copies_for_a_short_list_and_reports_each_slot()
+		{
+			var list = new GameObject("List").AddComponent<UIHorizontal>();
+			var content = (RectTransform)new GameObject("Content").transform;
+			content.sizeDelta = new Vector2(400f, 60f);
+			list.itemParent = content;
+			list.itemObj = new GameObject("Item");
+			list.Init(100, 50, 3, 1);
+			var updated = new List<int>();
+
+			list.InitList(2, (item, index) => updated.Add(index));
+
+			Assert.Equal(new[] { 0, 1, 2 }, updated);
+			Assert.Equal(3, content.childCount);
+			Assert.Equal("Item2", content.GetChild(2).name);
+			Assert.True(content.GetChild(0).localPosition.x < content.GetChild(1).localPosition.x);
+			Assert.True(content.GetChild(1).localPosition.x < content.GetChild(2).localPosition.x);
+			Assert.Equal(content.GetChild(0).localPosition.y, content.GetChild(2).localPosition.y);
 		}
 	}
 }
