@@ -47,6 +47,15 @@ public class UIHorizontal : MonoBehaviour
 	public List<int> changeIndexList;
 
 
+    /// <summary>
+    /// Scrolling the area shows the items of the slots that come into view.
+    /// </summary>
+    private void Start()
+    {
+        if (scrollRect != null)
+            scrollRect.onValueChanged.AddListener(OnValueChange);
+    }
+
     public void Init(int width,int height,int columnCount,int rowCount)
     {
         this.itemWidth = width;

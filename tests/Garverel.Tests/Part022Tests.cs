@@ -144,5 +144,30 @@ namespace Garverel.Tests
 			Assert.True(content.GetChild(1).localPosition.x < content.GetChild(2).localPosition.x);
 			Assert.Equal(content.GetChild(0).localPosition.y, content.GetChild(2).localPosition.y);
 		}
+	
+
+		[Fact]
+		public void UIHorizontal_shows_the_slots_again_when_its_scroll_area_comes_back_to_the_start()
+		{
+			var list = new GameObject("List").AddComponent<UIHorizontal>();
+			var content = (RectTransform)new GameObject("Content").transform;
+			content.sizeDelta = new Vector2(400f, 60f);
+			list.scrollRect = new GameObject("Scroll").AddComponent<ScrollRect>();
+			list.itemParent = content;
+			list.itemObj = new GameObject("Item");
+			list.Init(100, 50, 3, 1);
+			var updated = new List<int>();
+			list.InitList(2, (item, index) => updated.Add(index));
+			EngineLoop.RunFrame();
+			updated.Clear();
+
+			content.localPosition = new Vector3(-1000f, 0f, 0f);
+			list.scrollRect.horizontalNormalizedPosition = 1f;
+			Assert.Empty(updated);
+			content.localPosition = Vector3.zero;
+			list.scrollRect.horizontalNormalizedPosition = 0f;
+
+			Assert.Equal(new[] { 0, 1, 2 }, updated);
+		}
 	}
 }
