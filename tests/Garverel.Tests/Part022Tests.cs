@@ -169,5 +169,23 @@ namespace Garverel.Tests
 
 			Assert.Equal(new[] { 0, 1, 2 }, updated);
 		}
+	
+
+		[Fact]
+		public void FilesDataManager_writes_a_file_reads_its_lines_back_and_deletes_it()
+		{
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Part022Files" + System.Guid.NewGuid().ToString("N")) + "/";
+			System.IO.Directory.CreateDirectory(folder);
+			var files = new FilesDataManager();
+
+			files.CreateFile(folder, "save.txt", "first\nsecond");
+			Il2CppSystem.Collections.ArrayList lines = files.LoadFile(folder, "save.txt");
+			files.DeleteFile(folder, "save.txt");
+
+			Assert.Equal(2, lines.Count);
+			Assert.Equal("second", lines[1].ToString());
+			Assert.False(System.IO.File.Exists(folder + "save.txt"));
+			System.IO.Directory.Delete(folder);
+		}
 	}
 }
