@@ -187,5 +187,31 @@ namespace Garverel.Tests
 			Assert.False(System.IO.File.Exists(folder + "save.txt"));
 			System.IO.Directory.Delete(folder);
 		}
+	
+
+		[Fact]
+		public void UIUtils_puts_a_picture_fetched_by_the_framework_web_requests_on_the_image()
+		{
+			using (var server = new LoopbackServer((200, "picture bytes")))
+			{
+				var entry = new GameObject("GameEntry");
+				entry.AddComponent<EventComponent>();
+				entry.AddComponent<WebRequestComponent>();
+				Image image = new GameObject("Avatar").AddComponent<Image>();
+				Sprite shown = null;
+
+				UIUtils.GetNetImage(server.Url + "avatar.png", image, sprite => shown = sprite);
+				for (int frame = 0; frame < 600 && shown == null; frame++)
+				{
+					EngineLoop.RunFrame();
+					System.Threading.Thread.Sleep(5);
+				}
+
+				Assert.NotNull(shown);
+				Assert.Same(shown, image.sprite);
+				Assert.True(server.Requests.TryDequeue(out LoopbackServer.Received request));
+				Assert.Equal("/avatar.png", request.PathAndQuery);
+			}
+		}
 	}
 }
