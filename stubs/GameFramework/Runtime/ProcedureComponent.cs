@@ -11,6 +11,7 @@ namespace UnityGameFramework.Runtime
 	{
 		private readonly ProcedureManager procedureManager = new ProcedureManager();
 		private Type entranceProcedureType;
+		private bool started;
 
 		public ProcedureBase CurrentProcedure => procedureManager.CurrentProcedure;
 
@@ -18,13 +19,16 @@ namespace UnityGameFramework.Runtime
 
 		public IFsm<IProcedureManager> ProcedureFsm => procedureManager.ProcedureFsm;
 
-		/// <summary>Gives the component its procedures and the one to enter first; it is entered at Start.</summary>
+		/// <summary>Gives the component its procedures and the one to enter first; it is entered at Start (at once when
+		/// the component has started already).</summary>
 		public void Initialize(ProcedureBase[] procedures, Type entranceProcedureType)
 		{
 			if (entranceProcedureType == null)
 				throw new GameFrameworkException("Entrance procedure is invalid.");
 			procedureManager.Initialize(procedures);
 			this.entranceProcedureType = entranceProcedureType;
+			if (started)
+				procedureManager.StartProcedure(entranceProcedureType);
 		}
 
 		public T GetProcedure<T>() where T : ProcedureBase => (T)procedureManager.GetProcedure<T>();
@@ -43,6 +47,7 @@ namespace UnityGameFramework.Runtime
 
 		private void Start()
 		{
+			started = true;
 			if (entranceProcedureType != null)
 				procedureManager.StartProcedure(entranceProcedureType);
 		}
