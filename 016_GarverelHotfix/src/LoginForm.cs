@@ -62,7 +62,7 @@ namespace Garverel.Hotfix
 			}
 		}
 
-		public override void OnInit(HotfixUGuiForm uiFormLogic, object userData)
+		public override void OnInit(Garverel.HotfixUGuiForm uiFormLogic, object userData)
 		{
 			base.OnInit(uiFormLogic, userData);
 

@@ -27,7 +27,7 @@ namespace Garverel.Hotfix
 
         private int CurLevel;
 
-        public override void OnInit(HotfixUGuiForm uiFormLogic, object userData)
+        public override void OnInit(Garverel.HotfixUGuiForm uiFormLogic, object userData)
         {
             base.OnInit(uiFormLogic, userData);
             // Looked up by name across the whole scene, not under this form, so exactly one object

@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityEngine.UI;
 using DG.Tweening;
 using System.Collections;
-using Oppo.Unity;
 
 namespace Garverel.Hotfix
 {

@@ -6,7 +6,6 @@ using Random = UnityEngine.Random;
 using UnityEngine.Networking;
 using BestHTTP;
 using BestHTTP.WebSocket;
-using CAS;
 
 namespace Garverel.Hotfix {
 	/// <summary>

@@ -4,7 +4,6 @@ using GameFramework.Fsm;
 using GameFramework.Procedure;
 using GameFramework.UI;
 using UnityEngine;
-using Garverel.Runtime;
 using UnityGameFramework.Runtime;
 
 
@@ -15,7 +14,7 @@ namespace Garverel.Hotfix
         private float DelayTime = 0.5f;
         private float delay;
         
-        protected internal override void OnEnter(IFsm<IProcedureManager> procedureOwner)
+        protected override void OnEnter(IFsm<IProcedureManager> procedureOwner)
         {
             base.OnEnter(procedureOwner);
             Log.Info("进入了热更新入口流程");
@@ -25,7 +24,7 @@ namespace Garverel.Hotfix
             Application.targetFrameRate = 40;
         }
 
-        protected internal override void OnUpdate(IFsm<IProcedureManager> procedureOwner, float elapseSeconds, float realElapseSeconds)
+        protected override void OnUpdate(IFsm<IProcedureManager> procedureOwner, float elapseSeconds, float realElapseSeconds)
         {
             base.OnUpdate(procedureOwner, elapseSeconds, realElapseSeconds);
             // elapseSeconds is scaled time, so the 0.5 second wait follows the time scale. delay

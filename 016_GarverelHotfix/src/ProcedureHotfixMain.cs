@@ -3,7 +3,6 @@ using GameFramework.Event;
 using GameFramework.Fsm;
 using GameFramework.Procedure;
 using GameFramework.UI;
-using Garverel.Runtime;
 
 namespace Garverel.Hotfix
 {
@@ -24,7 +23,7 @@ namespace Garverel.Hotfix
             set { m_CurrentGame = value; }
         }
 
-        protected internal override void OnInit(IFsm<IProcedureManager> procedureOwner)
+        protected override void OnInit(IFsm<IProcedureManager> procedureOwner)
         {
             base.OnInit(procedureOwner);
             // Only Arcade is registered. StartGame or CloseGame with any other mode throws
@@ -32,13 +31,13 @@ namespace Garverel.Hotfix
             m_Games.Add(GameMode.Arcade, new ArcadeGame());
         }
 
-        protected internal override void OnDestroy(IFsm<IProcedureManager> procedureOwner)
+        protected override void OnDestroy(IFsm<IProcedureManager> procedureOwner)
         {
             base.OnDestroy(procedureOwner);
             m_Games.Clear();
         }
 
-        protected internal override void OnEnter(IFsm<IProcedureManager> procedureOwner)
+        protected override void OnEnter(IFsm<IProcedureManager> procedureOwner)
         {
             base.OnEnter(procedureOwner);
 
@@ -84,7 +83,7 @@ namespace Garverel.Hotfix
             CurrentGame.Shutdown();
         }
         
-        protected internal override void OnLeave(IFsm<IProcedureManager> procedureOwner, bool isShutdown)
+        protected override void OnLeave(IFsm<IProcedureManager> procedureOwner, bool isShutdown)
         {
             base.OnLeave(procedureOwner, isShutdown);
             GMNotification.RemoveNotification(HomeOpenType, OnHomeHandle);
@@ -100,7 +99,7 @@ namespace Garverel.Hotfix
             GameEntryBase.Entity.HideAllLoadedEntities();
         }
 
-        protected internal override void OnUpdate(IFsm<IProcedureManager> procedureOwner, float elapseSeconds, float realElapseSeconds)
+        protected override void OnUpdate(IFsm<IProcedureManager> procedureOwner, float elapseSeconds, float realElapseSeconds)
         {
             base.OnUpdate(procedureOwner, elapseSeconds, realElapseSeconds);
             

@@ -4,7 +4,6 @@ using GameFramework.Fsm;
 using GameFramework.Procedure;
 using GameFramework.Resource;
 using UnityEngine;
-using Garverel.Runtime;
 using UnityGameFramework.Runtime;
 using Utility = GameFramework.Utility;
 
@@ -22,12 +21,12 @@ namespace Garverel.Hotfix
         /// </summary>
         private Dictionary<string, bool> m_LoadedFlag = new Dictionary<string, bool>();
 
-        protected internal override void OnDestroy(IFsm<IProcedureManager> procedureOwner)
+        protected override void OnDestroy(IFsm<IProcedureManager> procedureOwner)
         {
             base.OnDestroy(procedureOwner);
         }
 
-        protected internal override void OnEnter(IFsm<IProcedureManager> procedureOwner)
+        protected override void OnEnter(IFsm<IProcedureManager> procedureOwner)
         {
             base.OnEnter(procedureOwner);
 
@@ -40,13 +39,13 @@ namespace Garverel.Hotfix
             PreloadResources();
         }
 
-        protected internal override void OnLeave(IFsm<IProcedureManager> procedureOwner, bool isShutdown)
+        protected override void OnLeave(IFsm<IProcedureManager> procedureOwner, bool isShutdown)
         {
             base.OnLeave(procedureOwner, isShutdown);
             GMNotification.UnsubscribeNotification(PreloadEventArgs.EventId, PreloadHandler);
         }
 
-        protected internal override void OnUpdate(IFsm<IProcedureManager> procedureOwner, float elapseSeconds, float realElapseSeconds)
+        protected override void OnUpdate(IFsm<IProcedureManager> procedureOwner, float elapseSeconds, float realElapseSeconds)
         {
             base.OnUpdate(procedureOwner, elapseSeconds, realElapseSeconds);
 

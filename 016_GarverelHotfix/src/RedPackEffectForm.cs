@@ -46,7 +46,7 @@ namespace Garverel.Hotfix
         private GameObject TempGameObject;
         private bool IsCompleted;
 
-        public override void OnInit(HotfixUGuiForm uiFormLogic, object userData)
+        public override void OnInit(Garverel.HotfixUGuiForm uiFormLogic, object userData)
         {
             base.OnInit(uiFormLogic, userData);
             TempGameObject = transform.Find("TempGameObject").gameObject;

@@ -14,7 +14,7 @@ namespace Garverel.Hotfix
         /// </summary>
         /// <param name="uiFormLogic">界面逻辑</param>
         /// <param name="userData">用户数据</param>
-        public override void OnInit(HotfixUGuiForm uiFormLogic, object userData)
+        public override void OnInit(Garverel.HotfixUGuiForm uiFormLogic, object userData)
         {
             base.OnInit(uiFormLogic, userData);
 
