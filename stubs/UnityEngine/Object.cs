@@ -64,6 +64,24 @@ namespace UnityEngine
 
 		public int GetInstanceID() => m_InstanceId;
 
+		private static readonly Dictionary<int, WeakReference<Object>> s_Referenced = new Dictionary<int, WeakReference<Object>>();
+
+		/// <summary>The instance id by which a plain value (a raycast hit) refers to the object.</summary>
+		internal static int Reference(Object o)
+		{
+			if ((object)o == null)
+				return 0;
+			lock (s_Referenced)
+				s_Referenced[o.m_InstanceId] = new WeakReference<Object>(o);
+			return o.m_InstanceId;
+		}
+
+		internal static T Referenced<T>(int instanceId) where T : Object
+		{
+			lock (s_Referenced)
+				return s_Referenced.TryGetValue(instanceId, out WeakReference<Object> reference) && reference.TryGetTarget(out Object o) ? o as T : null;
+		}
+
 		public override string ToString() => name + " (" + GetType().FullName + ")";
 
 		internal static bool IsAlive(Object o) => (object)o != null && !o.m_Destroyed;

@@ -510,23 +510,37 @@ namespace UnityEngine
 		public ContactPoint2D GetContact(int index) => contacts[index];
 	}
 
+	/// <summary>A plain value, as the engine's: the collider is held by its instance id.</summary>
 	public struct RaycastHit
 	{
+		private int m_Collider;
+
 		public Vector3 point { get; set; }
 
 		public Vector3 normal { get; set; }
 
 		public float distance { get; set; }
 
-		public Collider collider { get; set; }
+		public Vector2 textureCoord { get; set; }
+
+		public int triangleIndex { get; set; }
+
+		public Collider collider
+		{
+			get => Object.Referenced<Collider>(m_Collider);
+			set => m_Collider = Object.Reference(value);
+		}
 
 		public Transform transform => collider?.transform;
 
 		public Rigidbody rigidbody => collider?.attachedRigidbody;
 	}
 
+	/// <summary>A plain value, as the engine's: the collider is held by its instance id.</summary>
 	public struct RaycastHit2D
 	{
+		private int m_Collider;
+
 		public Vector2 point { get; set; }
 
 		public Vector2 normal { get; set; }
@@ -535,7 +549,11 @@ namespace UnityEngine
 
 		public float fraction { get; set; }
 
-		public Collider2D collider { get; set; }
+		public Collider2D collider
+		{
+			get => Object.Referenced<Collider2D>(m_Collider);
+			set => m_Collider = Object.Reference(value);
+		}
 
 		public Transform transform => collider?.transform;
 

@@ -509,10 +509,6 @@ namespace Spine
 
 	public class TrackEntry : Il2CppSystem.Object
 	{
-		public delegate void TrackEntryDelegate(TrackEntry trackEntry);
-
-		public delegate void TrackEntryEventDelegate(TrackEntry trackEntry, Event e);
-
 		public TrackEntry(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -525,17 +521,17 @@ namespace Spine
 			AnimationEnd = animation.Duration;
 		}
 
-		public event TrackEntryDelegate Start;
+		public event Action<TrackEntry> Start;
 
-		public event TrackEntryDelegate Interrupt;
+		public event Action<TrackEntry> Interrupt;
 
-		public event TrackEntryDelegate End;
+		public event Action<TrackEntry> End;
 
-		public event TrackEntryDelegate Dispose;
+		public event Action<TrackEntry> Dispose;
 
-		public event TrackEntryDelegate Complete;
+		public event Action<TrackEntry> Complete;
 
-		public event TrackEntryEventDelegate Event;
+		public event Action<TrackEntry, Event> Event;
 
 		public int TrackIndex { get; }
 
@@ -606,6 +602,26 @@ namespace Spine
 
 	public class AnimationState : Il2CppSystem.Object
 	{
+		/// <summary>A track-entry callback with the proxy shape of a runtime delegate.</summary>
+		public sealed class TrackEntryDelegate : Il2CppSystem.MulticastDelegate
+		{
+			public TrackEntryDelegate(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public static implicit operator TrackEntryDelegate(Action<TrackEntry> d) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<TrackEntryDelegate>(d);
+		}
+
+		/// <summary>A Spine-event callback with the proxy shape of a runtime delegate.</summary>
+		public sealed class TrackEntryEventDelegate : Il2CppSystem.MulticastDelegate
+		{
+			public TrackEntryEventDelegate(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public static implicit operator TrackEntryEventDelegate(Action<TrackEntry, Event> d) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<TrackEntryEventDelegate>(d);
+		}
+
 		private readonly List<TrackEntry> m_Tracks = new List<TrackEntry>();
 		private readonly Dictionary<int, Queue<TrackEntry>> m_Queued = new Dictionary<int, Queue<TrackEntry>>();
 
@@ -618,17 +634,17 @@ namespace Spine
 			Data = data;
 		}
 
-		public event TrackEntry.TrackEntryDelegate Start;
+		public event Action<TrackEntry> Start;
 
-		public event TrackEntry.TrackEntryDelegate Interrupt;
+		public event Action<TrackEntry> Interrupt;
 
-		public event TrackEntry.TrackEntryDelegate End;
+		public event Action<TrackEntry> End;
 
-		public event TrackEntry.TrackEntryDelegate Dispose;
+		public event Action<TrackEntry> Dispose;
 
-		public event TrackEntry.TrackEntryDelegate Complete;
+		public event Action<TrackEntry> Complete;
 
-		public event TrackEntry.TrackEntryEventDelegate Event;
+		public event Action<TrackEntry, Event> Event;
 
 		public AnimationStateData Data { get; }
 
