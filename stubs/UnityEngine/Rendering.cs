@@ -535,6 +535,52 @@ namespace UnityEngine
 		public float spotAngle { get; set; } = 30f;
 	}
 
+	/// <summary>A GPU buffer: no memory is reserved on a device.</summary>
+	public sealed class GraphicsBuffer : IDisposable
+	{
+		public GraphicsBuffer(int count, int stride)
+		{
+			this.count = count;
+			this.stride = stride;
+		}
+
+		public int count { get; }
+
+		public int stride { get; }
+
+		public bool IsValid() => true;
+
+		public void Release()
+		{
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// <summary>Timings of the frames played; the stand-in measures none, so none are captured.</summary>
+	public struct FrameTiming
+	{
+		public ulong cpuTimePresentCalled;
+		public double cpuFrameTime;
+		public double cpuMainThreadFrameTime;
+		public double cpuRenderThreadFrameTime;
+		public double gpuFrameTime;
+		public uint widthScale;
+		public uint heightScale;
+		public uint syncInterval;
+	}
+
+	public static class FrameTimingManager
+	{
+		public static void CaptureFrameTimings()
+		{
+		}
+
+		public static uint GetLatestTimings(uint numFrames, FrameTiming[] timings) => 0;
+	}
+
 	public static class Graphics
 	{
 		public static void Blit(Texture source, RenderTexture dest)

@@ -1030,3 +1030,10 @@ namespace Spine.Unity
 		}
 	}
 }
+
+namespace Spine.Unity.AttachmentTools
+{
+	internal static class AttachmentToolsNamespace
+	{
+	}
+}

@@ -992,6 +992,37 @@ namespace UnityEngine.InputSystem
 	}
 }
 
+namespace UnityEngine.InputSystem.UI
+{
+	/// <summary>The UI input module; no device events reach it in the stand-in.</summary>
+	public class InputSystemUIInputModule : EventSystems.BaseInputModule
+	{
+		public InputSystemUIInputModule(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public InputSystemUIInputModule()
+		{
+		}
+
+		public InputActionAsset actionsAsset { get; set; }
+	}
+}
+
+namespace UnityEngine.InputSystem.LowLevel
+{
+	internal static class LowLevelNamespace
+	{
+	}
+}
+
+namespace UnityEngine.InputSystem.Users
+{
+	internal static class UsersNamespace
+	{
+	}
+}
+
 namespace UnityEngine.InputSystem.Controls
 {
 	public class ButtonControl : InputControl<float>

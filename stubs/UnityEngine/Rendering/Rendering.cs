@@ -48,6 +48,24 @@ namespace UnityEngine.Rendering
 		Overlay = 4000
 	}
 
+	/// <summary>Sorting settings for a group of renderers; nothing is sorted or drawn.</summary>
+	public sealed class SortingGroup : Behaviour
+	{
+		public SortingGroup(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public SortingGroup()
+		{
+		}
+
+		public int sortingOrder { get; set; }
+
+		public int sortingLayerID { get; set; }
+
+		public string sortingLayerName { get; set; } = "Default";
+	}
+
 	public class CommandBuffer : IDisposable
 	{
 		public string name { get; set; }
