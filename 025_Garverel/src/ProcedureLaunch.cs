@@ -1,11 +1,9 @@
 using GameFramework.Config;
 using GameFramework.Procedure;
 using GameFramework.Event;
-using UnityFramework;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using GameFramework;
-using StarForce;
 using GameFramework.Fsm;
 using GameFramework.Resource;
 
@@ -27,7 +25,7 @@ namespace Garverel
         {
             // Loads by scene name through Unity's SceneManager in single mode, replacing all open
             // scenes; "Game" must be in the build settings or loading fails.
-            SceneManager.LoadScene("Game");
+            UnityEngine.SceneManagement.SceneManager.LoadScene("Game");
        
         }
 

@@ -419,7 +419,7 @@ namespace Il2CppInterop.Runtime
 			return method == IntPtr.Zero ? IntPtr.Zero : *(IntPtr*)(method + HeaderSize);
 		}
 
-		private static readonly IntPtr StringClass = GetIl2CppClass("mscorlib.dll", "System", "String");
+		internal static readonly IntPtr StringClass = GetIl2CppClass("mscorlib.dll", "System", "String");
 
 		/// <summary>A native string: header, length, then the UTF-16 characters.</summary>
 		public static IntPtr ManagedStringToIl2Cpp(string str)
@@ -444,6 +444,14 @@ namespace Il2CppInterop.Runtime
 		public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj)
 		{
 			return obj?.Pointer ?? IntPtr.Zero;
+		}
+
+		/// <summary>A plain managed object handed to the runtime (a served library's type standing where a proxy was) travels as a GC handle.</summary>
+		public static IntPtr Il2CppObjectBaseToPtr(object obj)
+		{
+			if (obj is Il2CppObjectBase objectBase)
+				return Il2CppObjectBaseToPtr(objectBase);
+			return obj == null ? IntPtr.Zero : GCHandle.ToIntPtr(GCHandle.Alloc(obj));
 		}
 
 		public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj)

@@ -10,6 +10,16 @@ namespace MongoDB.Bson.Serialization.Serializers;
 
 public partial class DynamicDocumentBaseSerializer<T> : SerializerBase<T>
 {
+	private static readonly IntPtr NativeFieldInfoPtr__objectSerializer;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Deserialize_Public_Virtual_T_BsonDeserializationContext_BsonDeserializationArgs_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Serialize_Public_Virtual_Void_BsonSerializationContext_BsonSerializationArgs_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ConfigureDeserializationContext_Protected_Abstract_Virtual_New_Void_Builder_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ConfigureSerializationContext_Protected_Abstract_Virtual_New_Void_Builder_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CreateDocument_Protected_Abstract_Virtual_New_T_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetValueForMember_Protected_Abstract_Virtual_New_Void_T_String_Object_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TryGetValueForMember_Protected_Abstract_Virtual_New_Boolean_T_String_byref_Object_0;
+
 	/// <summary>
 	/// Resolves the native generic class for this T once per closed type; every method below
 	/// depends on the pointers cached here, so nothing can call into the runtime before this

@@ -1,0 +1,222 @@
+using System.Collections.Generic;
+using Garverel;
+using UnityEngine;
+using UnityEngine.UI;
+using UnityGameFramework.Runtime;
+using Xunit;
+
+namespace Garverel.Tests
+{
+	public class Part022Tests
+	{
+		[Fact]
+		public void BuiltinDataComponent_on_the_entry_object_is_found_by_the_framework_and_keeps_its_build_info()
+		{
+			var entry = new GameObject("GameEntry");
+			BuiltinDataComponent component = entry.AddComponent<BuiltinDataComponent>();
+			var buildInfo = new BuildInfo { GameVersion = "1.2.3" };
+
+			component.m_BuildInfo = buildInfo;
+
+			Assert.Same(component, UnityGameFramework.Runtime.GameEntry.GetComponent<BuiltinDataComponent>());
+			Assert.Same(buildInfo, component.m_BuildInfo);
+			Assert.Equal("1.2.3", component.m_BuildInfo.GameVersion);
+		}
+	
+
+		[Fact]
+		public void ShaderHelper_gives_the_default_material_only_to_the_renderers_of_SpriteRanG_objects()
+		{
+			var helper = new GameObject("ShaderHelper").AddComponent<ShaderHelper>();
+			helper.SpriteDefaultMat = new Material((Shader)null);
+			var gradient = new GameObject("Gradient");
+			SpriteRenderer gradientRenderer = gradient.AddComponent<SpriteRenderer>();
+			gradient.AddComponent<SpriteRanG>().SpriteRenderers = new[] { gradientRenderer };
+			var plain = new GameObject("Plain");
+			SpriteRenderer plainRenderer = plain.AddComponent<SpriteRenderer>();
+
+			helper.ConvertGradientMat(new List<GameObject> { gradient, plain });
+
+			Assert.Same(helper.SpriteDefaultMat, gradientRenderer.sharedMaterial);
+			Assert.NotSame(helper.SpriteDefaultMat, plainRenderer.sharedMaterial);
+		}
+
+		[Fact]
+		public void MathUtils_reads_scientific_notation_and_powers_and_names_whole_units()
+		{
+			Assert.Equal(1500d, MathUtils.ScientificNotation("1.5E+3"));
+			Assert.Equal(0.02d, MathUtils.ScientificNotation("2E-2"), 10);
+			Assert.Equal(1024d, MathUtils.ScientificNotation("2^10"));
+			Assert.Equal(2, MathUtils.DoubleToUnit(1000000d));
+			Assert.Equal("1million", MathUtils.StringToUnit("1000000", 1));
+		}
+
+		[Fact]
+		public void MathUtils_pads_or_cuts_to_the_width_and_turns_cents_into_dollars()
+		{
+			Assert.Equal("00042", MathUtils.GetFormattedData("42", 5));
+			Assert.Equal("1234", MathUtils.GetFormattedData("123456", 4));
+			Assert.Equal("2.50", MathUtils.CentToDollarString(250));
+			Assert.Equal(7, MathUtils.GetMinValue(new int[] { 0, 9, 7, -3 }));
+			Assert.Equal(-1, MathUtils.GetMinValue(new int[] { 0, -2 }));
+		}
+
+		[Fact]
+		public void GetRandNumber_never_draws_the_excluded_value()
+		{
+			for (int i = 0; i < 50; i++)
+				Assert.Equal(2, MathUtils.GetRandNumber(1, 2, 1));
+		}
+
+		[Fact]
+		public void WeightRandom_never_picks_an_entry_of_weight_zero()
+		{
+			var weights = new Il2CppSystem.Collections.Generic.List<int>();
+			weights.Add(0);
+			weights.Add(3);
+			weights.Add(0);
+
+			for (int i = 0; i < 50; i++)
+				Assert.Contains(WeightRandomUtility.WeightRandom(weights), new[] { 1, 3 });
+		}
+	
+
+		[Fact]
+		public void UIUtils_replaces_an_image_with_the_sprite_the_framework_resources_load_once_per_path()
+		{
+			var entry = new GameObject("GameEntry");
+			entry.AddComponent<Garverel.GameEntry>();
+			entry.AddComponent<ResourceComponent>();
+			Image image = new GameObject("Icon").AddComponent<Image>();
+
+			UIUtils.ReplaceUIImage(image, "Assets/GameMain/UI/Icons/Sword.png");
+
+			Assert.Equal("Sword", image.sprite.texture.name);
+			Assert.Equal(1f, image.color.a);
+			Sprite loaded = image.sprite;
+			UIUtils.ReplaceUIImage(image, "Assets/GameMain/UI/Icons/Sword.png");
+			Assert.Same(loaded, image.sprite);
+		}
+
+		[Fact]
+		public void UIUtils_hands_the_loaded_material_to_the_caller()
+		{
+			var entry = new GameObject("GameEntry");
+			entry.AddComponent<Garverel.GameEntry>();
+			entry.AddComponent<ResourceComponent>();
+			Material material = null;
+
+			UIUtils.OutputMaterial("Assets/GameMain/Materials/Gray.mat", loaded => material = loaded);
+
+			Assert.Equal("Gray", material.name);
+		}
+
+		[Fact]
+		public void UIUtils_CreateQr_draws_a_code_that_reads_back_as_its_text()
+		{
+			Texture2D texture = UIUtils.CreateQr("https://example.org/invite/42");
+
+			Color32[] pixels = texture.GetPixels32();
+			var luminance = new byte[pixels.Length];
+			for (int y = 0; y < texture.height; y++)
+				for (int x = 0; x < texture.width; x++)
+					luminance[y * texture.width + x] = pixels[(texture.height - 1 - y) * texture.width + x].r;
+			var source = new ZXing.RGBLuminanceSource(luminance, texture.width, texture.height, ZXing.RGBLuminanceSource.BitmapFormat.Gray8);
+			ZXing.Result result = new ZXing.BarcodeReaderGeneric().Decode(source);
+
+			Assert.Equal(256, texture.width);
+			Assert.Equal("https://example.org/invite/42", result.Text);
+		}
+
+		[Fact]
+		public void UIHorizontal_fills_a_whole_row_of_item_copies_for_a_short_list_and_reports_each_slot()
+		{
+			var list = new GameObject("List").AddComponent<UIHorizontal>();
+			var content = (RectTransform)new GameObject("Content").transform;
+			content.sizeDelta = new Vector2(400f, 60f);
+			list.itemParent = content;
+			list.itemObj = new GameObject("Item");
+			list.Init(100, 50, 3, 1);
+			var updated = new List<int>();
+
+			list.InitList(2, (item, index) => updated.Add(index));
+
+			Assert.Equal(new[] { 0, 1, 2 }, updated);
+			Assert.Equal(3, content.childCount);
+			Assert.Equal("Item2", content.GetChild(2).name);
+			Assert.True(content.GetChild(0).localPosition.x < content.GetChild(1).localPosition.x);
+			Assert.True(content.GetChild(1).localPosition.x < content.GetChild(2).localPosition.x);
+			Assert.Equal(content.GetChild(0).localPosition.y, content.GetChild(2).localPosition.y);
+		}
+	
+
+		[Fact]
+		public void UIHorizontal_shows_the_slots_again_when_its_scroll_area_comes_back_to_the_start()
+		{
+			var list = new GameObject("List").AddComponent<UIHorizontal>();
+			var content = (RectTransform)new GameObject("Content").transform;
+			content.sizeDelta = new Vector2(400f, 60f);
+			list.scrollRect = new GameObject("Scroll").AddComponent<ScrollRect>();
+			list.itemParent = content;
+			list.itemObj = new GameObject("Item");
+			list.Init(100, 50, 3, 1);
+			var updated = new List<int>();
+			list.InitList(2, (item, index) => updated.Add(index));
+			EngineLoop.RunFrame();
+			updated.Clear();
+
+			content.localPosition = new Vector3(-1000f, 0f, 0f);
+			list.scrollRect.horizontalNormalizedPosition = 1f;
+			Assert.Empty(updated);
+			content.localPosition = Vector3.zero;
+			list.scrollRect.horizontalNormalizedPosition = 0f;
+
+			Assert.Equal(new[] { 0, 1, 2 }, updated);
+		}
+	
+
+		[Fact]
+		public void FilesDataManager_writes_a_file_reads_its_lines_back_and_deletes_it()
+		{
+			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Part022Files" + System.Guid.NewGuid().ToString("N")) + "/";
+			System.IO.Directory.CreateDirectory(folder);
+			var files = new FilesDataManager();
+
+			files.CreateFile(folder, "save.txt", "first\nsecond");
+			Il2CppSystem.Collections.ArrayList lines = files.LoadFile(folder, "save.txt");
+			files.DeleteFile(folder, "save.txt");
+
+			Assert.Equal(2, lines.Count);
+			Assert.Equal("second", lines[1].ToString());
+			Assert.False(System.IO.File.Exists(folder + "save.txt"));
+			System.IO.Directory.Delete(folder);
+		}
+	
+
+		[Fact]
+		public void UIUtils_puts_a_picture_fetched_by_the_framework_web_requests_on_the_image()
+		{
+			using (var server = new LoopbackServer((200, "picture bytes")))
+			{
+				var entry = new GameObject("GameEntry");
+				entry.AddComponent<Garverel.GameEntry>();
+				entry.AddComponent<EventComponent>();
+				entry.AddComponent<WebRequestComponent>();
+				Image image = new GameObject("Avatar").AddComponent<Image>();
+				Sprite shown = null;
+
+				UIUtils.GetNetImage(server.Url + "avatar.png", image, sprite => shown = sprite);
+				for (int frame = 0; frame < 600 && shown == null; frame++)
+				{
+					EngineLoop.RunFrame();
+					System.Threading.Thread.Sleep(5);
+				}
+
+				Assert.NotNull(shown);
+				Assert.Same(shown, image.sprite);
+				Assert.True(server.Requests.TryDequeue(out LoopbackServer.Received request));
+				Assert.Equal("/avatar.png", request.PathAndQuery);
+			}
+		}
+	}
+}
