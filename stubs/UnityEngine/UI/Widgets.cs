@@ -45,6 +45,9 @@ namespace UnityEngine.UI
 		{
 		}
 
+		/// <summary>Fills the mesh the graphic would draw; nothing calls it, as nothing is drawn.</summary>
+		public virtual void OnPopulateMesh(VertexHelper vh) => vh.Clear();
+
 		public virtual void SetAllDirty()
 		{
 		}
