@@ -41,6 +41,8 @@ namespace UnityGameFramework.Runtime
 
 		public void LoadAsset(string assetName, Type assetType, int priority, LoadAssetCallbacks loadAssetCallbacks) => LoadAsset(assetName, assetType, priority, loadAssetCallbacks, null);
 
+		public void LoadAsset(string assetName, Type assetType, int priority, LoadAssetSuccessCallback loadAssetSuccessCallback, LoadAssetFailureCallback loadAssetFailureCallback) => LoadAsset(assetName, assetType, priority, new LoadAssetCallbacks(loadAssetSuccessCallback, loadAssetFailureCallback), null);
+
 		/// <summary>Answers at once through the success or the failure callback.</summary>
 		public void LoadAsset(string assetName, Type assetType, int priority, LoadAssetCallbacks loadAssetCallbacks, object userData)
 		{
