@@ -11,9 +11,9 @@ namespace Garverel.Tests
 		{
 			public readonly List<string> Lines = new List<string>();
 
-			public void LogFormat(LogType logType, Object context, string format, params object[] args) => Lines.Add(string.Format(format, args));
+			public override void LogFormat(LogType logType, Object context, string format, params object[] args) => Lines.Add(string.Format(format, args));
 
-			public void LogException(System.Exception exception, Object context) => Lines.Add(exception.Message);
+			public override void LogException(System.Exception exception, Object context) => Lines.Add(exception.Message);
 		}
 
 		[Fact]

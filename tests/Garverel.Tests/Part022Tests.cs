@@ -84,7 +84,9 @@ namespace Garverel.Tests
 		[Fact]
 		public void UIUtils_replaces_an_image_with_the_sprite_the_framework_resources_load_once_per_path()
 		{
-			new GameObject("GameEntry").AddComponent<ResourceComponent>();
+			var entry = new GameObject("GameEntry");
+			entry.AddComponent<Garverel.GameEntry>();
+			entry.AddComponent<ResourceComponent>();
 			Image image = new GameObject("Icon").AddComponent<Image>();
 
 			UIUtils.ReplaceUIImage(image, "Assets/GameMain/UI/Icons/Sword.png");
@@ -99,7 +101,9 @@ namespace Garverel.Tests
 		[Fact]
 		public void UIUtils_hands_the_loaded_material_to_the_caller()
 		{
-			new GameObject("GameEntry").AddComponent<ResourceComponent>();
+			var entry = new GameObject("GameEntry");
+			entry.AddComponent<Garverel.GameEntry>();
+			entry.AddComponent<ResourceComponent>();
 			Material material = null;
 
 			UIUtils.OutputMaterial("Assets/GameMain/Materials/Gray.mat", loaded => material = loaded);
@@ -195,6 +199,7 @@ namespace Garverel.Tests
 			using (var server = new LoopbackServer((200, "picture bytes")))
 			{
 				var entry = new GameObject("GameEntry");
+				entry.AddComponent<Garverel.GameEntry>();
 				entry.AddComponent<EventComponent>();
 				entry.AddComponent<WebRequestComponent>();
 				Image image = new GameObject("Avatar").AddComponent<Image>();
