@@ -3,10 +3,13 @@ using GameFramework.DataTable;
 
 namespace Garverel.Hotfix
 {
+    /// <summary>
+    /// Loading of the script side's tables; the separators are the host's (Garverel.DataTableExtension).
+    /// </summary>
     public static class DataTableExtension
     {
-        public static readonly char[] DataSplitSeparators = { '\t' };
-        public static readonly char[] DataTrimSeparators = { '\"' };
+        public static readonly char[] DataSplitSeparators = Garverel.DataTableExtension.DataSplitSeparators;
+        public static readonly char[] DataTrimSeparators = Garverel.DataTableExtension.DataTrimSeparators;
 
         /// <summary>
         /// Makes the table of row type Garverel.Hotfix.&lt;name&gt; from its text and tells the loader through a

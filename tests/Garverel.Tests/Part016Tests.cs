@@ -42,9 +42,9 @@ namespace Garverel.Tests
 			System.EventHandler<HotfixGameEventArgs> handler = (sender, e) => results.Add(((PreloadEventArgs)e).EventType + ":" + ((PreloadEventArgs)e).UserData);
 			Garverel.Hotfix.GMNotification.SubscribeNotification(PreloadEventArgs.EventId, handler);
 
-			DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMUIFormInfo", "forms", this);
-			DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMWordInfo", "words", this);
-			DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMNoSuchInfo", "missing", this);
+			Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMUIFormInfo", "forms", this);
+			Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMWordInfo", "words", this);
+			Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMNoSuchInfo", "missing", this);
 			Garverel.Hotfix.GMNotification.UnsubscribeNotification(PreloadEventArgs.EventId, handler);
 
 			GMUIFormInfo form = HotfixGameEntry.DataTable.GetDataTable<GMUIFormInfo>().GetDataRow(7);
