@@ -218,5 +218,27 @@ namespace Garverel.Tests
 				Assert.Equal("/avatar.png", request.PathAndQuery);
 			}
 		}
+
+		[Fact]
+		public void UIDepth_lifts_the_child_renderers_by_its_order_at_start_unless_it_is_ui()
+		{
+			EngineLoop.Reset();
+			var root = new GameObject("Effect");
+			var child = new GameObject("Sprite");
+			child.transform.SetParent(root.transform);
+			SpriteRenderer renderer = child.AddComponent<SpriteRenderer>();
+			renderer.sortingOrder = 5;
+			root.AddComponent<UIDepth>().order = 2;
+			var ui = new GameObject("Panel");
+			MeshRenderer uiRenderer = ui.AddComponent<MeshRenderer>();
+			UIDepth uiDepth = ui.AddComponent<UIDepth>();
+			uiDepth.order = 3;
+			uiDepth.isUI = true;
+
+			EngineLoop.RunFrames(2);
+
+			Assert.Equal(205, renderer.sortingOrder);
+			Assert.Equal(0, uiRenderer.sortingOrder);
+		}
 	}
 }
