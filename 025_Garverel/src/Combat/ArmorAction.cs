@@ -1,13 +1,5 @@
 using System;
-using Garverel.Combat.AI;
-using Garverel.Battle;
 using Il2CppSystem.Collections.Generic;
-using Garverel.Libraries;
-using Garverel.Libraries.Events;
-using Garverel.Combat.AI.Agents;
-using Garverel.Combat.UI;
-using Garverel.Combat.Effect;
-using Garverel.UI;
 
 namespace Garverel.Combat
 {

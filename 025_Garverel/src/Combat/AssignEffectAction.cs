@@ -1,10 +1,5 @@
 using System;
-using Garverel.Combat.UI;
-using Garverel.Combat.AI;
-using Garverel.Libraries;
 using System.Runtime.CompilerServices;
-using Garverel.UI;
-using Garverel.Combat.AI.Agents;
 
 namespace Garverel.Combat
 {

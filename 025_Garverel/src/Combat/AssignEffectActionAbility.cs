@@ -1,5 +1,3 @@
-using Garverel.Combat.AI;
-using Garverel.Combat.AI.Agents;
 
 namespace Garverel.Combat
 {

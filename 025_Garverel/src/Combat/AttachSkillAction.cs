@@ -1,7 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Garverel.GameType;
-using Garverel.Runtime;
 
 // ReSharper disable InconsistentNaming
 // ReSharper disable UnusedVariable

@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Garverel.Lua;
 using GameFramework;
 using Unity.Mathematics;
-using Garverel.Entity;
 namespace Garverel.Combat
 {
     public partial class AttributeComponent : Component

@@ -1,4 +1,3 @@
-using ET;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 

@@ -1,6 +1,3 @@
-using Animancer;
-using Garverel.Base;
-using Garverel.Effects;
 using UnityEngine;
 
 namespace Garverel.Combat {

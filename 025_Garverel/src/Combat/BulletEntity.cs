@@ -1,5 +1,4 @@
 using UnityEngine;
-using PLFSM;
 using Unity.Profiling;
 using System.Collections.Generic;
 using Effect = UnityEngine.Effect;

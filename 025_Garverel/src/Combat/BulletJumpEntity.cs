@@ -11,24 +11,10 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Serialization;
 using UnityGameFramework.Runtime;
-using Garverel.AI.Tasks;
-using Garverel.Core;
-using Garverel.Resources;
 using Random = UnityEngine.Random;
 using Transform = UnityEngine.Transform;
 using TMPro;
-using Garverel.Data;
-using Garverel.Libraries;
-using Garverel.UI;
 using Object = System.Object;
-using Garverel.AI.Moves;
-using Garverel.Cam;
-using Garverel.Finance;
-using Garverel.Inventory;
-using Garverel.Procedure;
-using Garverel.SceneEvent;
-using Garverel.ViewModule;
-using Garverel.Utility;
 
 namespace Garverel.Combat
 {

@@ -1,5 +1,3 @@
-using Animancer;
-using DamageNumbersPro;
 using DG.Tweening;
 using Effect;
 using GameFramework;
@@ -12,11 +10,8 @@ using System;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;
-using Garverel.Framework;
 using UnityEngine.Animations;
 using UnityEngine.SceneManagement;
-using Garverel.Libraries;
-using Garverel.Utilitys;
 using Object = System.Object;
 using Random = UnityEngine.Random;
 

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Garverel.Definition;
 
 
 namespace Garverel.Combat{

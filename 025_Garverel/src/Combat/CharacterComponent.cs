@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Cysharp.Threading.Tasks;
 using UnityEngine;
-using Garverel.Core;
 using Random = UnityEngine.Random;
 
 namespace Garverel.Combat

@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Garverel.Client;
-using Garverel.Message;
 
 namespace Garverel.Combat
 {

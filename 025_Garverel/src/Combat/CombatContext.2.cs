@@ -3,12 +3,6 @@ using System.Runtime.CompilerServices;
 using Cinemachine;
 using System.Collections.Generic;
 using UnityEngine;
-using Sirenix.OdinInspector;
-using Garverel.AI.Core;
-using Garverel.Csv;
-using Garverel.Utility;
-using Garverel.WG02;
-using Garverel.WGFramework;
 using Random = UnityEngine.Random;
 #if ENABLE_SUI
 using networkClient;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using Garverel.Message;
 using Garverel.Network;
 using Unity.Profiling;
 

@@ -1,19 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Il2CppGameFramework.Runtime;
-using Il2CppGameFramework.Runtime.Procedure;
-using Il2CppGameFramework.Runtime.Resource;
-using Il2CppLit.Logic;
-using Il2CppLit.Sounds;
-using Il2CppNetwork.Runtime.Bases;
-using Il2CppSpine.Unity;
-using Il2CppUnityEngine;
-using Il2CppUnityGameFramework.Runtime;
-using Il2CppGarverel.Runtime;
-using kcp2k;
 using Mirror;
 using Unity.Mathematics;
-using UnityEssentials;
 
 namespace Garverel.Combat
 {

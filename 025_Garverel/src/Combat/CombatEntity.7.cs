@@ -1,18 +1,12 @@
 using CriWare;
-using Cysharp.Text;
 using DG.Tweening;
 using Effect;
-using Framework.ECS;
-using GameConfig;
 using GameFramework;
 using GameFramework.Event;
 using GameFramework.Fsm;
 using Mirror;
-using MonoScript.Game;
-using MonoScript.GameLogic;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityFramework;
 using Garverel.Combat;
 
 namespace Garverel.Combat

@@ -1,4 +1,3 @@
-using DataConfig;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.Networking;
@@ -6,9 +5,6 @@ using UnityEngine.Playables;
 using UnityEngine.UI;
 using Garverel;
 using Garverel.Combat;
-using Garverel.Configurable;
-using Garverel.Data;
-using Garverel.Framework;
 
 namespace Garverel.Combat
 {

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 using Il2CppInterop.Common.Attributes;
-using Garverel.Libraries;
 using UnityEngine;
 using System.Collections.Generic;
 

@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.CompilerServices;
-using Il2CppGameFramework.Runtime.Data;
-using Il2CppGameFramework.Runtime.Serialization;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Runtime;
-using Il2CppSirenix.Serialization;
 using Il2CppSystem.Runtime.Serialization;
 
 namespace Garverel.Combat

@@ -4,7 +4,6 @@ using Unity.Mathematics;
 using UnityEngine;
 using GameFramework;
 using UnityGameFramework.Runtime;
-using Garverel.Libraries;
 
 namespace Garverel.Combat
 {

@@ -1,12 +1,7 @@
-using Assets.Scripts.Combat;
 using Unity.Mathematics;
 using UnityEngine;
 using GameFramework;
 using UnityGameFramework.Runtime;
-using Garverel.Animation;
-using Garverel.Character;
-using Garverel.Character.Event;
-using Garverel.Libraries;
 
 namespace Garverel.Combat
 {

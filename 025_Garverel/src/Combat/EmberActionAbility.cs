@@ -1,7 +1,6 @@
 using UnityEngine;
 using GameFramework;
 using UnityGameFramework.Runtime;
-using Garverel.Libraries;
 
 namespace Garverel.Combat
 {

@@ -1,4 +1,3 @@
-using Animancer;
 using Cinemachine;
 using Mirror;
 using UnityEngine;

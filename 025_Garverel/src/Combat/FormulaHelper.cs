@@ -1,13 +1,5 @@
 using System;
 using System.Linq;
-using Garverel.GameMain.Admin.Entity;
-using Garverel.GameMain.Admin.Offline;
-using Garverel.GameMain.Admin.Static;
-using Garverel.GameMain.Data;
-using Garverel.GameMain.Data.Equipment;
-using Garverel.GameMain.Data.Host;
-using Garverel.GameMain.Data.STCData;
-using Garverel.Libraries;
 using UnityGameFramework.Runtime;
 
 namespace Garverel.Combat

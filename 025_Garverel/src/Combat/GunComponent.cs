@@ -1,5 +1,4 @@
 using System;
-using Animancer;
 using GameFramework;
 using GameFramework.Entity;
 using Il2CppInterop.Common.Attributes;

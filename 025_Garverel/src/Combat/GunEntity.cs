@@ -5,9 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using Garverel.Core.Statuses;
-using Garverel.Libs.Attributes;
-using WolvDB;
 namespace Garverel.Combat;
 
 public sealed class GunEntity : CombatEntity

@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Garverel.Combat;
-using Garverel.Combat.AI;
-using Garverel.Game;
 
 namespace Garverel.Combat;
 

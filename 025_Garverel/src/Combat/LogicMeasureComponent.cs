@@ -5,13 +5,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
-using GameFramework.Base;
 using GameFramework;
-using Garverel.Blackboard;
-using GarveRel.Attribute;
-using Garverel.Data;
-using Sirenix.Utilities;
-using Garverel.Physics;
 using UnityEngine.Pool;
 using Mirror;
 

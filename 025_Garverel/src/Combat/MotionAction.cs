@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
-using Garverel.GameMain.Runtime;
 
 namespace Garverel.Combat;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime;
 using System.Runtime.InteropServices;
 using System.Security;
-using Animancer;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -3,15 +3,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
-using Garverel.Audio;
-using Garverel.Battle;
-using Garverel.Core;
-using Garverel.Core.Utility;
-using Garverel.Data;
-using Garverel.Drawer;
-using Garverel.Story;
-using Garverel.UI;
-using Garverel.World;
 
 namespace Garverel.Combat;
 

@@ -2,7 +2,6 @@ using GameFramework;
 using GameFramework.Event;
 using Mirror;
 using UnityEngine;
-using Garverel.Runtime;
 using Network = Mirror.NetworkBehaviour;
 
 namespace Garverel.Combat

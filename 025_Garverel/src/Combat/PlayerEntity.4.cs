@@ -1,20 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Animancer;
 using Cinemachine;
 using Effect;
-using Joysticks;
 using Mirror;
-using ThunderFireUISet;
 using UnityEngine;
-using Garverel.Character;
-using Garverel.CharacterInteraction;
-using Garverel.Combat.AttractInBattleSystem;
-using Garverel.Configuration;
-using Garverel.Interaction;
-using Garverel.Libraries;
-using Garverel.Resource;
-using Garverel.Utility;
 using Skill = Garverel.DataSystem.Skill;
 
 namespace Garverel.Combat

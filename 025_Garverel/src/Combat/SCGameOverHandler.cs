@@ -20,7 +20,6 @@ using String = Il2CppSystem.String;
 using Enum = Il2CppSystem.Enum;
 using Il2CppInterop.Runtime.InteropTypes;
 using GameFramework.Network;
-using Garverel.Main;
 using GameFramework;
 
 namespace Garverel.Combat

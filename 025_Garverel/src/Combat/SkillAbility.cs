@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Servicies;
 using UnityEngine;
-using Garverel.Combat.Condition;
-using Scripts.Logger;
-using Garverel.GM;
 
 namespace Garverel.Combat
 {

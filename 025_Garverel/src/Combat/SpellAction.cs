@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using TrueSync;
-using Garverel.Spawners;
 
 namespace Garverel.Combat
 {

@@ -1,10 +1,6 @@
 using System;
 using Garverel.Combat;
 using System.Collections.Generic;
-using Garverel.Utilities;
-using Garverel.Common;
-using Garverel.Utility;
-using Garverel.UI;
 
 namespace Garverel.Combat
 {

@@ -1,5 +1,3 @@
-using Garverel.Main;
-using Garverel.Define;
 using UnityGameFramework.Runtime;
 using GameFramework;
 using UnityEngine.Playables;

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using Garverel.Combat;
-using Garverel.Data;
 
 #nullable disable
 
