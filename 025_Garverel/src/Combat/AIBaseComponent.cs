@@ -46,7 +46,7 @@ namespace Garverel.Combat
 			base.OnDestroy();
 		}
 
-		public override void Setup(System.Object obj)
+		public override void Setup(Il2CppSystem.Object obj)
 		{
 		}
 

@@ -9,7 +9,7 @@ namespace Garverel.Combat
         {
         }
 
-		public override void Setup(System.Object obj)
+		public override void Setup(Il2CppSystem.Object obj)
         {
             // Chains to the base setup so that any setup added there still runs for this variant.
             base.Setup(obj);

@@ -1,7 +1,6 @@
 using UnityEngine;
 using Unity.Profiling;
 using System.Collections.Generic;
-using Effect = UnityEngine.Effect;
 
 /// <summary>
 /// 子弹实体
@@ -422,7 +421,7 @@ namespace Garverel.Combat
         /// <summary>
         /// 初始化 时间0.025ms左右
         /// </summary>
-        public override void Awake(object initData)
+        public override void Awake(Il2CppSystem.Object initData)
         {
             base.Awake(initData);
         }

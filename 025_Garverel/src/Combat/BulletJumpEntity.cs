@@ -70,7 +70,7 @@ namespace Garverel.Combat
         /// </summary> 
         public bool jumpDead = false;
 
-        public override void Awake(object initData)
+        public override void Awake(Il2CppSystem.Object initData)
         {
             base.Awake(initData);
 

@@ -156,7 +156,7 @@ namespace Garverel.Combat
             _hasDest = false;
             Model = null;
         }
-        public override void Setup(object obj)
+        public override void Setup(Il2CppSystem.Object obj)
         {
             //初始化
             _owner = (CombatEntity)obj;

@@ -70,7 +70,7 @@ namespace Garverel.Combat
         /// <summary>
         /// 初始化
         /// </summary>
-        public override void Awake(object initData)
+        public override void Awake(Il2CppSystem.Object initData)
         {
             base.Awake(initData);
         }
