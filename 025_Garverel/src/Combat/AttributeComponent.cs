@@ -20,7 +20,9 @@ namespace Garverel.Combat
        /// </summary>
        public IntNumeric MoveSpeed => GetNumeric(AttributeType.MoveSpeed);
        public IntNumeric HealthPoint => GetNumeric(AttributeType.HealthPoint);
-       public IntNumeric AttackPower => GetNumeric(AttributeType.AttackPower);
+       public IntNumeric AttackPower => GetNumeric(AttributeType.MaxAttack);
        public IntNumeric LifeSteal => GetNumeric(AttributeType.LifeSteal);
+
+       public IntNumeric GetNumeric(AttributeType attributeType) => attributeTypeNumerics != null && attributeTypeNumerics.TryGetValue(attributeType, out IntNumeric numeric) ? numeric : null;
     }
 }
