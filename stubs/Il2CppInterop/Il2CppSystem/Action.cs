@@ -34,8 +34,6 @@ namespace Il2CppSystem
 		}
 
 		public void Invoke(T1 arg1, T2 arg2) => InvokeManaged(arg1, arg2);
-
-		public static implicit operator Action<T1, T2>(System.Action<T1, T2> d) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(d);
 	}
 
 	public sealed class Action<T1, T2, T3> : MulticastDelegate
@@ -43,10 +41,6 @@ namespace Il2CppSystem
 		public Action(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public void Invoke(T1 arg1, T2 arg2, T3 arg3) => InvokeManaged(arg1, arg2, arg3);
-
-		public static implicit operator Action<T1, T2, T3>(System.Action<T1, T2, T3> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3>>(d);
 	}
 
 	public sealed class Action<T1, T2, T3, T4> : MulticastDelegate
@@ -56,8 +50,6 @@ namespace Il2CppSystem
 		}
 
 		public void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4) => InvokeManaged(arg1, arg2, arg3, arg4);
-
-		public static implicit operator Action<T1, T2, T3, T4>(System.Action<T1, T2, T3, T4> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4>>(d);
 	}
 
 	public sealed class Action<T1, T2, T3, T4, T5> : MulticastDelegate
@@ -65,10 +57,6 @@ namespace Il2CppSystem
 		public Action(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5) => InvokeManaged(arg1, arg2, arg3, arg4, arg5);
-
-		public static implicit operator Action<T1, T2, T3, T4, T5>(System.Action<T1, T2, T3, T4, T5> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4, T5>>(d);
 	}
 
 	public sealed class Action<T1, T2, T3, T4, T5, T6> : MulticastDelegate
@@ -76,10 +64,6 @@ namespace Il2CppSystem
 		public Action(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public void Invoke(T1 arg1, T2 arg2, T3 arg3, T4 arg4, T5 arg5, T6 arg6) => InvokeManaged(arg1, arg2, arg3, arg4, arg5, arg6);
-
-		public static implicit operator Action<T1, T2, T3, T4, T5, T6>(System.Action<T1, T2, T3, T4, T5, T6> d) => DelegateSupport.ConvertDelegate<Action<T1, T2, T3, T4, T5, T6>>(d);
 	}
 
 	public sealed class Func<TResult> : MulticastDelegate
@@ -87,8 +71,6 @@ namespace Il2CppSystem
 		public Func(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public TResult Invoke() => InvokeManaged<TResult>();
 
 		public static implicit operator Func<TResult>(System.Func<TResult> d) => DelegateSupport.ConvertDelegate<Func<TResult>>(d);
 	}
@@ -100,8 +82,6 @@ namespace Il2CppSystem
 		}
 
 		public TResult Invoke(T arg) => InvokeManaged<TResult>(arg);
-
-		public static implicit operator Func<T, TResult>(System.Func<T, TResult> d) => DelegateSupport.ConvertDelegate<Func<T, TResult>>(d);
 	}
 
 	public sealed class Func<T1, T2, TResult> : MulticastDelegate
@@ -115,26 +95,11 @@ namespace Il2CppSystem
 		public static implicit operator Func<T1, T2, TResult>(System.Func<T1, T2, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, TResult>>(d);
 	}
 
-	public sealed class Func<T1, T2, T3, TResult> : MulticastDelegate
-	{
-		public Func(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public TResult Invoke(T1 arg1, T2 arg2, T3 arg3) => InvokeManaged<TResult>(arg1, arg2, arg3);
-
-		public static implicit operator Func<T1, T2, T3, TResult>(System.Func<T1, T2, T3, TResult> d) => DelegateSupport.ConvertDelegate<Func<T1, T2, T3, TResult>>(d);
-	}
-
 	public sealed class Predicate<T> : MulticastDelegate
 	{
 		public Predicate(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public bool Invoke(T obj) => InvokeManaged<bool>(obj);
-
-		public static implicit operator Predicate<T>(System.Predicate<T> d) => DelegateSupport.ConvertDelegate<Predicate<T>>(d);
 	}
 
 	public sealed class Comparison<T> : MulticastDelegate
@@ -142,10 +107,6 @@ namespace Il2CppSystem
 		public Comparison(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public int Invoke(T x, T y) => InvokeManaged<int>(x, y);
-
-		public static implicit operator Comparison<T>(System.Comparison<T> d) => DelegateSupport.ConvertDelegate<Comparison<T>>(d);
 	}
 
 	public sealed class EventHandler : MulticastDelegate
@@ -153,8 +114,6 @@ namespace Il2CppSystem
 		public EventHandler(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public void Invoke(Object sender, EventArgs e) => InvokeManaged(sender, e);
 	}
 
 	public sealed class EventHandler<TEventArgs> : MulticastDelegate
@@ -162,10 +121,6 @@ namespace Il2CppSystem
 		public EventHandler(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public void Invoke(Object sender, TEventArgs e) => InvokeManaged(sender, e);
-
-		public static implicit operator EventHandler<TEventArgs>(System.EventHandler<TEventArgs> d) => DelegateSupport.ConvertDelegate<EventHandler<TEventArgs>>(d);
 	}
 
 	public sealed class AsyncCallback : MulticastDelegate
@@ -173,7 +128,5 @@ namespace Il2CppSystem
 		public AsyncCallback(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public void Invoke(IAsyncResult ar) => InvokeManaged(ar);
 	}
 }

@@ -8,10 +8,6 @@ namespace Il2CppSystem
 		public SystemException(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public SystemException()
-		{
-		}
 	}
 
 	public class InvalidOperationException : SystemException
@@ -19,19 +15,11 @@ namespace Il2CppSystem
 		public InvalidOperationException(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public InvalidOperationException()
-		{
-		}
 	}
 
 	public class ApplicationException : Exception
 	{
 		public ApplicationException(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public ApplicationException()
 		{
 		}
 	}

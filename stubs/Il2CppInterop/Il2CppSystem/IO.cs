@@ -10,10 +10,6 @@ namespace Il2CppSystem.IO
 		{
 		}
 
-		public Stream()
-		{
-		}
-
 		/// <summary>Calls the native member of the stream class, as the proxies do.</summary>
 		private unsafe IntPtr Call(string name, string returnType, IntPtr* args = null)
 		{
@@ -57,19 +53,11 @@ namespace Il2CppSystem.IO
 		public MemoryStream(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public MemoryStream()
-		{
-		}
 	}
 
 	public class TextWriter : Il2CppSystem.Object
 	{
 		public TextWriter(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public TextWriter()
 		{
 		}
 	}
@@ -84,10 +72,6 @@ namespace Il2CppSystem.IO
 	public class TextReader : Il2CppSystem.Object
 	{
 		public TextReader(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public TextReader()
 		{
 		}
 	}

@@ -10,8 +10,6 @@ namespace Il2CppSystem
 		public IDisposable(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public void Dispose() => (ManagedState as System.IDisposable)?.Dispose();
 	}
 
 	public class IAsyncResult : Object
@@ -24,10 +22,6 @@ namespace Il2CppSystem
 	public class EventArgs : Object
 	{
 		public EventArgs(IntPtr pointer) : base(pointer)
-		{
-		}
-
-		public EventArgs()
 		{
 		}
 	}

@@ -5,7 +5,7 @@ using System;
 namespace Il2CppSystem.Collections
 {
 	/// <summary>Also a managed enumerator, so the engine's coroutine runner steps it like any other.</summary>
-	public class IEnumerator : Object, System.Collections.IEnumerator, System.IDisposable
+	public class IEnumerator : Object, System.Collections.IEnumerator
 	{
 		public IEnumerator(IntPtr pointer) : base(pointer)
 		{
@@ -18,13 +18,9 @@ namespace Il2CppSystem.Collections
 		/// <summary>Steps a managed sequence behind the object; a native iterator's body is not here, so it ends at once.</summary>
 		public bool MoveNext() => ManagedState is System.Collections.IEnumerator items && items.MoveNext();
 
-		public Object Current => ManagedState is System.Collections.IEnumerator items ? items.Current as Object : null;
-
-		public void Reset() => (ManagedState as System.Collections.IEnumerator)?.Reset();
-
-		public void Dispose() => (ManagedState as System.IDisposable)?.Dispose();
-
 		object System.Collections.IEnumerator.Current => ManagedState is System.Collections.IEnumerator items ? items.Current : null;
+
+		void System.Collections.IEnumerator.Reset() => (ManagedState as System.Collections.IEnumerator)?.Reset();
 	}
 
 	public class IEnumerable : Object
@@ -32,20 +28,8 @@ namespace Il2CppSystem.Collections
 		public IEnumerable(IntPtr pointer) : base(pointer)
 		{
 		}
-
-		public IEnumerator GetEnumerator()
-		{
-			if (!(ManagedState is System.Collections.IEnumerable items))
-				return null;
-			var enumerator = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<IEnumerator>(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<IEnumerator>.NativeClassPtr));
-			enumerator.ManagedState = items.GetEnumerator();
-			return enumerator;
-		}
 	}
-}
 
-namespace Il2CppSystem.Collections
-{
 	public class IList : Object
 	{
 		public IList(IntPtr pointer) : base(pointer)
@@ -70,17 +54,7 @@ namespace Il2CppSystem.Collections
 		{
 		}
 
-		private System.Collections.ArrayList Items => State<System.Collections.ArrayList>();
-
-		public int Count => Items.Count;
-
-		public Object this[int index]
-		{
-			get => (Object)Items[index];
-			set => Items[index] = value;
-		}
-
-		public int Add(Object value) => Items.Add(value);
+		public int Add(Object value) => State<System.Collections.ArrayList>().Add(value);
 	}
 
 	public class Stack : Object
