@@ -31,6 +31,12 @@ namespace UnityGameFramework.Runtime
 
 		public static LocalizationComponent Localization => GetComponent<LocalizationComponent>();
 
+		public static ResourceComponent Resource => GetComponent<ResourceComponent>();
+
+		public static DataTableComponent DataTable => GetComponent<DataTableComponent>();
+
+		public static WebRequestComponent WebRequest => GetComponent<WebRequestComponent>();
+
 		public static T GetComponent<T>() where T : GameFrameworkComponent => (T)GetComponent(typeof(T));
 
 		/// <summary>A manager that a component created (the procedure manager, ...).</summary>
@@ -90,6 +96,14 @@ namespace UnityGameFramework.Runtime
 	public static class UnityExtension
 	{
 		public static T GetOrAddComponent<T>(this GameObject gameObject) where T : Component => gameObject.GetComponent<T>() ?? gameObject.AddComponent<T>();
+
+		/// <summary>Sets the layer of the object and of every object below it.</summary>
+		public static void SetLayerRecursively(this GameObject gameObject, int layer)
+		{
+			gameObject.layer = layer;
+			foreach (Transform child in gameObject.transform)
+				child.gameObject.SetLayerRecursively(layer);
+		}
 	}
 
 	public sealed class BaseComponent : GameFrameworkComponent
@@ -97,5 +111,10 @@ namespace UnityGameFramework.Runtime
 		public bool EditorResourceMode { get; set; }
 
 		public float GameSpeed { get; set; } = 1f;
+	}
+
+	/// <summary>The debugger window component; the game imports its statics and calls none.</summary>
+	public sealed class DebuggerComponent : GameFrameworkComponent
+	{
 	}
 }
