@@ -55,6 +55,10 @@ namespace Il2CppSystem.Collections
 		}
 
 		public int Add(Object value) => State<System.Collections.ArrayList>().Add(value);
+
+		public int Count => State<System.Collections.ArrayList>().Count;
+
+		public Object this[int index] => (Object)State<System.Collections.ArrayList>()[index];
 	}
 
 	public class Stack : Object
