@@ -23,6 +23,8 @@ namespace UnityEngine
 
 		public bool isVisible => enabled && gameObject.activeInHierarchy;
 
+		public bool isPartOfStaticBatch => false;
+
 		public int sortingOrder { get; set; }
 
 		public int sortingLayerID { get; set; }
@@ -124,6 +126,8 @@ namespace UnityEngine
 
 		public Mesh sharedMesh { get; set; }
 
+		public SkinQuality quality { get; set; }
+
 		public Transform rootBone { get; set; }
 
 		public Transform[] bones { get; set; } = new Transform[0];
@@ -131,6 +135,14 @@ namespace UnityEngine
 		public void BakeMesh(Mesh mesh)
 		{
 		}
+	}
+
+	public enum SkinQuality
+	{
+		Auto = 0,
+		Bone1 = 1,
+		Bone2 = 2,
+		Bone4 = 4
 	}
 
 	public enum SpriteDrawMode
@@ -521,6 +533,52 @@ namespace UnityEngine
 		public float range { get; set; } = 10f;
 
 		public float spotAngle { get; set; } = 30f;
+	}
+
+	/// <summary>A GPU buffer: no memory is reserved on a device.</summary>
+	public sealed class GraphicsBuffer : IDisposable
+	{
+		public GraphicsBuffer(int count, int stride)
+		{
+			this.count = count;
+			this.stride = stride;
+		}
+
+		public int count { get; }
+
+		public int stride { get; }
+
+		public bool IsValid() => true;
+
+		public void Release()
+		{
+		}
+
+		public void Dispose()
+		{
+		}
+	}
+
+	/// <summary>Timings of the frames played; the stand-in measures none, so none are captured.</summary>
+	public struct FrameTiming
+	{
+		public ulong cpuTimePresentCalled;
+		public double cpuFrameTime;
+		public double cpuMainThreadFrameTime;
+		public double cpuRenderThreadFrameTime;
+		public double gpuFrameTime;
+		public uint widthScale;
+		public uint heightScale;
+		public uint syncInterval;
+	}
+
+	public static class FrameTimingManager
+	{
+		public static void CaptureFrameTimings()
+		{
+		}
+
+		public static uint GetLatestTimings(uint numFrames, FrameTiming[] timings) => 0;
 	}
 
 	public static class Graphics

@@ -1,10 +1,6 @@
 using System;
 using Garverel.Combat;
 using System.Collections.Generic;
-using Garverel.Utilities;
-using Garverel.Common;
-using Garverel.Utility;
-using Garverel.UI;
 
 namespace Garverel.Combat
 {
@@ -74,7 +70,7 @@ namespace Garverel.Combat
         /// <summary>
         /// 初始化
         /// </summary>
-        public override void Awake(object initData)
+        public override void Awake(Il2CppSystem.Object initData)
         {
             base.Awake(initData);
         }

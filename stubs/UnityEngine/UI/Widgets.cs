@@ -45,6 +45,9 @@ namespace UnityEngine.UI
 		{
 		}
 
+		/// <summary>Fills the mesh the graphic would draw; nothing calls it, as nothing is drawn.</summary>
+		public virtual void OnPopulateMesh(VertexHelper vh) => vh.Clear();
+
 		public virtual void SetAllDirty()
 		{
 		}
@@ -353,6 +356,15 @@ namespace UnityEngine.UI
 			Animation
 		}
 
+		protected enum SelectionState
+		{
+			Normal,
+			Highlighted,
+			Pressed,
+			Selected,
+			Disabled
+		}
+
 		private static readonly List<Selectable> s_Selectables = new List<Selectable>();
 		private bool m_Interactable = true;
 
@@ -417,6 +429,11 @@ namespace UnityEngine.UI
 				}
 			}
 			return true;
+		}
+
+		/// <summary>Nothing is drawn: a state change has no tint or sprite to apply.</summary>
+		protected virtual void DoStateTransition(SelectionState state, bool instant)
+		{
 		}
 
 		public virtual void Select()
@@ -1518,10 +1535,18 @@ namespace UnityEngine.UI
 		public Rect canvasRect => ((RectTransform)transform).rect;
 	}
 
-	public class VertexHelper : IDisposable
+	public class VertexHelper : Il2CppSystem.Object, IDisposable
 	{
 		private readonly List<UIVertex> m_Vertices = new List<UIVertex>();
 		private readonly List<int> m_Indices = new List<int>();
+
+		public VertexHelper(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public VertexHelper()
+		{
+		}
 
 		public int currentVertCount => m_Vertices.Count;
 
