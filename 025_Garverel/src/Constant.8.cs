@@ -14,75 +14,8 @@ namespace Garverel
         public abstract partial class Notification
         {
 
-			//显示开盖Loading物品界面
-			public unsafe static string Goods_CreateShopItemEnd;
-			//免费刷新商店
-			public unsafe static string Goods_FreeCostRefresh;
-			//结束炼金术师交互
-			public unsafe static string Goods_AlchemistNpcInteractionEnd;
-			//进入商店范围
-			public unsafe static string Goods_EnterShopSubstrate;
-			//离开商店范围
-			public unsafe static string Goods_ExitShopSubstrate;
-			//丢弃物品
-			public unsafe static string Goods_DropItemJump;
-			//获得物品
-			public unsafe static string Goods_GetItem;
-			//塔罗牌选择
-			public unsafe static string Goods_CreateTarotSelectDataUI;
-			//使用药水刷新
-			public unsafe static string Goods_UsePotionResfreshShop;
-            //替换商店物品
-            public unsafe static string Goods_ReplacePrice;
-
-			/// <summary>
-			/// 统计事件
-			/// </summary>
-            public unsafe static readonly int EventId_GameStatistics;
-			//上报玩家行为事件
-            public unsafe static string GameStatistics_EventChange;
-
-            /// <summary>
-            /// UI玩家数据
-            /// </summary>
-            public unsafe static readonly int EventId_UIPlayerData;
-
-			//发送UI数据
-			public unsafe static string UIPlayerData_SendData;
-
-            /// <summary>
-            /// Steam
-            /// </summary>
-            public unsafe static readonly int EventId_Steam;
-
-			//创建房间
-			public unsafe static string Steam_CreateRoom;
-            //进入房间成功
-            public unsafe static string Steam_EnterRoomSuccess;
-
-            /// <summary>
-            /// Failure outcomes when joining a room, one per Steamworks chat-room enter response of
-            /// the same name.
-            /// </summary>
-            public unsafe static string Steam_ChatRoomEnterResponseDoesntExist;
-            public unsafe static string Steam_ChatRoomEnterResponseFull;
-            public unsafe static string Steam_ChatRoomEnterResponseError;
-            public unsafe static string Steam_ChatRoomEnterResponseBanned;
 
 
-            /// <summary>
-            /// Event group for locally hosted rooms, apart from the Steam group.
-            /// </summary>
-            public unsafe static readonly int EventID_LocalOnline;
-            public unsafe static string Local_CreateRoom;
-
-
-            /// <summary>
-            /// Client and server socket events have separate groups, so a handler joined to one
-            /// does not hear the other.
-            /// </summary>
-            public unsafe static readonly int EventId_ClientSocket;
-            public unsafe static readonly int EventId_ServerSocket;
         }
 
 		/// <summary>

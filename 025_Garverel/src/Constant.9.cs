@@ -76,7 +76,45 @@ namespace Garverel
             }
         }
         public abstract partial class Layer : Il2CppSystem.Object
-        { 
+        {
+            private static readonly IntPtr NativeFieldInfoPtr_BulletLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_BulletLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_DefaultLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_DropColliderLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_DropColliderLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_DropLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_DropLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_EnemyAlertLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_EnemyAlertLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_EnemyLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_EnemyLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_EnemySearchLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_EnemySearchLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_EntityUILayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_EntityUILayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_GameLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_GameLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_MaxSortingOrder;
+            private static readonly IntPtr NativeFieldInfoPtr_ObstacleLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_ObstacleLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_OnlyCollideBulletObstacleLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_OnlyCollideBulletObstacleLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_OnlyCollidePlayerObstacleLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_OnlyCollidePlayerObstacleLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_PlaneLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_PlaneLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_PlayerLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_PlayerLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_TDLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_TDLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_TargetableLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_TargetableLayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_UILayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_UILayerName;
+            private static readonly IntPtr NativeFieldInfoPtr_WaterLayerId;
+            private static readonly IntPtr NativeFieldInfoPtr_WaterLayerName;
+ 
             /// <summary>
             /// Same pattern as Tag: resolve the nested native class, run its static initializer,
             /// then look up each field handle by exact name. Every Layer accessor depends on this
@@ -137,454 +175,6 @@ namespace Garverel
             /// </summary>
             public Layer(System.IntPtr pointer) : base(pointer) { }
             #region Field
-            /// <summary>
-            /// Name of the default layer as held by the running game. Writing it changes the native
-            /// static itself, so every native reader of this field sees the new text.
-            /// </summary>
-            public static unsafe string DefaultLayerName
-            {
-                get
-                {
-                    // The native string field holds an object reference, so a pointer-sized local
-                    // receives it before conversion.
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_DefaultLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    // Allocates a new runtime string from the managed value and stores it in the
-                    // native field. The matching id field is left untouched, so the name and id
-                    // can drift apart if only the name is written.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_DefaultLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            /// <summary>
-            /// Numeric layer id read straight from native memory on each access. The value is not
-            /// cached, so a change made by the game shows up on the next read.
-            /// </summary>
-            public static unsafe int DefaultLayerId
-            {
-                get
-                {
-                    // A 32-bit int is copied directly into this local. The native field's size
-                    // must match int for the copy to be correct.
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_DefaultLayerId, &value);
-                    return value;
-                }
-            }
-            /// <summary>
-            /// Each name property below follows the same read and write pattern as
-            /// DefaultLayerName.
-            /// </summary>
-            public static unsafe string UILayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_UILayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_UILayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            /// <summary>
-            /// The id properties have only a getter. These ids can be read here but not changed
-            /// through this class.
-            /// </summary>
-            public static unsafe int UILayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_UILayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string GameLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_GameLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_GameLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int GameLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_GameLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string TargetableLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_TargetableLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_TargetableLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int TargetableLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_TargetableLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string PlaneLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_PlaneLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_PlaneLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int PlaneLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_PlaneLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string WaterLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_WaterLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_WaterLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int WaterLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_WaterLayerId, &value);
-                    return value;
-                }
-            }
-            /// <summary>
-            /// "TD" is used here exactly as the native field name spells it.
-            /// </summary>
-            public static unsafe string TDLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_TDLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_TDLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int TDLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_TDLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string ObstacleLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_ObstacleLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_ObstacleLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int ObstacleLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_ObstacleLayerId, &value);
-                    return value;
-                }
-            }
-            /// <summary>
-            /// Name of the layer for obstacles that, going by the field name, collide only with the
-            /// player. The code itself only reads and writes the string.
-            /// </summary>
-            public static unsafe string OnlyCollidePlayerObstacleLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_OnlyCollidePlayerObstacleLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_OnlyCollidePlayerObstacleLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int OnlyCollidePlayerObstacleLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_OnlyCollidePlayerObstacleLayerId, &value);
-                    return value;
-                }
-            }
-            /// <summary>
-            /// Counterpart to the previous layer, for obstacles that by name collide only with
-            /// bullets. It has the same read and write behaviour.
-            /// </summary>
-            public static unsafe string OnlyCollideBulletObstacleLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_OnlyCollideBulletObstacleLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_OnlyCollideBulletObstacleLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int OnlyCollideBulletObstacleLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_OnlyCollideBulletObstacleLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string EnemyLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_EnemyLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_EnemyLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int EnemyLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_EnemyLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string PlayerLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_PlayerLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_PlayerLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int PlayerLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_PlayerLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string BulletLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_BulletLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_BulletLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int BulletLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_BulletLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string DropLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_DropLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_DropLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int DropLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_DropLayerId, &value);
-                    return value;
-                }
-            }
-            /// <summary>
-            /// Kept separate from DropLayerName in the native class, with its own name and id pair.
-            /// </summary>
-            public static unsafe string DropColliderLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_DropColliderLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_DropColliderLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int DropColliderLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_DropColliderLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string EnemyAlertLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_EnemyAlertLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_EnemyAlertLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int EnemyAlertLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_EnemyAlertLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string EnemySearchLayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_EnemySearchLayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_EnemySearchLayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int EnemySearchLayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_EnemySearchLayerId, &value);
-                    return value;
-                }
-            }
-            public static unsafe string EntityUILayerName
-            {
-                get
-                {
-                    System.IntPtr value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_EntityUILayerName, &value);
-                    return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
-                }
-                set
-                {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(Constant.Layer.NativeFieldInfoPtr_EntityUILayerName, (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
-                }
-            }
-            public static unsafe int EntityUILayerId
-            {
-                get
-                {
-                    int value;
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_EntityUILayerId, &value);
-                    return value;
-                }
-            }
-            /// <summary>
-            /// Highest sorting order held by the game. It is read only, as a 32-bit int, fresh on
-            /// every access, and nothing here clamps values against it.
-            /// </summary>
-            public static unsafe int MaxSortingOrder
-            {
-                get
-                {
-                    int value;
-                    // Reads the current static value. The static constructor has already run the
-                    // native class initializer, so the game's own value is in place.
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(Constant.Layer.NativeFieldInfoPtr_MaxSortingOrder, &value);
-                    return value;
-                }
-            }
             #endregion Field
         }
     }
