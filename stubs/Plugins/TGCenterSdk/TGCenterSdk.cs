@@ -1,6 +1,6 @@
-// Stand-in for the ad, analytics and anti-addiction SDKs that 025's TGCenterComponent calls (pending copy for the
-// Plugins owner): the SDK is never initialised by itself, ads never load, and the user never agrees to the privacy
-// policy by itself: the policy dialog only keeps the listener that the player's answer goes to.
+// Stand-in for the ad, analytics and anti-addiction SDKs that 025's TGCenterComponent calls: the SDK is never
+// initialised by itself, ads never load, and the user never agrees to the privacy policy by itself: the policy
+// dialog only keeps the listener that the player's answer goes to.
 using System;
 
 namespace TGCenterSdk.Api
