@@ -8,7 +8,7 @@ namespace Garverel.Network;
 /// Managed proxy for the native client-to-server packet class; every member forwards to the game's
 /// running code through its cached native method pointer.
 /// </summary>
-public class CSPacketBase : PacketBase
+public abstract class CSPacketBase : PacketBase
 {
     private static readonly IntPtr NativeMethodInfoPtr_get_PacketType_Public_Virtual_get_PacketType_0;
 

@@ -10,7 +10,7 @@ namespace Garverel.Network;
 /// Managed proxy for the native abstract packet base; it exposes type, size, clearing and
 /// protobuf-style reading and writing, all dispatched to native overrides.
 /// </summary>
-public class PacketBase : Packet
+public abstract class PacketBase : Packet
 {
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 

@@ -1,8 +1,9 @@
+using System;
 using UnityEngine;
 
 namespace Garverel.Network
 {
-    public abstract class PacketHeaderBase
+    public abstract class PacketHeaderBase : Il2CppSystem.Object
     {
         public abstract PacketType PacketType { get; }
         public int Id { get; set; }
@@ -17,6 +18,10 @@ namespace Garverel.Network
         }
 
         protected PacketHeaderBase()
+        {
+        }
+
+        protected PacketHeaderBase(IntPtr pointer) : base(pointer)
         {
         }
     }

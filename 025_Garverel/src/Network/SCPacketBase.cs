@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 
 namespace Garverel.Network
@@ -5,13 +6,17 @@ namespace Garverel.Network
     public abstract class SCPacketBase : PacketBase
     {
         /// <summary>
-        /// Every server-to-client packet reports SCPacket, matching the kind of SCPacketHeader.
+        /// Every server-to-client packet reports ServerToClient, matching the kind of SCPacketHeader.
         /// </summary>
         public override PacketType PacketType
         {
-            get { return PacketType.SCPacket; }
+            get { return PacketType.ServerToClient; }
         }
         protected SCPacketBase() : base()
+        {
+        }
+
+        protected SCPacketBase(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -5,11 +5,11 @@ namespace Garverel.Network
     public sealed class SCPacketHeader : PacketHeaderBase
     {
         /// <summary>
-        /// Fixed to SCPacket, the same kind SCPacketBase packets report.
+        /// Fixed to ServerToClient, the same kind SCPacketBase packets report.
         /// </summary>
         public override PacketType PacketType
         {
-            get { return PacketType.SCPacket; }
+            get { return PacketType.ServerToClient; }
         }
 
         public SCPacketHeader() : base()

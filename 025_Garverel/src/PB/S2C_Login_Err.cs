@@ -10,7 +10,7 @@ public sealed class S2C_Login_Err : SCPacketBase
 
     private int code_;
 
-    public override int Id => (int)MsgId.S2CLoginErr;
+    public override int Id => (int)S2C_Protocol.S2CLoginErr;
 
     public static MessageParser<S2C_Login_Err> Parser => _parser;
 
