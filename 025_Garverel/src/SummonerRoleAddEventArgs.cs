@@ -56,15 +56,4 @@ namespace Garverel
             UserData = null;
         }
     }
-
-    /// <summary>
-    /// Members take implicit values 0, 1 and 2 in declaration order, so reordering changes their
-    /// numbers.
-    /// </summary>
-    public enum SummonerRoleEventType
-    {
-        MainPlayer,
-        All,
-        Found
-    }
 }
