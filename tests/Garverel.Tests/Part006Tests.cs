@@ -201,7 +201,7 @@ namespace Garverel.Tests
 			var errors = new List<string>();
 			Application.LogCallback onLog = (message, stack, type) =>
 			{
-				if (type != LogType.Log && type != LogType.Warning)
+				if (type != UnityEngine.LogType.Log && type != UnityEngine.LogType.Warning)
 					errors.Add(message);
 			};
 			Application.logMessageReceived += onLog;

@@ -11,7 +11,7 @@ namespace Garverel.Tests
 		{
 			public readonly List<string> Lines = new List<string>();
 
-			public void LogFormat(LogType logType, Object context, string format, params object[] args) => Lines.Add(string.Format(format, args));
+			public void LogFormat(UnityEngine.LogType logType, Object context, string format, params object[] args) => Lines.Add(string.Format(format, args));
 
 			public void LogException(System.Exception exception, Object context) => Lines.Add(exception.Message);
 		}

@@ -13,7 +13,7 @@ namespace Garverel.Tests
 			var failures = new List<string>();
 			Application.LogCallback onLog = (condition, trace, type) =>
 			{
-				if (type == LogType.Exception && trace.Contains(nameof(TapLoom)))
+				if (type == UnityEngine.LogType.Exception && trace.Contains(nameof(TapLoom)))
 					failures.Add(condition);
 			};
 			Application.logMessageReceived += onLog;

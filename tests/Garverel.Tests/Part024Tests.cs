@@ -14,7 +14,7 @@ namespace Garverel.Tests
 			var faults = new System.Collections.Generic.List<string>();
 			Application.LogCallback onLog = (condition, stackTrace, type) =>
 			{
-				if (type == LogType.Exception || type == LogType.Error)
+				if (type == UnityEngine.LogType.Exception || type == UnityEngine.LogType.Error)
 					faults.Add(condition);
 			};
 			Application.logMessageReceived += onLog;
