@@ -14,13 +14,10 @@ namespace Garverel
         /// <returns>是否成功。</returns>
         public override bool ParseData(ILocalizationManager localizationManager,string dictionaryString,object userData)
         {
-            // Invokes ParseData as declared four base types up the hierarchy on this instance,
-            // then logs its boxed result.
-            var num = GetType().BaseType.BaseType.BaseType.BaseType.GetMethod(nameof(ParseData)).Invoke(this,new object[] { localizationManager, dictionaryString, userData });
+            // Parses through the base helper once and logs its result.
+            var num = base.ParseData(localizationManager, dictionaryString, userData);
             Log.Info(num);
-            // The value returned comes from the direct base implementation, not from the reflected
-            // call above.
-            return base.ParseData(localizationManager, dictionaryString, userData);
+            return num;
         }
 
     }

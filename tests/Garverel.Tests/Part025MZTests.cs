@@ -1,7 +1,11 @@
+using GameFramework.Localization;
 using Garverel.Network;
 using Garverel.PB;
 using Google.Protobuf;
 using Il2CppInterop.Runtime;
+using Mirror;
+using UnityEngine;
+using UnityGameFramework.Runtime;
 using Xunit;
 
 namespace Garverel.Tests
@@ -48,6 +52,31 @@ namespace Garverel.Tests
 			Assert.Equal(0, ping.Id);
 			Assert.Equal(0, ping.CalculateSize());
 			Assert.Equal(PacketType.Undefined, header.PacketType);
+		}
+		[Fact]
+		public void Xml_localization_helper_parses_a_dictionary_through_the_localization_component()
+		{
+			var entry = new GameObject("Localization");
+			var localization = entry.AddComponent<LocalizationComponent>();
+			localization.Helper = entry.AddComponent<XmlLocalizationHelper>();
+
+			bool parsed = localization.ParseData("<Dictionaries><Dictionary Language=\"English\"><String Key=\"Game.Title\" Value=\"Garverel\"/></Dictionary></Dictionaries>");
+
+			Assert.True(parsed);
+			Assert.Equal("Garverel", localization.GetString("Game.Title"));
+		}
+
+		[Fact]
+		public void Weaver_readers_and_writers_reach_the_runtime()
+		{
+			var reader = new NetworkReader();
+			var writer = new NetworkWriter();
+
+			GeneratedNetworkCode._Write_Mirror_SpawnMessage(writer, new SpawnMessage());
+			ChangeOwnerMessage read = GeneratedNetworkCode._Read_Mirror_ChangeOwnerMessage(reader);
+
+			Assert.Equal(0u, read.netId);
+			Assert.False(read.isOwner);
 		}
 	}
 }
