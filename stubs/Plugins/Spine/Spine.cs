@@ -136,6 +136,24 @@ namespace Spine
 		}
 	}
 
+	public class TextureRegion : Il2CppSystem.Object
+	{
+		public TextureRegion(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public TextureRegion()
+		{
+		}
+
+		public int width;
+		public int height;
+		public float u;
+		public float v;
+		public float u2;
+		public float v2;
+	}
+
 	public class MeshAttachment : Attachment
 	{
 		public MeshAttachment(IntPtr pointer) : base(pointer)
@@ -145,6 +163,10 @@ namespace Spine
 		public MeshAttachment(string name) : base(name)
 		{
 		}
+
+		public TextureRegion Region { get; set; }
+
+		public object RendererObject { get; set; }
 	}
 
 	public class BoneData : Il2CppSystem.Object
@@ -389,7 +411,7 @@ namespace Spine
 
 		public ExposedList<Slot> Slots { get; } = new ExposedList<Slot>();
 
-		public Skin Skin { get; private set; }
+		public Skin Skin { get; set; }
 
 		public Bone RootBone => Bones.Count > 0 ? Bones[0] : null;
 
@@ -487,10 +509,6 @@ namespace Spine
 
 	public class TrackEntry : Il2CppSystem.Object
 	{
-		public delegate void TrackEntryDelegate(TrackEntry trackEntry);
-
-		public delegate void TrackEntryEventDelegate(TrackEntry trackEntry, Event e);
-
 		public TrackEntry(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -503,17 +521,17 @@ namespace Spine
 			AnimationEnd = animation.Duration;
 		}
 
-		public event TrackEntryDelegate Start;
+		public event Action<TrackEntry> Start;
 
-		public event TrackEntryDelegate Interrupt;
+		public event Action<TrackEntry> Interrupt;
 
-		public event TrackEntryDelegate End;
+		public event Action<TrackEntry> End;
 
-		public event TrackEntryDelegate Dispose;
+		public event Action<TrackEntry> Dispose;
 
-		public event TrackEntryDelegate Complete;
+		public event Action<TrackEntry> Complete;
 
-		public event TrackEntryEventDelegate Event;
+		public event Action<TrackEntry, Event> Event;
 
 		public int TrackIndex { get; }
 
@@ -584,6 +602,26 @@ namespace Spine
 
 	public class AnimationState : Il2CppSystem.Object
 	{
+		/// <summary>A track-entry callback with the proxy shape of a runtime delegate.</summary>
+		public sealed class TrackEntryDelegate : Il2CppSystem.MulticastDelegate
+		{
+			public TrackEntryDelegate(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public static implicit operator TrackEntryDelegate(Action<TrackEntry> d) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<TrackEntryDelegate>(d);
+		}
+
+		/// <summary>A Spine-event callback with the proxy shape of a runtime delegate.</summary>
+		public sealed class TrackEntryEventDelegate : Il2CppSystem.MulticastDelegate
+		{
+			public TrackEntryEventDelegate(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public static implicit operator TrackEntryEventDelegate(Action<TrackEntry, Event> d) => Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<TrackEntryEventDelegate>(d);
+		}
+
 		private readonly List<TrackEntry> m_Tracks = new List<TrackEntry>();
 		private readonly Dictionary<int, Queue<TrackEntry>> m_Queued = new Dictionary<int, Queue<TrackEntry>>();
 
@@ -596,17 +634,17 @@ namespace Spine
 			Data = data;
 		}
 
-		public event TrackEntry.TrackEntryDelegate Start;
+		public event Action<TrackEntry> Start;
 
-		public event TrackEntry.TrackEntryDelegate Interrupt;
+		public event Action<TrackEntry> Interrupt;
 
-		public event TrackEntry.TrackEntryDelegate End;
+		public event Action<TrackEntry> End;
 
-		public event TrackEntry.TrackEntryDelegate Dispose;
+		public event Action<TrackEntry> Dispose;
 
-		public event TrackEntry.TrackEntryDelegate Complete;
+		public event Action<TrackEntry> Complete;
 
-		public event TrackEntry.TrackEntryEventDelegate Event;
+		public event Action<TrackEntry, Event> Event;
 
 		public AnimationStateData Data { get; }
 
@@ -925,6 +963,7 @@ namespace Spine.Unity
 		public bool startingLoop;
 		public float timeScale = 1f;
 		public bool freeze;
+		public MaterialPropertyBlock m_MatPropertyBlock;
 
 		public SkeletonDataAsset SkeletonDataAsset => skeletonDataAsset;
 
@@ -989,5 +1028,12 @@ namespace Spine.Unity
 			graphic.Initialize(false);
 			return graphic;
 		}
+	}
+}
+
+namespace Spine.Unity.AttachmentTools
+{
+	internal static class AttachmentToolsNamespace
+	{
 	}
 }
