@@ -4,6 +4,7 @@ using Garverel.PB;
 using Google.Protobuf;
 using Il2CppInterop.Runtime;
 using Mirror;
+using TGCenterSdk.Api;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using Xunit;
@@ -77,6 +78,24 @@ namespace Garverel.Tests
 
 			Assert.Equal(0u, read.netId);
 			Assert.False(read.isOwner);
+		}
+		[Fact]
+		public void TGCenter_component_asks_for_consent_before_it_initialises_the_sdk()
+		{
+			var component = new GameObject("TGCenter").AddComponent<TGCenterComponent>();
+			int initEnds = 0;
+			component.OnTGSDKInitEndAction = () => initEnds++;
+
+			component.DoAskUser();
+
+			Assert.True(PrivacyPolicyHelper.Instance.IsDialogShown);
+			Assert.NotNull(PrivacyPolicyHelper.Instance.Listener);
+			Assert.Equal(0, initEnds);
+
+			component.DoAskUserBy(true);
+
+			Assert.Equal(1, initEnds);
+			Assert.Equal("appId", TGCenter.Config.AppId);
 		}
 	}
 }
