@@ -39,8 +39,8 @@ namespace Garverel.Tests
 			var texts = new Dictionary<string, TextAsset> { { "GMUIFormInfo", new TextAsset("#\tId\tAssetName\n\t7\tTest/Form\t70\tDefault\tFalse\tTrue\n") } };
 			domain.Invoke(receiveData, instance, texts);
 			var results = new List<string>();
-			System.EventHandler<HotfixGameEventArgs> handler = (sender, e) => results.Add(((PreloadEventArgs)e).EventType + ":" + ((PreloadEventArgs)e).UserData);
-			Garverel.Hotfix.GMNotification.SubscribeNotification(PreloadEventArgs.EventId, handler);
+			System.EventHandler<HotfixGameEventArgs> handler = (sender, e) => results.Add(((Garverel.Hotfix.PreloadEventArgs)e).EventType + ":" + ((Garverel.Hotfix.PreloadEventArgs)e).UserData);
+			Garverel.Hotfix.GMNotification.SubscribeNotification(Garverel.Hotfix.PreloadEventArgs.EventId, handler);
 
 			Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMUIFormInfo", "forms", this);
 			Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMWordInfo", "words", this);
