@@ -61,6 +61,8 @@ namespace Garverel
 
         public static ScreenSplashComponent ScreenSplash => Get<ScreenSplashComponent>();
 
+        public static ILRuntimeComponent ILRuntime => Get<ILRuntimeComponent>();
+
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
         /// </summary>

@@ -1,5 +1,5 @@
-// Replacement of the library pieces that part 022 calls (pending copy for the Plugins owner): ZXing's engine
-// barcode writer, which gives a barcode as engine colours (ZXing.Net serves the encoder), and DOTween's ease type.
+// Replacement of ZXing's engine barcode writer, which gives a barcode as engine colours (the served ZXing.Net
+// package does the encoding).
 using UnityEngine;
 using ZXing.Common;
 using ZXing.Rendering;
@@ -34,12 +34,5 @@ namespace ZXing.Rendering
 					pixels[(matrix.Height - 1 - y) * matrix.Width + x] = matrix[x, y] ? Foreground : Background;
 			return pixels;
 		}
-	}
-}
-
-namespace DG.Tweening
-{
-	public enum Ease
-	{
 	}
 }

@@ -1,6 +1,5 @@
-// Replacement of the libraries that part 016 calls (pending copy for the Plugins owner): BestHTTP's websocket
-// client, handing on to the framework's ClientWebSocket (text frames, callbacks from the receiving task), and
-// UnityTimer's Timer, counted down by a behaviour of the engine's player loop.
+// Replacement of BestHTTP's websocket client, handing on to .NET's ClientWebSocket (text frames, callbacks from the
+// receiving task).
 using System;
 using System.Collections.Generic;
 using System.Net.WebSockets;
@@ -103,79 +102,6 @@ namespace BestHTTP.WebSocket
 		{
 			if (socket.State == WebSocketState.Open)
 				socket.CloseAsync(WebSocketCloseStatus.NormalClosure, "", CancellationToken.None).Wait(1000);
-		}
-	}
-}
-
-/// <summary>A callback run once (or repeatedly) after a delay in seconds of the game's time.</summary>
-public class Timer
-{
-	private static TimerManager s_Manager;
-
-	private readonly Action m_OnComplete;
-	private float m_Remaining;
-
-	private Timer(float duration, Action onComplete, bool isLooped)
-	{
-		Duration = duration;
-		m_Remaining = duration;
-		m_OnComplete = onComplete;
-		IsLooped = isLooped;
-	}
-
-	public float Duration { get; }
-
-	public bool IsLooped { get; }
-
-	public bool IsDone { get; private set; }
-
-	public bool IsCancelled { get; private set; }
-
-	public static Timer Register(float duration, Action onComplete, Action<float> onUpdate = null, bool isLooped = false, bool useRealTime = false, MonoBehaviour autoDestroyOwner = null)
-	{
-		if (s_Manager == null)
-		{
-			var managerObject = new GameObject("TimerManager");
-			UnityEngine.Object.DontDestroyOnLoad(managerObject);
-			s_Manager = managerObject.AddComponent<TimerManager>();
-		}
-		var timer = new Timer(duration, onComplete, isLooped);
-		s_Manager.Timers.Add(timer);
-		return timer;
-	}
-
-	public void Cancel()
-	{
-		IsCancelled = true;
-	}
-
-	/// <summary>Counts down; true once the timer is finished or cancelled.</summary>
-	internal bool Tick(float deltaTime)
-	{
-		if (IsCancelled)
-			return true;
-		m_Remaining -= deltaTime;
-		if (m_Remaining > 0f)
-			return false;
-		m_OnComplete?.Invoke();
-		if (IsLooped && !IsCancelled)
-		{
-			m_Remaining += Duration;
-			return false;
-		}
-		IsDone = true;
-		return true;
-	}
-
-	private class TimerManager : MonoBehaviour
-	{
-		public readonly List<Timer> Timers = new List<Timer>();
-
-		private void Update()
-		{
-			foreach (Timer timer in Timers.ToArray())
-				if (timer.Tick(Time.deltaTime))
-					Timers.Remove(timer);
 		}
 	}
 }
