@@ -339,31 +339,27 @@ namespace Il2CppInterop.Runtime
 			ClassInfo info = GetClassInfo(klass);
 			EnsureStatics(info?.ManagedType);
 			int size;
-			lock (Sync)
-			{
-				bool isValue = info?.ManagedType != null && typeof(Il2CppSystem.ValueType).IsAssignableFrom(info.ManagedType);
-				if (isValue)
+			if (info?.ManagedType != null && typeof(Il2CppSystem.ValueType).IsAssignableFrom(info.ManagedType))
+				size = HeaderSize + ValueSizeOf(klass);
+			else
+				lock (Sync)
 				{
-					foreach (IntPtr handle in info.Fields.Values)
-						Layout(FieldsByHandle[handle]);
-					size = HeaderSize + Math.Max(info.ValueSize, 8);
+					if (info?.ManagedType == null)
+						size = nextInstanceOffset + 64;
+					else
+					{
+						// Every field of the class and its bases gets its offset now, so the block covers them all.
+						size = HeaderSize + 64;
+						for (Type t = info.ManagedType; t != null && t != typeof(object); t = t.BaseType)
+							if (ClassesByType.TryGetValue(t, out IntPtr chainClass) && Classes.TryGetValue(chainClass, out ClassInfo chainInfo))
+								foreach (IntPtr handle in chainInfo.Fields.Values)
+								{
+									FieldInfo field = FieldsByHandle[handle];
+									Layout(field);
+									size = Math.Max(size, field.Offset + Math.Max(field.Size, 8) + 64);
+								}
+					}
 				}
-				else if (info?.ManagedType == null)
-					size = nextInstanceOffset + 64;
-				else
-				{
-					// Every field of the class and its bases gets its offset now, so the block covers them all.
-					size = HeaderSize + 64;
-					for (Type t = info.ManagedType; t != null && t != typeof(object); t = t.BaseType)
-						if (ClassesByType.TryGetValue(t, out IntPtr chainClass) && Classes.TryGetValue(chainClass, out ClassInfo chainInfo))
-							foreach (IntPtr handle in chainInfo.Fields.Values)
-							{
-								FieldInfo field = FieldsByHandle[handle];
-								Layout(field);
-								size = Math.Max(size, field.Offset + Math.Max(field.Size, 8) + 64);
-							}
-				}
-			}
 			IntPtr obj = Alloc(size);
 			*(IntPtr*)obj = klass;
 			return obj;
