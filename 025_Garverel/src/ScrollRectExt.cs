@@ -19,6 +19,8 @@ public partial class ScrollRectExt : ScrollRect
     public override void Awake()
     {
         this.ScrollRoi = this.GetComponent<RectTransform>().rect.size.x / 2f;
+        this.contentRect = this.content;
+        this.cacheRect = this.GetComponent<RectTransform>();
     }
 
     public override void OnBeginDrag(PointerEventData eventData)

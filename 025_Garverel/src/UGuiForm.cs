@@ -9,6 +9,7 @@ using Il2CppInterop.Common.Attributes;
 using UnityEngine;
 using UnityEngine.UI;
 using static Il2CppInterop.Runtime.IL2CPP;
+using GMUIFormInfo = Garverel.Hotfix.GMUIFormInfo;
 
 namespace Garverel
 { 

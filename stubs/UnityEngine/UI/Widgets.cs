@@ -19,6 +19,13 @@ namespace UnityEngine.UI
 		{
 		}
 
+		// The game's proxies of graphics override these messages as public members.
+		public new virtual void Awake() => base.Awake();
+
+		public new virtual void OnEnable() => base.OnEnable();
+
+		public new virtual void OnDisable() => base.OnDisable();
+
 		public static Material defaultGraphicMaterial { get; } = new Material((Shader)null) { name = "Default UI Material" };
 
 		public virtual Color color { get; set; } = Color.white;
@@ -506,6 +513,11 @@ namespace UnityEngine.UI
 		{
 		}
 
+		// The game's button proxies override these messages as public members.
+		public new virtual void Awake() => base.Awake();
+
+		public new virtual void Start() => base.Start();
+
 		public ButtonClickedEvent onClick
 		{
 			get => m_OnClick;
@@ -880,6 +892,9 @@ namespace UnityEngine.UI
 		public ScrollRect()
 		{
 		}
+
+		// The game's scroll views override Awake as a public member.
+		public new virtual void Awake() => base.Awake();
 
 		public RectTransform content { get; set; }
 

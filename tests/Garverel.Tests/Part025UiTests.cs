@@ -1,0 +1,58 @@
+using Il2CppInterop.Runtime.InteropTypes;
+using UnityEngine;
+using UnityEngine.EventSystems;
+using UnityGameFramework.Runtime;
+using Xunit;
+
+namespace Garverel.Tests
+{
+	public class Part025UiTests
+	{
+		public Part025UiTests()
+		{
+			EngineLoop.Reset();
+		}
+
+		[Fact]
+		public void A_proxy_form_opens_and_closes_through_the_entry_UI_under_the_player_loop()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			GameEntry.UI.AddUIGroup("Default");
+
+			int serialId = GameEntry.UI.OpenUIForm("Assets/GameMain/UI/UIForms/TimelineEmptyForm.prefab", "Default", new Il2CppSystem.Object());
+			EngineLoop.RunFrames(2);
+			var form = Assert.IsType<TimelineEmptyForm>(GameEntry.UI.GetUIForm(serialId).Logic);
+			form.FormId = UIFormId.MainForm;
+			Assert.NotEqual(System.IntPtr.Zero, ((Il2CppObjectBase)form).Pointer);
+			Assert.Equal(UIFormId.MainForm, form.FormId);
+
+			GameEntry.UI.CloseUIForm(serialId);
+			EngineLoop.RunFrame();
+
+			Assert.False(GameEntry.UI.HasUIForm(serialId));
+			Assert.False(form.Available);
+		}
+
+		[Fact]
+		public void ScrollRectExt_eases_to_the_target_over_the_smoothing_time_of_the_last_fling()
+		{
+			var go = new GameObject("Scroll");
+			go.SetActive(false);
+			var scroll = go.AddComponent<ScrollRectExt>();
+			scroll.content = new GameObject("Content").GetComponent<RectTransform>();
+			go.SetActive(true);
+			var target = (RectTransform)new GameObject("Target").transform;
+			target.localPosition = new Vector3(0f, 500f, 0f);
+
+			scroll.OnEndDrag(new PointerEventData(null) { delta = new Vector2(0f, 30f) });
+			scroll.ScrollTo(target);
+			EngineLoop.RunFrame();
+			float expected = 1f - (-500f - 50f - 30f + 50f) / (Screen.height * -1f);
+			Assert.InRange(scroll.verticalNormalizedPosition, expected + 0.01f, 1f);
+
+			EngineLoop.RunFor(2f);
+			Assert.Equal(expected, scroll.verticalNormalizedPosition, 3);
+			Assert.Equal(50f, scroll.ScrollRoi);
+		}
+	}
+}
