@@ -63,6 +63,8 @@ namespace Garverel
 
         public static ILRuntimeComponent ILRuntime => Get<ILRuntimeComponent>();
 
+        public static GMDataTableComponent GMDataTable => Get<GMDataTableComponent>();
+
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
         /// </summary>

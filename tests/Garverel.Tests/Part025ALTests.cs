@@ -8,6 +8,29 @@ namespace Garverel.Tests
 {
 	public class Part025ALTests
 	{
+		private static GameObject Entry()
+		{
+			EngineLoop.Reset();
+			UnityGameFramework.Runtime.GameEntry.Shutdown();
+			return Launcher.Program.CreateEntry(typeof(ProcedureLaunch));
+		}
+
+		[Fact]
+		public void Team_skill_rows_parsed_into_the_framework_table_are_found_by_id_and_resolve_their_next_skills()
+		{
+			Entry();
+			Assert.True(GameEntry.DataTable.CreateDataTable(typeof(GMTeamSkillInfo)).ParseData(
+				"\t7\t\tStrike\t1\t2\t8\tTrue\t3\t5\t0\n\t8\t\tFinisher\t2\t1\t7#8\tfalse\t4\t5\t1\n", null));
+
+			GMTeamSkillInfo strike = GameEntry.GMDataTable.GetTeamSkillInfo(7);
+
+			Assert.Equal("Strike", strike.Name);
+			Assert.True(strike.BigSkill);
+			Assert.Equal(3, strike.NeedLevel);
+			Assert.Equal(new[] { 7, 8 }, GameEntry.GMDataTable.GetTeamSkillInfo(8).TeamSkillInfo_Next_IDs);
+			Assert.Equal("Finisher", Assert.Single(strike.GetTeamSkillInfo_Next_IDsList()).Name);
+		}
+
 		[Fact]
 		public void BattleEventArgs_fired_on_the_entry_event_component_reach_the_handler_subscribed_to_their_id()
 		{
