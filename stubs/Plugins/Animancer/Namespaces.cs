@@ -1,15 +1,8 @@
 // Replacement of the Animancer and Odin (Sirenix) namespaces that 025's files import (only imported: no member is
 // used).
-namespace Animancer
+namespace Animancer.CriWareSupport
 {
-	internal static class AnimancerNamespace
-	{
-	}
-}
-
-namespace Animancer.FSM
-{
-	internal static class FsmNamespace
+	internal static class CriWareSupportNamespace
 	{
 	}
 }

@@ -20,9 +20,17 @@ namespace Sirenix.OdinInspector
 	{
 		public string Condition;
 
+		public object Value;
+
 		public ShowIfAttribute(string condition)
 		{
 			Condition = condition;
+		}
+
+		public ShowIfAttribute(string condition, object optionalValue)
+		{
+			Condition = condition;
+			Value = optionalValue;
 		}
 	}
 
@@ -34,6 +42,18 @@ namespace Sirenix.OdinInspector
 		public ButtonAttribute(string name = null)
 		{
 			Name = name;
+		}
+	}
+
+	/// <summary>A behaviour whose fields the inspector serialises; nothing more here.</summary>
+	public class SerializedMonoBehaviour : UnityEngine.MonoBehaviour
+	{
+		public SerializedMonoBehaviour(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public SerializedMonoBehaviour()
+		{
 		}
 	}
 

@@ -1,0 +1,58 @@
+// Replacement of the outside libraries that 025's files only import, with no member used: HighlightPlus and
+// Highlighters (outline effects), Joysticks (whose Joystick classes stand in part 014), I2 Localization, MyBox,
+// SuperScrollView, DuloGames UI and xNode's SPXNode.
+namespace HighlightPlus
+{
+	internal static class HighlightPlusNamespace
+	{
+	}
+}
+
+namespace Highlighters
+{
+	internal static class HighlightersNamespace
+	{
+	}
+}
+
+namespace Joysticks
+{
+	internal static class JoysticksNamespace
+	{
+	}
+}
+
+namespace I2.Loc
+{
+	internal static class LocNamespace
+	{
+	}
+}
+
+namespace MyBox
+{
+	internal static class MyBoxNamespace
+	{
+	}
+}
+
+namespace SuperScrollView
+{
+	internal static class SuperScrollViewNamespace
+	{
+	}
+}
+
+namespace DuloGames.UI
+{
+	internal static class UINamespace
+	{
+	}
+}
+
+namespace XNode.SPXNode
+{
+	internal static class SPXNodeNamespace
+	{
+	}
+}
