@@ -11,5 +11,13 @@ namespace Garverel
         {
             return binaryReader.Read7BitEncodedInt();
         }
+
+        /// <summary>
+        /// A string after its length in bytes, the length written seven bits at a time.
+        /// </summary>
+        public static string Read7BitEncodedString(this BinaryReader binaryReader)
+        {
+            return binaryReader.ReadString();
+        }
     }
 }

@@ -63,6 +63,8 @@ namespace Garverel
 
         public static ILRuntimeComponent ILRuntime => Get<ILRuntimeComponent>();
 
+        public static GMDataTableComponent GMDataTable => Get<GMDataTableComponent>();
+
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
         /// </summary>
@@ -89,6 +91,16 @@ namespace Garverel
     /// The entry under the name some of the game's code uses; its members are the entry's.
     /// </summary>
     public class GameEntryMain : GameEntry
+    {
+    }
+}
+
+namespace Garverel.Libraries
+{
+    /// <summary>
+    /// The entry under the name of the game's library namespace; its members are the entry's.
+    /// </summary>
+    public class GameEntry : Garverel.GameEntry
     {
     }
 }

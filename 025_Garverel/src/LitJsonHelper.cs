@@ -79,7 +79,7 @@ public class LitJsonHelper : Il2CppSystem.Object
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ToObject_Public_Virtual_Final_New_T_String_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 		// The native result comes back boxed, so value types are unboxed from the returned object.
-		return IL2CPP.PointerToValueGeneric<T>(intPtr2, returnNewValueType: false, valueTypeWasBoxed: true);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
 
 	[CallerCount(0)]

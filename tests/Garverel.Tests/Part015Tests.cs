@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using LitJson;
+using UnityEngine;
 using Xunit;
 
 namespace Garverel.Tests
@@ -12,6 +14,43 @@ namespace Garverel.Tests
 
 			Assert.False(UnityTypeBindings.registerd);
 			Assert.Equal("{\"x\":1}", JsonMapper.ToJson(new System.Collections.Generic.Dictionary<string, int> { ["x"] = 1 }));
+		}
+
+		[Fact]
+		public void LitJsonHelper_calls_reach_the_native_runtime()
+		{
+			var helper = new LitJsonHelper();
+
+			Assert.Null(helper.ToJson(helper));
+			Assert.Null(helper.ToObject(null, "{}"));
+		}
+
+		[Fact]
+		public void ReadTxt_parses_its_response_through_the_package_and_fails_on_a_text_without_one()
+		{
+			var errors = new List<string>();
+			Application.LogCallback onLog = (message, stack, type) =>
+			{
+				if (type == UnityEngine.LogType.Exception || type == UnityEngine.LogType.Error)
+					errors.Add(message);
+			};
+			Application.logMessageReceived += onLog;
+			try
+			{
+				var reader = new GameObject("ReadTxt").AddComponent<ReadTxt>();
+				reader.testTxt = new TextAsset("{\"responseMsg\":{\"mCommand\":\"login\",\"mData\":{\"id\":7}}}");
+				EngineLoop.RunFrame();
+				Assert.Empty(errors);
+
+				var broken = new GameObject("ReadTxt").AddComponent<ReadTxt>();
+				broken.testTxt = new TextAsset("{\"other\":1}");
+				EngineLoop.RunFrame();
+				Assert.Single(errors);
+			}
+			finally
+			{
+				Application.logMessageReceived -= onLog;
+			}
 		}
 	}
 }

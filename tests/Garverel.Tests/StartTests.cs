@@ -115,5 +115,44 @@ namespace Garverel.Tests
 			Assert.IsType<WGDialogBase>(GameEntry.UI.GetUIForm(serialId).Logic);
 			Assert.True(GameEntry.UI.HasUIForm("Assets/GameMain/UI/UIForms/WGDialogBase.prefab"));
 		}
+
+		[Fact]
+		public void ProcedureSplash_shows_the_splash_of_lowest_sort_first_and_waits_its_time()
+		{
+			EngineLoop.Reset();
+			UnityGameFramework.Runtime.GameEntry.Shutdown();
+			GameObject entry = Launcher.Program.CreateEntry(typeof(ProcedureSplash));
+			ScreenSplash AddSplash(int sort, float time)
+			{
+				var splash = new GameObject("Splash" + sort).AddComponent<ScreenSplash>();
+				splash.transform.SetParent(entry.transform);
+				splash.Sort = sort;
+				splash.SplashTime = time;
+				return splash;
+			}
+			ScreenSplash second = AddSplash(2, 3f);
+			ScreenSplash first = AddSplash(1, 1.5f);
+
+			EngineLoop.RunFrame();
+
+			var procedure = Assert.IsType<ProcedureSplash>(Current(entry));
+			Assert.True(first.gameObject.activeSelf);
+			Assert.False(second.gameObject.activeSelf);
+			Assert.Equal(1, procedure.splashIndex);
+			Assert.Equal(1.5f, procedure.waitTime);
+		}
+
+		[Fact]
+		public void GMDataTable_resolves_the_next_team_skills_of_a_row_from_the_loaded_table()
+		{
+			Start(typeof(ProcedurePreload));
+			GameEntry.DataTable.CreateDataTable(typeof(GMTeamSkillInfo)).ParseData(
+				"\t1\t\tFirst\t0\t0\t2#3\tFalse\t1\t0\t0\n\t2\t\tSecond\t1\t0\t3\tFalse\t2\t0\t0\n\t3\t\tThird\t1\t1\t1\tTrue\t3\t0\t0", null);
+
+			List<GMTeamSkillInfo> next = GameEntry.GMDataTable.GetTeamSkillInfo(1).GetTeamSkillInfo_Next_IDsList();
+
+			Assert.Equal(new[] { "Second", "Third" }, next.Select(row => row.Name).ToArray());
+			Assert.Null(GameEntry.GMDataTable.GetExtraEffectInfo(0));
+		}
 	}
 }
