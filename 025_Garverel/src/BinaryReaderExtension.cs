@@ -3,7 +3,7 @@ using System.IO;
 namespace Garverel
 {
     /// <summary>
-    /// Reads the integers of a binary data row, written seven bits at a time.
+    /// Reads the integers of a binary data row, written seven bits at a time, and its strings, each after its length so written.
     /// </summary>
     public static class BinaryReaderExtension
     {
@@ -12,9 +12,6 @@ namespace Garverel
             return binaryReader.Read7BitEncodedInt();
         }
 
-        /// <summary>
-        /// A string after its length in bytes, the length written seven bits at a time.
-        /// </summary>
         public static string Read7BitEncodedString(this BinaryReader binaryReader)
         {
             return binaryReader.ReadString();

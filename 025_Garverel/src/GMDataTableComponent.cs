@@ -3,23 +3,19 @@ using UnityGameFramework.Runtime;
 namespace Garverel
 {
     /// <summary>
-    /// The game's data rows by id: each lookup reads the row from the loaded table of its type.
+    /// The game's data rows by id, from the framework's data tables on the entry object; null when the table or
+    /// the row is not loaded.
     /// </summary>
     public class GMDataTableComponent : GameFrameworkComponent
     {
         public GMTeamSkillInfo GetTeamSkillInfo(int id)
         {
-            return GetDataRow<GMTeamSkillInfo>(id);
+            return GameEntry.DataTable.GetDataTable<GMTeamSkillInfo>()?.GetDataRow(id);
         }
 
         public GMExtraEffectInfo GetExtraEffectInfo(int id)
         {
-            return GetDataRow<GMExtraEffectInfo>(id);
-        }
-
-        private static T GetDataRow<T>(int id) where T : GMModelBase
-        {
-            return GameEntry.DataTable?.GetDataTable<T>()?.GetDataRow(id);
+            return GameEntry.DataTable.GetDataTable<GMExtraEffectInfo>()?.GetDataRow(id);
         }
     }
 }

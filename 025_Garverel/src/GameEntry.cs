@@ -45,6 +45,11 @@ namespace Garverel
 
         public static PlatformComponent Platform => Get<PlatformComponent>();
 
+        /// <summary>
+        /// The camera that draws the forms, on the entry object.
+        /// </summary>
+        public static Camera UICamera => Get<Camera>();
+
         protected static T Get<T>() where T : Component
         {
             return Instance != null ? Instance.GetComponent<T>() : null;

@@ -10,8 +10,6 @@ using GameFramework.Procedure;
 using GameFramework.Resource;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using UI;
-using Garverel.Model;
  
 
 namespace Garverel

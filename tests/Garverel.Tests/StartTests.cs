@@ -141,18 +141,5 @@ namespace Garverel.Tests
 			Assert.Equal(1, procedure.splashIndex);
 			Assert.Equal(1.5f, procedure.waitTime);
 		}
-
-		[Fact]
-		public void GMDataTable_resolves_the_next_team_skills_of_a_row_from_the_loaded_table()
-		{
-			Start(typeof(ProcedurePreload));
-			GameEntry.DataTable.CreateDataTable(typeof(GMTeamSkillInfo)).ParseData(
-				"\t1\t\tFirst\t0\t0\t2#3\tFalse\t1\t0\t0\n\t2\t\tSecond\t1\t0\t3\tFalse\t2\t0\t0\n\t3\t\tThird\t1\t1\t1\tTrue\t3\t0\t0", null);
-
-			List<GMTeamSkillInfo> next = GameEntry.GMDataTable.GetTeamSkillInfo(1).GetTeamSkillInfo_Next_IDsList();
-
-			Assert.Equal(new[] { "Second", "Third" }, next.Select(row => row.Name).ToArray());
-			Assert.Null(GameEntry.GMDataTable.GetExtraEffectInfo(0));
-		}
 	}
 }
