@@ -25,7 +25,7 @@ namespace Garverel
 {
     public partial class MirrorNetworkComponent : GameFrameworkComponent
     {
-        public TransportType TransportType = TransportType.KCP;
+        public TransportType TransportType = TransportType.LAN;
         public NetworkRoomManagerExt NetworkManagerExt;
         public Mirror.Transport LocalKcp;
         public Mirror.Transport SteamKcp;
@@ -46,6 +46,13 @@ namespace Garverel
 
         public Dictionary<uint, WaitSpawnMessage> spawns;
         public Dictionary<uint, bool> unspawns;
+
+        /// <summary>
+        /// The kind of scene the game is in; 0 while no game scene is loaded.
+        /// </summary>
+        public int CurrentSceneType;
+
+        public event Action<LANServerResponse> OnDiscoveredServerEvent;
 
         // Start is called before the first frame update
         void Start()
@@ -132,12 +139,12 @@ namespace Garverel
         {
             // Hosting always switches to KCP first, so the manager starts on the right transport.
             discoveredServers?.Clear();
-            SwitchTransport(TransportType.KCP);
+            SwitchTransport(TransportType.LAN);
             NetworkManagerExt.StartHost();
         }
         public void StartServer()
         {
-            SwitchTransport(TransportType.KCP);
+            SwitchTransport(TransportType.LAN);
             NetworkManagerExt.StartServer();
         }
 
@@ -153,6 +160,22 @@ namespace Garverel
         public void Connect(string address)
         {
             NetworkManagerExt.StartClient(address);
+        }
+
+        /// <summary>
+        /// Points the network manager and Mirror at the transport of the given kind.
+        /// </summary>
+        public void SwitchTransport(TransportType type)
+        {
+            TransportType = type;
+            Mirror.Transport transport = type == TransportType.Steam ? SteamKcp : type == TransportType.Server ? LobbyKcp : type == TransportType.Multiplex ? MultiplexKcp : LocalKcp;
+            NetworkManagerExt.transport = transport;
+            Mirror.Transport.active = transport;
+        }
+
+        public void StartClient()
+        {
+            NetworkManagerExt.StartClient();
         }
 
         public void StopClient()

@@ -267,7 +267,7 @@ namespace Garverel
 
         #region Cmd 客户端请求 SyncVar 改变
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_PlayFade(int id, float during, bool autoResetToOriginalState)
         {
             var data = new NetAniData();
@@ -279,7 +279,7 @@ namespace Garverel
             NetAniData = data;
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_PlayAttackFade(int id, float during, bool autoResetToOriginalState)
         {
             var data = new NetAniData();
@@ -292,13 +292,13 @@ namespace Garverel
             RpcAnim_PlayAttackFade(id, during, autoResetToOriginalState);
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_ShowWeapon(bool show)
         {
             ShowWeapon = show;
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetMyWeapon(int index1, int index2, int index3, int index4, int index5)
         {
             var data = new NetWeaponData();
@@ -310,40 +310,40 @@ namespace Garverel
             NetWeaponData = data;
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_ResetPos()
         {
             RpcAnim_ResetPos();
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetFlip(bool flip)
         {
             Flip = flip;
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetFaceDirRight(bool faceDirRight)
         {
             FaceDirRight = faceDirRight;
             RpcAnim_SetFaceDirRight(faceDirRight);
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetFront(bool front)
         {
             Front = front;
             RpcAnim_SetFront(front);
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetTargetPos(Vector3 value)
         {
             TargetPos = value;
             RpcAnim_SetTargetPos(value);
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetNearDeath(bool near)
         {
             var nearData = new PlayerAnimNearDeadData();
@@ -353,7 +353,7 @@ namespace Garverel
             RpcAnim_SetNearDeath(near);
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetDeath(bool death)
         {
             var mData = new PlayerAnimDeadData();
@@ -363,31 +363,31 @@ namespace Garverel
             RpcAnim_SetDeath(death);
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetLocalScaleX(float localScaleX)
         {
             LocalScaleX = localScaleX;
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_SetApexScaleX(float apexLocalScaleX)
         {
             ApexScaleX = apexLocalScaleX;
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_ChangeEulerAngle(Vector3 eulerAngle)
         {
             EulerAngle = eulerAngle;
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_ChangeMirrorEffectScale(Vector3 scale)
         {
             EffectScale = scale;
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdAnim_ChangeApexEulerAngle(Vector3 eulerAngle)
         {
             ApexEulerAngle = eulerAngle;

@@ -292,7 +292,7 @@ namespace Garverel
         /// 上报子弹心跳
         /// </summary>
         ///
-        [Command]
+        [Mirror.Command]
         private void SendHeartBeat()
         {
             // Facing is the transform's right axis flipped when scale x is negative, so a mirrored

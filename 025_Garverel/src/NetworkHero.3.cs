@@ -13,14 +13,14 @@ namespace Garverel
 {
     public class NetworkHero : NetworkCharacter
     {
-        [Command]
+        [Mirror.Command]
         public void CmdDecomposeAll(ItemType[] itemType, Quality[] quality)
         {
             Hero hero = entity as Hero;
             hero.PackageManagerCmpt.DecomposeAll(itemType, quality);
         }
 
-        [Command]
+        [Mirror.Command]
         public void CmdPrintControl()
         {
             foreach (var c in Object.FindObjectsOfType<NetworkBehaviour>())
@@ -32,7 +32,7 @@ namespace Garverel
             }
         }
         
-        [Command]
+        [Mirror.Command]
         public void CmdNextMap()
         {
             var prefab = ConstMgr.GetPrefab("Combat/MapScene");
@@ -50,7 +50,7 @@ namespace Garverel
             
         }
 
-        [Command]
+        [Mirror.Command]
         public void RpcPlayer_ChangeWeapon(ChangeWeaponUIEvent _event)
         {
             Debug.Log("ChangeWeapon");
@@ -92,7 +92,7 @@ namespace Garverel
             CombatManager.Instance.SetBossHpBar(_event.hp);
         }
 
-        [Command]
+        [Mirror.Command]
         public void RpcHeroCrossMap()
         {
             var hero = (Hero) entity;

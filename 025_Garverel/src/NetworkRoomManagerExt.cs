@@ -425,7 +425,42 @@ public unsafe class NetworkRoomManagerExt : NetworkManager
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    public void StartAoi()
+    {
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartAoi_Public_Void_0, this.Pointer, null, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public TransportType defaultTransportMapping(int port)
+    {
+        IntPtr* array = stackalloc IntPtr[1];
+        array[0] = (IntPtr)(&port);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_defaultTransportMapping_Public_TransportType_Int32_0, this.Pointer, (void**)array, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(TransportType*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
+    }
+
+    public void GetRoomingServerInfo(string roomCode)
+    {
+        IntPtr* array = stackalloc IntPtr[1];
+        array[0] = IL2CPP.ManagedStringToIl2Cpp(roomCode);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRoomingServerInfo_Public_Void_String_0, this.Pointer, (void**)array, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    public void Connect(Mirror.Discovery.ServerResponse info)
+    {
+        IntPtr* array = stackalloc IntPtr[1];
+        array[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(info));
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Connect_Public_Void_ServerResponse_0, this.Pointer, (void**)array, out IntPtr exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     // Static fields
+    private static readonly IntPtr NativeMethodInfoPtr_StartAoi_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_defaultTransportMapping_Public_TransportType_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetRoomingServerInfo_Public_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Connect_Public_Void_ServerResponse_0;
     private static readonly IntPtr NativeFieldInfoPtr_NetworkData;
     private static readonly IntPtr NativeFieldInfoPtr_ServerPrefab;
     private static readonly IntPtr NativeFieldInfoPtr_conns;
@@ -540,6 +575,11 @@ public unsafe class NetworkRoomManagerExt : NetworkManager
         NativeMethodInfoPtr_IsLANTransport_Public_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkRoomManagerExt>.NativeClassPtr, 100673500);
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkRoomManagerExt>.NativeClassPtr, 100673501);
         NativeMethodInfoPtr_BaseOnServerAddPlayer_Private_Void_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NetworkRoomManagerExt>.NativeClassPtr, 100673502);
+        // These four have no token here: they are found by name.
+        NativeMethodInfoPtr_StartAoi_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkRoomManagerExt>.NativeClassPtr, false, "StartAoi", "System.Void");
+        NativeMethodInfoPtr_defaultTransportMapping_Public_TransportType_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkRoomManagerExt>.NativeClassPtr, false, "defaultTransportMapping", "Garverel.TransportType", "System.Int32");
+        NativeMethodInfoPtr_GetRoomingServerInfo_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkRoomManagerExt>.NativeClassPtr, false, "GetRoomingServerInfo", "System.Void", "System.String");
+        NativeMethodInfoPtr_Connect_Public_Void_ServerResponse_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkRoomManagerExt>.NativeClassPtr, false, "Connect", "System.Void", "Mirror.Discovery.ServerResponse");
     }
 
     // Nested types

@@ -797,6 +797,35 @@ namespace Mirror
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Static_Il2CppStringArray_NetworkReader_0;
 
         /// <summary>
+        /// The list and array readers and writers that the reader and writer pieces call.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr__Read_AddItemSkillList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_AddSkillList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_DevCombatDataList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_ExtraEffectDataList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_ExtraEffectDataListList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_FloatList_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_OrbsDataList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_RelicOnlineDataList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_SkillCountDataList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_TarotOnlineDataList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Read_WeaponSkinDataList;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Write_FloatList_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__Write_WeaponDataArray;
+
+        /// <summary>
         /// InitReadWriters is the entry point that registers every reader and writer above with
         /// Mirror. Messages of a type can only be sent or received once this registration has run;
         /// before that, Mirror has no routine for the type.
@@ -1112,6 +1141,19 @@ namespace Mirror
             NativeMethodInfoPtr_Method_Public_Static_Void_NetworkWriter_Il2CppStringArray_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "Method", "Void", "NetworkWriter", "Il2CppStringArray");
             NativeMethodInfoPtr_Method_Public_Static_Il2CppStringArray_NetworkReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "Method", "Il2CppStringArray", "NetworkReader");
             NativeMethodInfoPtr_InitReadWriters_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "InitReadWriters", "Void");
+            NativeMethodInfoPtr__Read_AddItemSkillList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_AddItemSkillList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_AddSkillList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_AddSkillList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_DevCombatDataList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_DevCombatDataList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_ExtraEffectDataList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_ExtraEffectDataList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_ExtraEffectDataListList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_ExtraEffectDataListList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_FloatList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_FloatList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_OrbsDataList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_OrbsDataList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_RelicOnlineDataList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_RelicOnlineDataList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_SkillCountDataList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_SkillCountDataList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_TarotOnlineDataList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_TarotOnlineDataList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Read_WeaponSkinDataList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_WeaponSkinDataList", "List", "NetworkReader");
+            NativeMethodInfoPtr__Write_FloatList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Write_FloatList", "Void", "NetworkWriter", "List");
+            NativeMethodInfoPtr__Write_WeaponDataArray = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Write_WeaponDataArray", "Void", "NetworkWriter", "Il2CppReferenceArray");
         }
     }
 }
