@@ -11,7 +11,7 @@ namespace Garverel
     /// <summary>
     /// 渲染器基类
     /// </summary>
-    public class ItemRender
+    public class ItemRender : Il2CppSystem.Object
     {
         /// <summary>
         /// 渲染器自身的transform
@@ -32,6 +32,10 @@ namespace Garverel
         /// 自定义的回调方法
         /// </summary>
         public Action<object> callback = null;
+
+        public ItemRender(IntPtr pointer) : base(pointer)
+        {
+        }
 
         public ItemRender(Transform tf)
         {
