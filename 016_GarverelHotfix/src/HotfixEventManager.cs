@@ -81,4 +81,15 @@ namespace Garverel.Hotfix
             m_Events.Clear();
         }
     }
+
+    /// <summary>
+    /// A script-side event fired through the host's event component goes on the script side's bus.
+    /// </summary>
+    public static class HotfixEventExtension
+    {
+        public static void Fire(this UnityGameFramework.Runtime.EventComponent eventComponent, object sender, HotfixGameEventArgs e)
+        {
+            HotfixGameEntry.Event.Fire(sender, e);
+        }
+    }
 }

@@ -102,8 +102,8 @@ namespace Garverel.Hotfix
             var ne = (PreloadEventArgs) e;
             switch (ne.EventType)
             {
-                case PreloadEventType.PreloadSucceed:
-                    // Only PreloadSucceed sets a flag. InitDataTableFailure leaves it false, so
+                case PreloadEventType.InitDataTableEnd:
+                    // Only InitDataTableEnd sets a flag. InitDataTableFailure leaves it false, so
                     // the wait in OnUpdate continues.
                     m_LoadedFlag[ne.UserData.ToString()] = true;
                     break;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using DG.Tweening;
+using GameFramework.DataTable;
 using GameFramework.ObjectPool;
 using GameFramework.Resource;
 using GameFramework.Sound;

@@ -39,5 +39,8 @@ namespace Garverel.Hotfix
         /// 返回到登录界面
         /// </summary>
         BackLogin = 7,
+        OpenLoad = 8,
+        ShowMsgResult = 9,
+        ForceCloudLoading = 10,
     }
 }

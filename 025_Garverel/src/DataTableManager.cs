@@ -11,7 +11,7 @@ namespace Garverel
     /// <summary>
     /// 配置表管理器类
     /// </summary>
-    public class DataTableManager : WGInstance<DataTableManager>, WGInstanceInterface
+    public class DataTableManager : Hotfix.WGInstance<DataTableManager>, Hotfix.WGInstanceInterface
     {
         private Dictionary<string, bool> m_LoadedFlag = new Dictionary<string, bool>();
         private Dictionary<string, TextAsset> m_DataTables;

@@ -16,6 +16,9 @@ namespace Garverel
         [SerializeField]
         private TextAsset m_DefaultDictionaryTextAsset = null;
 
+        [SerializeField]
+        private TextAsset m_DeviceModelConfigTextAsset = null;
+
         public int VersionCode;
 
         public string VersionName;
@@ -23,6 +26,26 @@ namespace Garverel
         public string TestUrl;
 
         public string FormalUrl;
+
+        public int HotfixResourceUrlType;
+
+        public bool IsOnlineUrl;
+
+        public int MaxLevel;
+
+        public int FixedLevel;
+
+        public float StartEndDis;
+
+        public float DianDis;
+
+        public float NaDis;
+
+        public float PieDis;
+
+        public float HengYDis;
+
+        public float ShuXDis;
 
         /// <summary>
         /// 初始化构建信息。

@@ -45,6 +45,8 @@ namespace Garverel
 
         public static PlatformComponent Platform => Get<PlatformComponent>();
 
+        public static GMConfigComponent GmConfig => Get<GMConfigComponent>();
+
         protected static T Get<T>() where T : Component
         {
             return Instance != null ? Instance.GetComponent<T>() : null;

@@ -121,6 +121,32 @@ namespace Garverel
             }
         }
 
+        // The script domain: the hotfix classes, compiled with the game, loaded when the component wakes.
+        private global::ILRuntime.Runtime.Enviorment.AppDomain m_AppDomain;
+
+        private global::ILRuntime.CLR.Method.IMethod m_HotfixUpdate;
+
+        private global::ILRuntime.CLR.Method.IMethod m_HotfixShutdown;
+
+        public global::ILRuntime.Runtime.Enviorment.AppDomain AppDomain => m_AppDomain;
+
+        protected override void Awake()
+        {
+            base.Awake();
+            m_AppDomain = new global::ILRuntime.Runtime.Enviorment.AppDomain();
+            m_AppDomain.LoadAssembly(typeof(ILRuntimeComponent).Assembly, "Garverel.Hotfix");
+        }
+
+        // Starts the script side's entry (its procedures from ProcedureHotfixEntry); its Update and Shutdown are
+        // called from this component's.
+        private void Start()
+        {
+            global::ILRuntime.CLR.TypeSystem.IType hotfixEntry = m_AppDomain.LoadedTypes["Garverel.Hotfix.HotfixGameEntry"];
+            m_HotfixUpdate = hotfixEntry.GetMethod("Update", 2);
+            m_HotfixShutdown = hotfixEntry.GetMethod("Shutdown", 0);
+            m_AppDomain.Invoke(hotfixEntry.GetMethod("Start", 0), null);
+        }
+
         // Calls native Garverel.ILRuntimeComponent::Update
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 37816, XrefRangeEnd = 37832, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -133,6 +159,10 @@ namespace Garverel
             // runs each frame.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ILRuntimeComponent.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
+            if (m_HotfixUpdate != null)
+            {
+                m_AppDomain.Invoke(m_HotfixUpdate, null, UnityEngine.Time.deltaTime, UnityEngine.Time.unscaledDeltaTime);
+            }
         }
 
         // Calls native Garverel.ILRuntimeComponent::FixedUpdate
@@ -161,6 +191,10 @@ namespace Garverel
             // destruction.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ILRuntimeComponent.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
+            if (m_HotfixShutdown != null)
+            {
+                m_AppDomain.Invoke(m_HotfixShutdown, null);
+            }
         }
 
         // Calls native Garverel.ILRuntimeComponent::GetHotfixType

@@ -93,6 +93,11 @@ namespace Garverel
             return 0.1f;
         }
 
+        public static void SetGray(Image image, bool isGray)
+        {
+            image.material = isGray ? GrayMaterial : null;
+        }
+
         public static void ReplaceUIImage(GameObject obj, string imagePath, bool addOnly = true, bool setNativeSize = true)
         {
             var image = obj.GetNoAllocComponent<Image>();

@@ -15,5 +15,8 @@ namespace Garverel {
         Text,
         Bytes,
         OnlyTextInEditor,
+        local,
+        web,
+        Resource,
     }
 }

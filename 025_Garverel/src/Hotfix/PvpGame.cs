@@ -6,7 +6,7 @@ using Garverel.Common;
 
 namespace Garverel.Hotfix
 {
-    public class PvpGame : GameBase
+    public class PvpGame : Combat.GameBase
     {
         public override CombatModeEnum GameMode => CombatModeEnum.Pvp;
         public bool ready;
