@@ -55,5 +55,47 @@ namespace Garverel.Tests
 			Assert.Equal("2|3", word.Type);
 			Assert.Equal(new[] { "InitDataTableEnd:forms", "InitDataTableEnd:words", "InitDataTableFailure:missing" }, results);
 		}
+
+		[Fact]
+		public void A_physics_sensor_binds_its_script_through_the_domain_and_hands_it_the_trigger_messages_it_has()
+		{
+			EngineLoop.Reset();
+			var entry = new GameObject("Game Framework");
+			entry.AddComponent<GameEntry>();
+			entry.AddComponent<ILRuntimeComponent>();
+			GameEntry.ILRuntime.AppDomain.LoadAssembly(typeof(Part016Tests).Assembly, "Garverel.Hotfix");
+			var sensorObject = new GameObject("Sensor");
+			Collider2D other = new GameObject("Other").AddComponent<Collider2D>();
+			MonoHotfixPhysicSensor2D sensor = sensorObject.AddComponent<MonoHotfixPhysicSensor2D>();
+
+			sensor.SetHotfixScript(nameof(Part016SensorScript));
+			sensorObject.SendMessage("OnTriggerEnter2D", other);
+			sensorObject.SendMessage("OnTriggerExit2D", other);
+
+			var script = (Part016SensorScript)sensor.HotfixInstance;
+			Assert.Same(sensor, script.Host);
+			Assert.Equal(new[] { other }, script.Entered);
+		}
+	}
+}
+
+namespace Garverel.Hotfix
+{
+	/// <summary>A script class for the tests: the host it was bound to and the triggers it was handed.</summary>
+	public class Part016SensorScript
+	{
+		public MonoForHotfix Host;
+
+		public readonly List<Collider2D> Entered = new List<Collider2D>();
+
+		public void Init(MonoForHotfix host)
+		{
+			Host = host;
+		}
+
+		public void OnTriggerEnter2D(Collider2D collider)
+		{
+			Entered.Add(collider);
+		}
 	}
 }
