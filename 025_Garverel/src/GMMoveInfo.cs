@@ -6,6 +6,8 @@ public class GMMoveInfo : GMModelBase
 {
     private Int32 m_Id;
 
+    private Object[] m_PropertyArray;
+
     public override Int32 Id
     {
         get

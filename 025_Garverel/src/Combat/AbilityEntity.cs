@@ -32,6 +32,11 @@ namespace Garverel.Combat
 			Enable = true;
 		}
 
+		public virtual void ActivateAbility(ActionExecution execution)
+		{
+			ActivateAbility();
+		}
+
 		public virtual void EndAbility()
 		{
 			Enable = false;

@@ -95,16 +95,16 @@ public class AddForeverRelic : Il2CppSystem.Object
 	/// The enum's underlying size must match the native field width, or reads and writes spill into
 	/// neighbouring fields.
 	/// </summary>
-	public unsafe Garverel.Combat.DestroyType DestroyType
+	public unsafe Garverel.DestroyType DestroyType
 	{
 		get
 		{
 			IntPtr value = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestroyType));
-			return *(Garverel.Combat.DestroyType*)value;
+			return *(Garverel.DestroyType*)value;
 		}
 		set
 		{
-			*(Garverel.Combat.DestroyType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestroyType)) = value;
+			*(Garverel.DestroyType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DestroyType)) = value;
 		}
 	}
 }

@@ -86,15 +86,15 @@ public class AddTarotEvent : Il2CppSystem.Object
 	/// Read and written as the enum type directly, so the enum's underlying size must equal the
 	/// native field's size.
 	/// </summary>
-	public unsafe Garverel.Combat.TarotStoreType StoreType
+	public unsafe Garverel.TarotStoreType StoreType
 	{
 		get
 		{
-			return *(Garverel.Combat.TarotStoreType*)FieldAddress(NativeFieldInfoPtr_StoreType);
+			return *(Garverel.TarotStoreType*)FieldAddress(NativeFieldInfoPtr_StoreType);
 		}
 		set
 		{
-			*(Garverel.Combat.TarotStoreType*)FieldAddress(NativeFieldInfoPtr_StoreType) = value;
+			*(Garverel.TarotStoreType*)FieldAddress(NativeFieldInfoPtr_StoreType) = value;
 		}
 	}
 }

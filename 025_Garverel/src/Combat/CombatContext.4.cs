@@ -210,32 +210,32 @@ namespace Garverel.Combat
         /// Enum fields are read as the managed enum type, so the enum's underlying size must match
         /// the native field. Setting a value that the enum does not define is not checked here.
         /// </summary>
-        public unsafe Garverel.Combat.GameState GameState
+        public unsafe Garverel.GameState GameState
         {
             get
             {
                 nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Garverel.Combat.CombatContext.NativeFieldInfoPtr_GameState));
                 // The enum value is read straight from memory, so a native value with no named
                 // member still comes back as its raw number.
-                return *(Garverel.Combat.GameState*)intPtr;
+                return *(Garverel.GameState*)intPtr;
             }
             set
             {
                 nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Garverel.Combat.CombatContext.NativeFieldInfoPtr_GameState));
-                *(Garverel.Combat.GameState*)intPtr = value;
+                *(Garverel.GameState*)intPtr = value;
             }
         }
-        public unsafe Garverel.Combat.RoomType MapRecuperation
+        public unsafe Garverel.RoomType MapRecuperation
         {
             get
             {
                 nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Garverel.Combat.CombatContext.NativeFieldInfoPtr_MapRecuperation));
-                return *(Garverel.Combat.RoomType*)intPtr;
+                return *(Garverel.RoomType*)intPtr;
             }
             set
             {
                 nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Garverel.Combat.CombatContext.NativeFieldInfoPtr_MapRecuperation));
-                *(Garverel.Combat.RoomType*)intPtr = value;
+                *(Garverel.RoomType*)intPtr = value;
             }
         }
         public unsafe bool ChallengeComplete

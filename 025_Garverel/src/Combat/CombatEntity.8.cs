@@ -36,7 +36,7 @@ namespace Garverel.Combat
         /// <summary>
         /// Creation data for this fighter, separate from the live state held here.
         /// </summary>
-        public global::Garverel.Combat.CombatPlayerData CreateData { get; set; }
+        public global::Garverel.CombatPlayerData CreateData { get; set; }
         public Vector3 aimPos;
         public long _ember, _growth;
         public bool born;

@@ -61,14 +61,14 @@ namespace Garverel.Combat
         /// Reference field. A zero pointer reads as null, and any other value is wrapped through
         /// the object pool.
         /// </summary>
-        public unsafe Garverel.Combat.DevCombatData DevCombatData
+        public unsafe Garverel.DevCombatData DevCombatData
         {
             get
             {
                 // The field's address is the object pointer plus the runtime field offset. The
                 // word at that address is the native reference.
                 var fieldPointer = *(IntPtr*) (this.Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DevCombatData));
-                return fieldPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Garverel.Combat.DevCombatData>(fieldPointer);
+                return fieldPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Garverel.DevCombatData>(fieldPointer);
             }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set

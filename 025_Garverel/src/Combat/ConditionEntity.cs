@@ -205,5 +205,18 @@ namespace Garverel.Combat
         public static readonly char str7;
 
         public static char[] str8;
+
+        public ConditionEntity()
+        {
+        }
+
+        public ConditionEntity(System.IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public virtual void Reset()
+        {
+        }
     }
 }

@@ -88,13 +88,13 @@ namespace Garverel.Combat
         /// A null return means the native field holds a zero pointer, such as after a clear or
         /// before it is set.
         /// </summary>
-        public unsafe Garverel.Combat.WeaponData cacheWeaponData
+        public unsafe Garverel.WeaponData cacheWeaponData
         {
             get
             {
                 // Dereferences the field slot to get the native object pointer.
                 var fieldPointer = *(IntPtr*) (this.Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cacheWeaponData));
-                return fieldPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Garverel.Combat.WeaponData>(fieldPointer);
+                return fieldPointer == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Garverel.WeaponData>(fieldPointer);
             }
             [MethodImpl(MethodImplOptions.AggressiveInlining)]
             set

@@ -21,23 +21,23 @@ public class GetPlayerBagInfoEvent : Il2CppSystem.Object
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-	public unsafe global::Garverel.Combat.BattleSetFormData Data
+	public unsafe global::Garverel.BattleSetFormData Data
 	{
 		get
 		{
 			// The field's offset is looked up at run time rather than fixed, so this keeps working
 			// if the native layout shifts.
 			IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data));
-			global::Garverel.Combat.BattleSetFormData result;
+			global::Garverel.BattleSetFormData result;
 			// A zero slot means the native field is null; it is returned as null rather than
 			// wrapped.
 			if (!(*(IntPtr*)intPtr == IntPtr.Zero))
 			{
-				result = ((!(*(IntPtr*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Garverel.Combat.BattleSetFormData>(*(IntPtr*)intPtr) : null);
+				result = ((!(*(IntPtr*)intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<global::Garverel.BattleSetFormData>(*(IntPtr*)intPtr) : null);
 			}
 			else
 			{
-				global::Garverel.Combat.BattleSetFormData battleSetFormData = null;
+				global::Garverel.BattleSetFormData battleSetFormData = null;
 				result = battleSetFormData;
 			}
 			return result;
@@ -67,7 +67,7 @@ public class GetPlayerBagInfoEvent : Il2CppSystem.Object
 
 	[CallerCount(12)]
 	[CachedScanResults(RefRangeStart = 54462, RefRangeEnd = 54474, XrefRangeStart = 54462, XrefRangeEnd = 54474, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe global::Garverel.Combat.GetPlayerBagInfoEvent Fill(global::Garverel.Combat.BattleSetFormData data)
+	public unsafe global::Garverel.Combat.GetPlayerBagInfoEvent Fill(global::Garverel.BattleSetFormData data)
 	{
 		// This call throws if the managed wrapper no longer points at a native object, before any
 		// native call is made.

@@ -22,5 +22,12 @@ namespace Garverel.Combat
 			: base(pointer)
 		{
 		}
+
+		/// <summary>
+		/// Movement check of the native base; the native subclasses override it.
+		/// </summary>
+		public virtual void CheckMoving()
+		{
+		}
 	}
 }

@@ -89,7 +89,7 @@ namespace Garverel.Combat
         /// Read as the managed TarotStoreType at the native offset. Its underlying size must match
         /// the native enum, or neighbouring bytes are read or overwritten.
         /// </summary>
-        public unsafe Garverel.Combat.TarotStoreType StoreType { get { return *(Garverel.Combat.TarotStoreType*)(void*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StoreType)); } set { *(Garverel.Combat.TarotStoreType*)(void*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StoreType)) = value; } }
+        public unsafe Garverel.TarotStoreType StoreType { get { return *(Garverel.TarotStoreType*)(void*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StoreType)); } set { *(Garverel.TarotStoreType*)(void*)((IntPtr)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_StoreType)) = value; } }
 
         /// <summary>
         /// A one-byte bool accessed in place, with no native setter involved.

@@ -58,7 +58,7 @@ namespace Garverel.Combat
         {
         }
         
-        public unsafe global::Garverel.Combat.RoleWeapon WeaponData
+        public unsafe global::Garverel.RoleWeapon WeaponData
         {
             get
             {
@@ -69,7 +69,7 @@ namespace Garverel.Combat
                 IntPtr objectPtrValue = *(IntPtr*) fieldPtr;
 
                 // A zero field reads as null rather than as a wrapper around an empty pointer.
-                return objectPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Garverel.Combat.RoleWeapon>(objectPtrValue);
+                return objectPtrValue == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Garverel.RoleWeapon>(objectPtrValue);
             }
 
             set
