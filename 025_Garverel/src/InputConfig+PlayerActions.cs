@@ -127,6 +127,10 @@ public partial class InputConfig : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
+        public PlayerActions(IntPtr pointer) : base(pointer)
+        {
+        }
+
         // Properties
         public unsafe InputAction MoveUp
         {

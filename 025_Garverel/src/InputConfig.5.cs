@@ -150,25 +150,6 @@ namespace Garverel
 			}
 		}
 
-		/// <summary>
-		/// Native field descriptors are static and read-only; each must be resolved before any
-		/// property that reads its offset is used, otherwise il2cpp_field_get_offset receives an
-		/// unresolved handle.
-		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_m_Player_UI_Talk;
-
-		private static readonly IntPtr NativeFieldInfoPtr_m_Player_UI_RoomCodeCopy;
-
-		private static readonly IntPtr NativeFieldInfoPtr_m_Player_UI_RoomConfirm;
-
-		private static readonly IntPtr NativeFieldInfoPtr_m_Player_GamePadLT;
-
-		private static readonly IntPtr NativeFieldInfoPtr_m_Player_GamePadRT;
-
-		private static readonly IntPtr NativeFieldInfoPtr_m_Player_UI_TrainingCodex;
-
-		private static readonly IntPtr NativeFieldInfoPtr_m_Player_UI_TrainingControl;
-
 		public sealed partial class PlayerActions : Il2CppSystem.ValueType
 		{
 			/// <summary>

@@ -6,7 +6,7 @@ namespace Garverel;
 /// Only the asset getter is exposed as a callable member. The other handles are resolved in the
 /// static constructor but no wrapper here uses them.
 /// </summary>
-public class InputConfig : Il2CppSystem.Object
+public partial class InputConfig : Il2CppSystem.Object
 {
     /// <summary>
     /// Native field handle for the asset property's backing field. It is filled once in the static

@@ -1,6 +1,7 @@
 using GameFramework.Event;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using UnityEngine.InputSystem;
 using UnityGameFramework.Runtime;
 using Xunit;
 
@@ -44,6 +45,21 @@ namespace Garverel.Tests
 			Assert.Equal(BattleEventType.KillEnemy, received.EventType);
 			Assert.Equal("boss", received.UserData);
 			Assert.NotEqual(BattleEventArgs.EventId, EnemyEventArgs.EventId);
+		}
+
+		[Fact]
+		public void Input_config_joined_from_its_pieces_keeps_each_action_field_apart_in_one_native_object()
+		{
+			var config = new InputConfig();
+			var moveUp = new InputAction("MoveUp");
+			var talk = new InputAction("Talk");
+
+			config.m_Player_MoveUp = moveUp;
+			config.m_Player_UI_Talk = talk;
+
+			Assert.Same(moveUp, config.m_Player_MoveUp);
+			Assert.Same(talk, config.m_Player_UI_Talk);
+			Assert.Null(config.m_Player_Rush);
 		}
 
 		[Fact]
