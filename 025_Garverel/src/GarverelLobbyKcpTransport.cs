@@ -316,7 +316,7 @@ namespace Garverel
 		/// </summary>
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 117231, XrefRangeEnd = 117247, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public override unsafe void Awake()
+		protected override unsafe void Awake()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The virtual lookup resolves the method for the object's actual native class.

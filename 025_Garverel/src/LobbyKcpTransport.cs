@@ -10,6 +10,14 @@ namespace Garverel
 {
 	public class LobbyKcpTransport : KcpTransport
 	{
+		public LobbyKcpTransport(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public LobbyKcpTransport()
+		{
+		}
+
 		public static string ReParse(string cmd, string pattern, string defaultValue)
 		{
 			Match match = Regex.Match(cmd, pattern);

@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using Mirror;
 using UnityEngine;
@@ -42,6 +44,29 @@ namespace Garverel.Tests
 			}
 			Assert.False(NetworkServer.active);
 			Assert.False(NetworkClient.isConnected);
+		}
+	
+
+		[Fact]
+		public void Lobby_transport_connects_to_the_relay_port_and_refuses_a_uri_that_is_not_kcp()
+		{
+			using var relay = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
+			relay.Client.ReceiveTimeout = 2000;
+			var transport = new GameObject("Lobby").AddComponent<LobbyKcpTransport>();
+			transport.relayGamePort = (ushort)((IPEndPoint)relay.Client.LocalEndPoint).Port;
+			int connects = 0, disconnects = 0;
+			transport.OnClientConnected = () => connects++;
+			transport.OnClientDisconnected = () => disconnects++;
+
+			Assert.Throws<ArgumentException>(() => transport.ClientConnect(new Uri("http://127.0.0.1:7777")));
+			transport.ClientConnect(new Uri("kcp://127.0.0.1:7777"));
+			var from = new IPEndPoint(IPAddress.Any, 0);
+			byte[] hello = relay.Receive(ref from);
+			transport.ClientDisconnect();
+
+			Assert.NotEmpty(hello);
+			Assert.Equal(1, connects);
+			Assert.Equal(1, disconnects);
 		}
 	}
 }

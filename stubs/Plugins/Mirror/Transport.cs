@@ -5,9 +5,37 @@ using UnityEngine;
 
 namespace Mirror
 {
+	public enum TransportError : byte
+	{
+		DnsResolve,
+		Refused,
+		Timeout,
+		Congestion,
+		InvalidReceive,
+		InvalidSend,
+		ConnectionClosed,
+		Unexpected
+	}
+
 	public abstract class Transport : MonoBehaviour
 	{
 		public static Transport active;
+
+		public Action OnClientConnected;
+
+		public Action<ArraySegment<byte>, int> OnClientDataReceived;
+
+		public Action OnClientDisconnected;
+
+		public Action<TransportError, string> OnClientError;
+
+		public Action<int> OnServerConnected;
+
+		public Action<int, ArraySegment<byte>, int> OnServerDataReceived;
+
+		public Action<int> OnServerDisconnected;
+
+		public Action<int, TransportError, string> OnServerError;
 
 		protected Transport(IntPtr pointer) : base(pointer)
 		{

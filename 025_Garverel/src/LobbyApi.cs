@@ -1,0 +1,37 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Garverel
+{
+	/// <summary>
+	/// The lobby service's client that the lobby transport holds; the native object.
+	/// </summary>
+	public class LobbyApi : Il2CppSystem.Object
+	{
+		public LobbyApi(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static LobbyApi()
+		{
+			Il2CppClassPointerStore<LobbyApi>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "LobbyApi");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LobbyApi>.NativeClassPtr);
+		}
+	}
+
+	/// <summary>
+	/// The parameters of a lobby the server opens; the native value type.
+	/// </summary>
+	public sealed class LobbyCreateRequest : Il2CppSystem.ValueType
+	{
+		public LobbyCreateRequest(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static LobbyCreateRequest()
+		{
+			Il2CppClassPointerStore<LobbyCreateRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "LobbyCreateRequest");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LobbyCreateRequest>.NativeClassPtr);
+		}
+	}
+}
