@@ -3,7 +3,9 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using Garverel.GameMain;
 using Mirror;
+using Steamworks;
 using UnityEngine;
 using Xunit;
 
@@ -67,6 +69,28 @@ namespace Garverel.Tests
 			Assert.NotEmpty(hello);
 			Assert.Equal(1, connects);
 			Assert.Equal(1, disconnects);
+		}
+	
+
+		[Fact]
+		public void Network_proxies_keep_what_is_written_through_them_and_their_native_calls_return()
+		{
+			var textInput = new GameObject("SteamDeck").AddComponent<SteamDeckTextInput>();
+			var lobby = new GameObject("Lobby").AddComponent<GarverelLobbyKcpTransport>();
+			var next = new NextMapMessage { MapRandomSeed = 5 };
+
+			textInput.maxCharCount = 12;
+			textInput.inputMode = EGamepadTextInputMode.k_EGamepadTextInputModePassword;
+			lobby._lobbyId = "L1";
+			GarverelLobbyKcpTransport.ReconnectLobbyId = "R1";
+
+			Assert.Equal(12u, textInput.maxCharCount);
+			Assert.Equal(EGamepadTextInputMode.k_EGamepadTextInputModePassword, textInput.inputMode);
+			Assert.False(textInput.IsKeboardOpen);
+			Assert.Equal("L1", lobby._lobbyId);
+			Assert.Equal("R1", GarverelLobbyKcpTransport.ReconnectLobbyId);
+			Assert.Equal(0f, GarverelLobbyKcpTransport.Ping);
+			Assert.Equal(5u, next.MapRandomSeed);
 		}
 	}
 }
