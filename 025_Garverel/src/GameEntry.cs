@@ -45,6 +45,11 @@ namespace Garverel
 
         public static PlatformComponent Platform => Get<PlatformComponent>();
 
+        /// <summary>
+        /// The camera that draws the forms, on the entry object.
+        /// </summary>
+        public static Camera UICamera => Get<Camera>();
+
         protected static T Get<T>() where T : Component
         {
             return Instance != null ? Instance.GetComponent<T>() : null;
@@ -62,6 +67,8 @@ namespace Garverel
         public static ScreenSplashComponent ScreenSplash => Get<ScreenSplashComponent>();
 
         public static ILRuntimeComponent ILRuntime => Get<ILRuntimeComponent>();
+
+        public static GMDataTableComponent GMDataTable => Get<GMDataTableComponent>();
 
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
@@ -89,6 +96,16 @@ namespace Garverel
     /// The entry under the name some of the game's code uses; its members are the entry's.
     /// </summary>
     public class GameEntryMain : GameEntry
+    {
+    }
+}
+
+namespace Garverel.Libraries
+{
+    /// <summary>
+    /// The entry under the name of the game's library namespace; its members are the entry's.
+    /// </summary>
+    public class GameEntry : Garverel.GameEntry
     {
     }
 }
