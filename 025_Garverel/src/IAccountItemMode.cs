@@ -27,7 +27,7 @@ namespace Garverel
         }
 
         [CallerCount(0)]
-        public virtual void CheckEmoji()
+        public virtual unsafe void CheckEmoji()
         {
             // Checked before the call so that a wrapper whose native object is gone throws here
             // instead of passing a null instance to the runtime.
