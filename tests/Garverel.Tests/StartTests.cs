@@ -141,5 +141,21 @@ namespace Garverel.Tests
 			Assert.Equal(1, procedure.splashIndex);
 			Assert.Equal(1.5f, procedure.waitTime);
 		}
+
+		[Fact]
+		public void TimelineEvent_hands_its_object_and_the_event_name_to_the_last_callback_added()
+		{
+			var timeline = new GameObject("Timeline").AddComponent<TimelineEvent>();
+			var calls = new List<string>();
+			timeline.CallEvent("Dropped");
+			timeline.AddCallEvent(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<GameObject, string>>(
+				new Action<GameObject, string>((target, name) => calls.Add("first " + name))));
+			timeline.AddCallEvent(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<GameObject, string>>(
+				new Action<GameObject, string>((target, name) => calls.Add(target.name + " " + name))));
+
+			timeline.CallEvent("Shake");
+
+			Assert.Equal(new[] { "Timeline Shake" }, calls);
+		}
 	}
 }
