@@ -26,8 +26,9 @@ namespace Launcher
 		}
 
 		/// <summary>
-		/// The entry object: the game's entry first (it wakes first), then every component that the entry hands out
-		/// and the procedure component with the game's procedures and the given entrance, entered on the first frame.
+		/// The entry object: the game's entry first (it wakes first), then every component that the entry hands out,
+		/// every other framework component that the game declares, and the procedure component with the game's
+		/// procedures and the given entrance, entered on the first frame.
 		/// </summary>
 		public static GameObject CreateEntry(Type entranceProcedure)
 		{
@@ -36,6 +37,9 @@ namespace Launcher
 			foreach (PropertyInfo property in typeof(Garverel.GameEntry).GetProperties(BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy))
 				if (typeof(Component).IsAssignableFrom(property.PropertyType) && !typeof(Garverel.GameEntryBase).IsAssignableFrom(property.PropertyType) && entry.GetComponent(property.PropertyType) == null)
 					entry.AddComponent(property.PropertyType);
+			foreach (Type component in Declared(typeof(GameFrameworkComponent)))
+				if (entry.GetComponent(component) == null)
+					entry.AddComponent(component);
 			entry.AddComponent<ProcedureComponent>().Initialize(Procedures(), entranceProcedure);
 			return entry;
 		}
@@ -43,12 +47,17 @@ namespace Launcher
 		/// <summary>One instance of every procedure class of the game; a class that others derive from is their base.</summary>
 		public static ProcedureBase[] Procedures()
 		{
+			return Declared(typeof(ProcedureBase)).Select(t => (ProcedureBase)Activator.CreateInstance(t)).ToArray();
+		}
+
+		/// <summary>The game's classes of the given kind that can be made and that no other class derives from.</summary>
+		private static Type[] Declared(Type kind)
+		{
 			Type[] types = typeof(Garverel.GameEntry).Assembly.GetTypes()
-				.Where(t => typeof(ProcedureBase).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+				.Where(t => kind.IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
 				.ToArray();
 			return types.Where(t => !types.Any(other => other.BaseType == t))
 				.OrderBy(t => t.FullName, StringComparer.Ordinal)
-				.Select(t => (ProcedureBase)Activator.CreateInstance(t))
 				.ToArray();
 		}
 

@@ -39,6 +39,7 @@ namespace Garverel.Tests
 				log.Where(l => l.StartsWith("Procedure") || l.StartsWith("Scene")).ToArray());
 			Assert.Equal("Game", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
 			Assert.False(entry);
+			Assert.Contains(nameof(BuiltinDataComponentGame), log[0]);
 			Type[] procedures = Launcher.Program.Procedures().Select(p => p.GetType()).ToArray();
 			Assert.Contains(typeof(ProcedurePlatformSDK), procedures);
 			Assert.Contains(typeof(ProcedureMain), procedures);
