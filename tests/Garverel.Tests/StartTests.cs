@@ -39,6 +39,7 @@ namespace Garverel.Tests
 				log.Where(l => l.StartsWith("Procedure") || l.StartsWith("Scene")).ToArray());
 			Assert.Equal("Game", UnityEngine.SceneManagement.SceneManager.GetActiveScene().name);
 			Assert.False(entry);
+			Assert.Contains(nameof(BuiltinDataComponentGame), log[0]);
 			Type[] procedures = Launcher.Program.Procedures().Select(p => p.GetType()).ToArray();
 			Assert.Contains(typeof(ProcedurePlatformSDK), procedures);
 			Assert.Contains(typeof(ProcedureMain), procedures);
@@ -140,6 +141,22 @@ namespace Garverel.Tests
 			Assert.False(second.gameObject.activeSelf);
 			Assert.Equal(1, procedure.splashIndex);
 			Assert.Equal(1.5f, procedure.waitTime);
+		}
+
+		[Fact]
+		public void TimelineEvent_hands_its_object_and_the_event_name_to_the_last_callback_added()
+		{
+			var timeline = new GameObject("Timeline").AddComponent<TimelineEvent>();
+			var calls = new List<string>();
+			timeline.CallEvent("Dropped");
+			timeline.AddCallEvent(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<GameObject, string>>(
+				new Action<GameObject, string>((target, name) => calls.Add("first " + name))));
+			timeline.AddCallEvent(Il2CppInterop.Runtime.DelegateSupport.ConvertDelegate<Il2CppSystem.Action<GameObject, string>>(
+				new Action<GameObject, string>((target, name) => calls.Add(target.name + " " + name))));
+
+			timeline.CallEvent("Shake");
+
+			Assert.Equal(new[] { "Timeline Shake" }, calls);
 		}
 	}
 }
