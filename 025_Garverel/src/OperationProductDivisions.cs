@@ -98,6 +98,15 @@ public partial class OperationProductDivisions : Object
 	{
 	}
 
+	public unsafe OperationProductDivisions(global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Garverel.IValue> aValues) : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<OperationProductDivisions>.NativeClassPtr))
+	{
+		nint* args = stackalloc nint[1];
+		args[0] = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(aValues);
+		nint exception;
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_IValue_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	/// <summary>
 	/// Adopts an existing native object by pointer without running any native constructor.
 	/// </summary>

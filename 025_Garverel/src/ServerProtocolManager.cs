@@ -143,7 +143,7 @@ public class ServerProtocolManager : global::UnityEngine.MonoBehaviour
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 146406, XrefRangeEnd = 146420, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnReceiveClientMessage(global::Mirror.NetworkConnection conn, global::ClientProtocol.Client_NetworkMessage clientMsg)
+	public unsafe void OnReceiveClientMessage(global::Mirror.NetworkConnection conn, global::Garverel.ClientProtocol.Client_NetworkMessage clientMsg)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exceptionPtr = default(global::System.IntPtr);
@@ -163,7 +163,7 @@ public class ServerProtocolManager : global::UnityEngine.MonoBehaviour
 	/// </summary>
 	[global::Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
 	[global::Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 146420, XrefRangeEnd = 146434, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void OnReceiveClientMessage(global::ClientProtocol.Client_NetworkMessage clientMsg)
+	public unsafe void OnReceiveClientMessage(global::Garverel.ClientProtocol.Client_NetworkMessage clientMsg)
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exceptionPtr = default(global::System.IntPtr);

@@ -10,7 +10,7 @@ namespace Garverel
     /// Keeps the running total of every property and remembers how much each system adds, so a
     /// system's old bonus can be taken back out before its new one is added.
     /// </summary>
-    public class TempPropertyDao : BaseDao<TempPropertyDao>, IBaseDao
+    public class TempPropertyDao : BaseDao<TempPropertyDao>, Garverel.Hotfix.IBaseDao
     {
         [SerializeField]
         private List<PropertyInfo> m_PropertyInfos;

@@ -8,6 +8,8 @@ using TGCenterSdk.Api;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using Xunit;
+using Spine.Unity;
+using SpineCtrl;
 
 namespace Garverel.Tests
 {
@@ -96,6 +98,110 @@ namespace Garverel.Tests
 
 			Assert.Equal(1, initEnds);
 			Assert.Equal("appId", TGCenter.Config.AppId);
+		}
+		[Fact]
+		public void Trends_text_shows_the_whole_text_on_a_click_and_bounces_its_panel_with_a_tween()
+		{
+			EngineLoop.Reset();
+			var panel = new GameObject("Panel");
+			var content = new GameObject("Content").AddComponent<UnityEngine.UI.Text>();
+			content.fontSize = 20;
+			content.transform.SetParent(panel.transform, false);
+			var scroll = new GameObject("Scroll").AddComponent<UnityEngine.UI.ScrollRect>();
+			scroll.viewport = (RectTransform)new GameObject("Viewport").transform;
+			new GameObject("Lines").transform.SetParent(scroll.viewport, false);
+			var trends = new GameObject("Trends").AddComponent<TrendsText>();
+			trends.m_Conetnt = content;
+			trends.m_ScrollRect = scroll;
+
+			trends.Play("Hello");
+			trends.ClickOver = true;
+			while (trends.Playing && Time.time < 1f)
+				EngineLoop.RunFrame();
+			EngineLoop.RunFor(0.2f);
+
+			Assert.Equal("Hello", content.text);
+			Assert.InRange(panel.transform.localScale.x, 0.94f, 0.96f);
+			EngineLoop.RunFor(0.3f);
+			Assert.Equal(1f, panel.transform.localScale.x, 3);
+		}
+
+		[Fact]
+		public void Spine_controller_changes_the_skin_and_restarts_the_current_animation()
+		{
+			EngineLoop.Reset();
+			var asset = new SkeletonDataAsset();
+			var data = asset.GetSkeletonData(true);
+			data.Skins.Add(new Spine.Skin("iron"));
+			data.Animations.Add(new Spine.Animation("walk", 1f));
+			var spine = new GameObject("Hero");
+			var animation = SkeletonAnimation.AddToGameObject(spine, asset);
+			var controller = new SpineController();
+			controller.Assemble(spine);
+			Spine.TrackEntry first = animation.AnimationState.SetAnimation(0, "walk", false);
+			EngineLoop.RunFor(0.5f);
+
+			var slots = new Il2CppSystem.Collections.Generic.List<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>();
+			slots.Add(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(new[] { "body", "iron" }));
+			controller.ChangeSlotTexture(slots);
+
+			Assert.Equal("iron", animation.Skeleton.Skin.Name);
+			Assert.Equal("walk", controller.GetCurAniName());
+			Assert.NotSame(first, animation.AnimationState.GetCurrent(0));
+			Assert.True(animation.AnimationState.GetCurrent(0).Loop);
+			Assert.True(controller.HasSkin("iron"));
+			Assert.False(controller.IsSkeletonDataAssetNull());
+		}
+
+		[Fact]
+		public void Dragon_bones_bind_plays_an_animation_once_and_reports_its_completion()
+		{
+			EngineLoop.Reset();
+			var pet = new GameObject("Pet");
+			pet.AddComponent<DragonBones.UnityArmatureComponent>();
+			var bind = pet.AddComponent<DragonBonesBind>();
+			var completed = new System.Collections.Generic.List<string>();
+			bind.AddDBEventListener("complete", (type, name) => completed.Add(name));
+
+			DragonBones.AnimationState state = bind.PlayAnimation("jump", playTimes: 1);
+			Assert.Null(bind.PlayAnimation("jump"));
+			EngineLoop.RunFrame();
+
+			Assert.Equal(new[] { "jump" }, completed);
+			Assert.True(state.isCompleted);
+			Assert.NotSame(state, bind.PlayAnimation("jump"));
+		}
+
+		[Fact]
+		public void Scene_entity_state_machine_enters_the_asked_state_once()
+		{
+			EngineLoop.Reset();
+			var fsm = new GameObject("Crow").AddComponent<SceneEntityFSM>();
+
+			fsm.EntryFly();
+			Animancer.FSM.State fly = fsm._StateMachine.CurrentState;
+			fsm.EntryFly();
+			EngineLoop.RunFrame();
+
+			Assert.Same(fsm._Fly, fly);
+			Assert.Same(fly, fsm._StateMachine.CurrentState);
+			fsm.EntryEat();
+			Assert.Same(fsm._Eat, fsm._StateMachine.CurrentState);
+		}
+
+		[Fact]
+		public void Modes_and_formula_nodes_reach_the_runtime_through_their_proxies()
+		{
+			ModeBase mode = new TarotMode();
+			var pool = new Il2CppSystem.Collections.Generic.List<int>();
+			((TarotMode)mode).tarotPools = pool;
+			mode.OnLogin();
+			var number = new IValue(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Number>.NativeClassPtr));
+			var sum = new OperationSum(number, number);
+
+			Assert.Same(pool, ((TarotMode)mode).tarotPools);
+			Assert.NotEqual(System.IntPtr.Zero, sum.Pointer);
+			Assert.Equal(0L, sum.Value);
 		}
 	}
 }

@@ -62,3 +62,10 @@ namespace Sirenix.OdinInspector
 	{
 	}
 }
+
+namespace Sirenix.Serialization
+{
+	internal static class SerializationNamespace
+	{
+	}
+}
