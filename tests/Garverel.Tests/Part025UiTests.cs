@@ -6,11 +6,17 @@ using Xunit;
 
 namespace Garverel.Tests
 {
-	public class Part025UiTests
+	public class Part025UiTests : System.IDisposable
 	{
 		public Part025UiTests()
 		{
 			EngineLoop.Reset();
+		}
+
+		public void Dispose()
+		{
+			EngineLoop.Reset();
+			UnityGameFramework.Runtime.GameEntry.Shutdown();
 		}
 
 		[Fact]
@@ -31,6 +37,27 @@ namespace Garverel.Tests
 
 			Assert.False(GameEntry.UI.HasUIForm(serialId));
 			Assert.False(form.Available);
+		}
+
+		[Fact]
+		public void TextMeshProUGUIExt_shows_its_fixed_value_or_its_localization_key_when_it_wakes()
+		{
+			var plain = new GameObject("Plain");
+			var localized = new GameObject("Localized");
+			plain.SetActive(false);
+			localized.SetActive(false);
+			var plainText = plain.AddComponent<TextMeshProUGUIExt>();
+			var localizedText = localized.AddComponent<TextMeshProUGUIExt>();
+			plainText.LocalizationKey = localizedText.LocalizationKey = "UI.Title";
+			plainText.LocalizationValue = localizedText.LocalizationValue = "Title";
+			localizedText.IsLocalization = true;
+
+			plain.SetActive(true);
+			localized.SetActive(true);
+			EngineLoop.RunFrame();
+
+			Assert.Equal("Title", plainText.text);
+			Assert.Equal("UI.Title", localizedText.text);
 		}
 
 		[Fact]
