@@ -7,7 +7,7 @@ namespace Garverel
     /// </summary>
     public class FxItem : ItemRender
     {
-        protected override void Init()
+        protected void Init()
         {
             
         }

@@ -13,6 +13,166 @@ namespace Garverel
 {
 	public partial class LoginForm : UGuiForm
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_mImg_LoginLogo;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mImg_LoginLogoEn;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_GMDelSave;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_GMHide;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mTrans_UIFuncTipsItem;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mTMP_ShuiYin;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_GM1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_GM2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_GM3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_GM4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mTMPInput_GM;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mTrans_UI;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mTrans_Content;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Start;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_OnlineStart;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Reconnect;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Save;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Setting;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Exit;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_16;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Want;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mTMP_Want;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mTrans_16Tip;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_16Tip;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_QQ;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Bilibili;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Discord;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_X;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mBtn_Youtube;
+
+		private static readonly IntPtr NativeFieldInfoPtr_mTMP_Version;
+
+		private static readonly IntPtr NativeFieldInfoPtr_assignAction;
+
+		private static readonly IntPtr NativeFieldInfoPtr__tipsItem;
+
+		private static readonly IntPtr NativeFieldInfoPtr_reconnect;
+
+		private static readonly IntPtr NativeFieldInfoPtr_beginReconnect;
+
+		private static readonly IntPtr NativeFieldInfoPtr_reconnectTime;
+
+		private static readonly IntPtr NativeFieldInfoPtr_reconnectTimer;
+
+		private static readonly IntPtr NativeFieldInfoPtr_contentCanvas;
+
+		private static readonly IntPtr NativeFieldInfoPtr_buildingCanvas;
+
+		private static readonly IntPtr NativeFieldInfoPtr_animator;
+
+		private static readonly IntPtr NativeFieldInfoPtr__btnEffectWait;
+
+		private static readonly IntPtr NativeFieldInfoPtr__btnCanvasGroup;
+
+		private static readonly IntPtr NativeFieldInfoPtr_firstLoginKey;
+
+		private static readonly IntPtr NativeFieldInfoPtr_clickKey;
+
+		private static readonly IntPtr NativeFieldInfoPtr_canBtnClick;
+
+		private static readonly IntPtr NativeFieldInfoPtr_hideClick;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GM_COMMAND_KEY1;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GM_COMMAND_KEY2;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GM_COMMAND_KEY3;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GM_COMMAND_KEY4;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GM_COMMAND_KEY5;
+
+		private static readonly IntPtr NativeFieldInfoPtr_GM_COMMAND;
+
+		static LoginForm()
+		{
+			Il2CppClassPointerStore<LoginForm>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "LoginForm");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LoginForm>.NativeClassPtr);
+			// No tokens are known for these fields, so each is looked up by its native name.
+			NativeFieldInfoPtr_mImg_LoginLogo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mImg_LoginLogo");
+			NativeFieldInfoPtr_mImg_LoginLogoEn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mImg_LoginLogoEn");
+			NativeFieldInfoPtr_mBtn_GMDelSave = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_GMDelSave");
+			NativeFieldInfoPtr_mBtn_GMHide = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_GMHide");
+			NativeFieldInfoPtr_mTrans_UIFuncTipsItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mTrans_UIFuncTipsItem");
+			NativeFieldInfoPtr_mTMP_ShuiYin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mTMP_ShuiYin");
+			NativeFieldInfoPtr_mBtn_GM1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_GM1");
+			NativeFieldInfoPtr_mBtn_GM2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_GM2");
+			NativeFieldInfoPtr_mBtn_GM3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_GM3");
+			NativeFieldInfoPtr_mBtn_GM4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_GM4");
+			NativeFieldInfoPtr_mTMPInput_GM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mTMPInput_GM");
+			NativeFieldInfoPtr_mTrans_UI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mTrans_UI");
+			NativeFieldInfoPtr_mTrans_Content = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mTrans_Content");
+			NativeFieldInfoPtr_mBtn_Start = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Start");
+			NativeFieldInfoPtr_mBtn_OnlineStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_OnlineStart");
+			NativeFieldInfoPtr_mBtn_Reconnect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Reconnect");
+			NativeFieldInfoPtr_mBtn_Save = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Save");
+			NativeFieldInfoPtr_mBtn_Setting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Setting");
+			NativeFieldInfoPtr_mBtn_Exit = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Exit");
+			NativeFieldInfoPtr_mBtn_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_16");
+			NativeFieldInfoPtr_mBtn_Want = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Want");
+			NativeFieldInfoPtr_mTMP_Want = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mTMP_Want");
+			NativeFieldInfoPtr_mTrans_16Tip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mTrans_16Tip");
+			NativeFieldInfoPtr_mBtn_16Tip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_16Tip");
+			NativeFieldInfoPtr_mBtn_QQ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_QQ");
+			NativeFieldInfoPtr_mBtn_Bilibili = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Bilibili");
+			NativeFieldInfoPtr_mBtn_Discord = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Discord");
+			NativeFieldInfoPtr_mBtn_X = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_X");
+			NativeFieldInfoPtr_mBtn_Youtube = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mBtn_Youtube");
+			NativeFieldInfoPtr_mTMP_Version = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "mTMP_Version");
+			NativeFieldInfoPtr_assignAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "assignAction");
+			NativeFieldInfoPtr__tipsItem = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "_tipsItem");
+			NativeFieldInfoPtr_reconnect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "reconnect");
+			NativeFieldInfoPtr_beginReconnect = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "beginReconnect");
+			NativeFieldInfoPtr_reconnectTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "reconnectTime");
+			NativeFieldInfoPtr_reconnectTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "reconnectTimer");
+			NativeFieldInfoPtr_contentCanvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "contentCanvas");
+			NativeFieldInfoPtr_buildingCanvas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "buildingCanvas");
+			NativeFieldInfoPtr_animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "animator");
+			NativeFieldInfoPtr__btnEffectWait = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "_btnEffectWait");
+			NativeFieldInfoPtr__btnCanvasGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "_btnCanvasGroup");
+			NativeFieldInfoPtr_firstLoginKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "firstLoginKey");
+			NativeFieldInfoPtr_clickKey = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "clickKey");
+			NativeFieldInfoPtr_canBtnClick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "canBtnClick");
+			NativeFieldInfoPtr_hideClick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "hideClick");
+			NativeFieldInfoPtr_GM_COMMAND_KEY1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "GM_COMMAND_KEY1");
+			NativeFieldInfoPtr_GM_COMMAND_KEY2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "GM_COMMAND_KEY2");
+			NativeFieldInfoPtr_GM_COMMAND_KEY3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "GM_COMMAND_KEY3");
+			NativeFieldInfoPtr_GM_COMMAND_KEY4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "GM_COMMAND_KEY4");
+			NativeFieldInfoPtr_GM_COMMAND_KEY5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "GM_COMMAND_KEY5");
+			NativeFieldInfoPtr_GM_COMMAND = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "GM_COMMAND");
+		}
+
 		/// <summary>
 		/// The form keeps no managed copy of this reference. Every read and write goes straight to
 		/// the native object's field, so changes made on the native side are seen at once. Each

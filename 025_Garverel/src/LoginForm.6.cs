@@ -8,6 +8,14 @@ public partial class LoginForm : UGuiForm
 {
     public sealed partial class __c__DisplayClass59_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_logic;
+
+        static __c__DisplayClass59_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LoginForm>.NativeClassPtr, "<>c__DisplayClass59_0");
+            NativeFieldInfoPtr_logic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass59_0>.NativeClassPtr, "logic");
+        }
+
         /// <summary>
         /// Reads and writes the native logic field in place, so the value is shared with the game's
         /// own closure rather than copied into managed state.

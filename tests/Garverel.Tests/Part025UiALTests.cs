@@ -8,6 +8,26 @@ namespace Garverel.Tests
 	public class Part025UiALTests
 	{
 		[Fact]
+		public void Connect_form_opened_through_the_entry_keeps_its_native_fields_until_the_entry_closes_it()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			GameEntry.UI.AddUIGroup("Default");
+			const string asset = "Assets/GameMain/UI/UIForms/ConnectForm.prefab";
+
+			int serialId = GameEntry.UI.OpenUIForm(asset, "Default");
+			EngineLoop.RunFrame();
+			var form = Assert.IsType<ConnectForm>(GameEntry.UI.GetUIForm(serialId).Logic);
+			RectTransform content = new GameObject("Content").AddComponent<RectTransform>();
+			form.mTrans_Content = content;
+			EngineLoop.RunFrame();
+
+			Assert.Same(content, form.mTrans_Content);
+			Assert.Null(form.mTrans_Close);
+			GameEntry.UI.CloseUIForm(serialId);
+			Assert.False(GameEntry.UI.HasUIForm(asset));
+		}
+
+		[Fact]
 		public void Item_render_hands_its_data_to_the_callback_when_a_button_or_toggle_under_it_is_used()
 		{
 			EngineLoop.Reset();
