@@ -63,38 +63,6 @@ public sealed class RechooseHeroMessage : Il2CppSystem.ValueType
 }
 
 /// <summary>
-/// A client sends the room's extension code for the server to check; the native value type.
-/// </summary>
-public sealed class PlayerCheckExtCodeMessage : Il2CppSystem.ValueType
-{
-	public PlayerCheckExtCodeMessage(IntPtr pointer) : base(pointer)
-	{
-	}
-
-	static PlayerCheckExtCodeMessage()
-	{
-		Il2CppClassPointerStore<PlayerCheckExtCodeMessage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "PlayerCheckExtCodeMessage");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerCheckExtCodeMessage>.NativeClassPtr);
-	}
-}
-
-/// <summary>
-/// The server tells a client that a player connected; the native value type.
-/// </summary>
-public sealed class PlayerConnectMessage : Il2CppSystem.ValueType
-{
-	public PlayerConnectMessage(IntPtr pointer) : base(pointer)
-	{
-	}
-
-	static PlayerConnectMessage()
-	{
-		Il2CppClassPointerStore<PlayerConnectMessage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "PlayerConnectMessage");
-		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerConnectMessage>.NativeClassPtr);
-	}
-}
-
-/// <summary>
 /// A teammate's player object.
 /// </summary>
 public class NetworkPlayer : NetworkBehaviour

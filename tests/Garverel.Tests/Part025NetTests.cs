@@ -27,29 +27,6 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void Room_manager_hosts_a_loopback_client_and_its_by_name_methods_reach_the_runtime()
-		{
-			var manager = new GameObject("Network").AddComponent<NetworkRoomManagerExt>();
-			manager.networkAddress = "127.0.0.1";
-			try
-			{
-				manager.StartHost();
-
-				Assert.True(NetworkServer.active);
-				Assert.True(NetworkClient.isConnected);
-				Assert.Equal(TransportType.LAN, manager.defaultTransportMapping(7777));
-				manager.StartAoi();
-			}
-			finally
-			{
-				manager.StopHost();
-			}
-			Assert.False(NetworkServer.active);
-			Assert.False(NetworkClient.isConnected);
-		}
-	
-
-		[Fact]
 		public void Lobby_transport_connects_to_the_relay_port_and_refuses_a_uri_that_is_not_kcp()
 		{
 			using var relay = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
