@@ -44,13 +44,13 @@ public class HeroMaterialComponent : MonoBehaviour
         }
     }
 
-    public unsafe Il2CppReferenceArray<global::GameObjectControl> gameObjectControls
+    public unsafe Il2CppReferenceArray<global::Garverel.GameMain.GameObjectControl> gameObjectControls
     {
         get
         {
             nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ptr = *(nint*)(self + (int)IL2CPP.il2cpp_field_get_offset(HeroMaterialComponent.NativeFieldInfoPtr_gameObjectControls));
-            return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::GameObjectControl>>(ptr);
+            return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<global::Garverel.GameMain.GameObjectControl>>(ptr);
         }
         set
         {
