@@ -1,5 +1,6 @@
 using System.Collections;
 using DG.Tweening;
+using GameFramework.DataTable;
 using UnityEngine;
 using UnityEngine.UI;
 using UnityGameFramework.Runtime;

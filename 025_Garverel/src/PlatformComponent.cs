@@ -86,6 +86,18 @@ namespace Garverel
            
         }
 
+        public void EnterUdesk(string domain, string appKey, string appId)
+        {
+        }
+
+        public void Logout(Il2CppSystem.Action<Il2CppSystem.Object, CallBackStatus> action = null)
+        {
+        }
+
+        public void ClearCache()
+        {
+        }
+
         /// <summary>
         /// Android permissions are asked only on Android; on another platform there is none to ask.
         /// </summary>

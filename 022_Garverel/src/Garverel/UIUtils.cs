@@ -98,6 +98,14 @@ namespace Garverel
             image.material = isGray ? GrayMaterial : null;
         }
 
+        /// <summary>
+        /// The image shows the sprite of the given path ("atlas/sprite").
+        /// </summary>
+        public static void ReplaceImageInAtlas(Image image, string spritePath)
+        {
+            ReplaceUIImage(image, spritePath);
+        }
+
         public static void ReplaceUIImage(GameObject obj, string imagePath, bool addOnly = true, bool setNativeSize = true)
         {
             var image = obj.GetNoAllocComponent<Image>();

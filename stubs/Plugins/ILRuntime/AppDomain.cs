@@ -41,7 +41,7 @@ namespace ILRuntime.Runtime.Enviorment
 				for (int i = 0; i < p.Length; i++)
 					if (p[i] is ILTypeInstance argument)
 						p[i] = argument.CLRInstance;
-			return ((CLRMethod)m).MethodInfo.Invoke(m.IsStatic ? null : instance, p);
+			return ((CLRMethod)m).MethodInfo.Invoke(m.IsStatic ? null : instance, BindingFlags.DoNotWrapExceptions, null, p, null);
 		}
 
 		public object Invoke(string type, string method, object instance, params object[] p)
