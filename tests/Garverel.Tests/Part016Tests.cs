@@ -57,6 +57,28 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void The_host_script_component_starts_the_hotfix_entry_which_holds_half_a_second_then_preloads()
+		{
+			PlayerPrefs.DeleteAll();
+			EngineLoop.Reset();
+			Launcher.Program.CreateEntry(typeof(ProcedurePlatformSDK));
+			var entered = new List<(string Procedure, float Time)>();
+
+			while (Time.time < 1f)
+			{
+				EngineLoop.RunFrame();
+				string current = HotfixGameEntry.Procedure.CurrentProcedure.GetType().Name;
+				if (entered.Count == 0 || entered[^1].Procedure != current)
+					entered.Add((current, Time.time));
+			}
+
+			Assert.Equal(40, Application.targetFrameRate);
+			Assert.Equal(nameof(ProcedureHotfixEntry), entered[0].Procedure);
+			Assert.Equal(nameof(ProcedureHotfixPreload), entered[1].Procedure);
+			Assert.InRange(entered[1].Time, 0.5f, 0.55f);
+		}
+
+		[Fact]
 		public void A_physics_sensor_binds_its_script_through_the_domain_and_hands_it_the_trigger_messages_it_has()
 		{
 			EngineLoop.Reset();
