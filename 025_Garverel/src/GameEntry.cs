@@ -70,6 +70,8 @@ namespace Garverel
 
         public static GMDataTableComponent GMDataTable => Get<GMDataTableComponent>();
 
+        public static DoubleHitNumComponent DoubleHitNum => Get<DoubleHitNumComponent>();
+
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
         /// </summary>

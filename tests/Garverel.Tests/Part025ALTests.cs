@@ -1,7 +1,9 @@
+using System.Reflection;
 using GameFramework.Event;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using Xunit;
 
@@ -45,6 +47,41 @@ namespace Garverel.Tests
 			Assert.Equal(BattleEventType.KillEnemy, received.EventType);
 			Assert.Equal("boss", received.UserData);
 			Assert.NotEqual(BattleEventArgs.EventId, EnemyEventArgs.EventId);
+		}
+
+		private static void Set(object target, string field, object value)
+		{
+			target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+		}
+
+		[Fact]
+		public void Combo_number_on_the_entry_shows_a_pooled_label_and_hides_it_after_a_second_of_frames()
+		{
+			EngineLoop.Reset();
+			new GameObject("Game Framework", typeof(GameEntry), typeof(ObjectPoolComponent), typeof(DataNodeComponent), typeof(Camera), typeof(DoubleHitNumComponent));
+			var root = new GameObject("Num Root");
+			root.AddComponent<Canvas>();
+			var template = new GameObject("DoubleHitNumItem", typeof(RectTransform), typeof(CanvasGroup));
+			var content = new GameObject("Content", typeof(RectTransform));
+			content.transform.SetParent(template.transform);
+			DoubleHitNumItem templateItem = template.AddComponent<DoubleHitNumItem>();
+			Set(templateItem, "m_NumText", template.AddComponent<Text>());
+			Set(templateItem, "m_Content", content);
+			Set(GameEntry.DoubleHitNum, "m_NumInstanceRoot", root.transform);
+			Set(GameEntry.DoubleHitNum, "m_DoubleHitNumItemTemplate", templateItem);
+			GameEntry.DataNode.SetData("DoubleHitPos", new VarVector3());
+			EngineLoop.RunFrame();
+
+			GameEntry.DoubleHitNum.ShowDoubleHitNum(5);
+			DoubleHitNumItem shown = root.GetComponentInChildren<DoubleHitNumItem>();
+			Assert.Equal("连击 5", shown.GetComponent<Text>().text);
+			EngineLoop.RunFor(1.1f);
+			Assert.False(shown.gameObject.activeSelf);
+			GameEntry.DoubleHitNum.ShowDoubleHitNum(6);
+
+			Assert.True(shown.gameObject.activeSelf);
+			Assert.Equal("连击 6", shown.GetComponent<Text>().text);
+			Assert.Equal(1, root.transform.childCount);
 		}
 
 		[Fact]
