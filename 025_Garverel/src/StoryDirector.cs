@@ -9,7 +9,6 @@ using GameFramework.Event;
 using UnityGameFramework.Runtime;
 using UnityEngine.Video;
 using DG.Tweening;
-using DialogueEditor;
 
 namespace Garverel
 {

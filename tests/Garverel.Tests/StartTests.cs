@@ -115,5 +115,31 @@ namespace Garverel.Tests
 			Assert.IsType<WGDialogBase>(GameEntry.UI.GetUIForm(serialId).Logic);
 			Assert.True(GameEntry.UI.HasUIForm("Assets/GameMain/UI/UIForms/WGDialogBase.prefab"));
 		}
+
+		[Fact]
+		public void ProcedureSplash_shows_the_splash_of_lowest_sort_first_and_waits_its_time()
+		{
+			EngineLoop.Reset();
+			UnityGameFramework.Runtime.GameEntry.Shutdown();
+			GameObject entry = Launcher.Program.CreateEntry(typeof(ProcedureSplash));
+			ScreenSplash AddSplash(int sort, float time)
+			{
+				var splash = new GameObject("Splash" + sort).AddComponent<ScreenSplash>();
+				splash.transform.SetParent(entry.transform);
+				splash.Sort = sort;
+				splash.SplashTime = time;
+				return splash;
+			}
+			ScreenSplash second = AddSplash(2, 3f);
+			ScreenSplash first = AddSplash(1, 1.5f);
+
+			EngineLoop.RunFrame();
+
+			var procedure = Assert.IsType<ProcedureSplash>(Current(entry));
+			Assert.True(first.gameObject.activeSelf);
+			Assert.False(second.gameObject.activeSelf);
+			Assert.Equal(1, procedure.splashIndex);
+			Assert.Equal(1.5f, procedure.waitTime);
+		}
 	}
 }
