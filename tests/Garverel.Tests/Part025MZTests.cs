@@ -203,5 +203,25 @@ namespace Garverel.Tests
 			Assert.NotEqual(System.IntPtr.Zero, sum.Pointer);
 			Assert.Equal(0L, sum.Value);
 		}
+		[Fact]
+		public void Setting_data_keeps_the_screen_in_the_settings_and_applies_it_to_the_display()
+		{
+			EngineLoop.Reset();
+			var entry = new GameObject("GameEntry");
+			entry.AddComponent<Garverel.GameEntry>();
+			entry.AddComponent<SettingComponent>();
+			var settings = new SettingData();
+
+			settings.SetScreenMode((int)Garverel.GameMain.ScreenMode.Windowed);
+			settings.SetScreenWidth(1280);
+			settings.SetScreenHeight(720);
+			settings.InitFrame();
+
+			Assert.Equal(1280, Screen.width);
+			Assert.Equal(720, Screen.height);
+			Assert.Equal(FullScreenMode.Windowed, Screen.fullScreenMode);
+			Assert.Equal(1280, new SettingData().GetScreenWidth());
+			Screen.SetResolution(1920, 1080, FullScreenMode.Windowed);
+		}
 	}
 }
