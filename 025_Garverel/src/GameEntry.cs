@@ -74,6 +74,8 @@ namespace Garverel
 
         public static DoubleHitNumComponent DoubleHitNum => Get<DoubleHitNumComponent>();
 
+        public static UtilityComponent Utility => Get<UtilityComponent>();
+
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
         /// </summary>
