@@ -70,6 +70,16 @@ namespace Garverel
 
         public static GMDataTableComponent GMDataTable => Get<GMDataTableComponent>();
 
+        public static TimerComponent Timer => Get<TimerComponent>();
+
+        public static WorldComponent World => Get<WorldComponent>();
+
+        public static FightDataComponent FightData => Get<FightDataComponent>();
+
+        public static SignInDataMgr signInDataMgr => Get<SignInDataMgr>();
+
+        public static SimpleBroadcastComponent SimpleBroadcast => Get<SimpleBroadcastComponent>();
+
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
         /// </summary>
