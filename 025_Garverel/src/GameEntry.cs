@@ -45,6 +45,8 @@ namespace Garverel
 
         public static PlatformComponent Platform => Get<PlatformComponent>();
 
+        public static GMConfigComponent GmConfig => Get<GMConfigComponent>();
+
         /// <summary>
         /// The camera that draws the forms, on the entry object.
         /// </summary>
