@@ -3,7 +3,6 @@ using UnityEngine;
 using UnityGameFramework.Runtime;
 using GameFramework.Event;
 using GameFramework.UI;
-using Garverel.Game;
 using GameFramework;
 using Effect;
 using Animancer;
