@@ -76,6 +76,16 @@ namespace Garverel
 
         public static UtilityComponent Utility => Get<UtilityComponent>();
 
+        public static TimerComponent Timer => Get<TimerComponent>();
+
+        public static WorldComponent World => Get<WorldComponent>();
+
+        public static FightDataComponent FightData => Get<FightDataComponent>();
+
+        public static SignInDataMgr signInDataMgr => Get<SignInDataMgr>();
+
+        public static SimpleBroadcastComponent SimpleBroadcast => Get<SimpleBroadcastComponent>();
+
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
         /// </summary>
