@@ -67,7 +67,7 @@ public class TeamSkillGroupItem : ItemRender
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex;
 		void** parameters = stackalloc void*[1];
-		*parameters = IL2CPP.Il2CppObjectBaseToPtr(go);
+		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBindComponents_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out ex);
 		// A native exception is reported through the out pointer and rethrown here as a managed
 		// exception; without this call failures would pass silently.
@@ -106,7 +106,7 @@ public class TeamSkillGroupItem : ItemRender
 	{
 		IntPtr ex;
 		void** parameters = stackalloc void*[1];
-		*parameters = IL2CPP.Il2CppObjectBaseToPtr(tf);
+		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(tf);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
@@ -118,9 +118,9 @@ public class TeamSkillGroupItem : ItemRender
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex;
 		void** parameters = stackalloc void*[3];
-		*parameters = IL2CPP.Il2CppObjectBaseToPtr(rowDatas);
-		*(parameters + sizeof(void*) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(clickAction);
-		*(parameters + 2 * sizeof(void*) / sizeof(void*)) = IL2CPP.Il2CppObjectBaseToPtr(enterAction);
+		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(rowDatas);
+		*(parameters + sizeof(void*) / sizeof(void*)) = (void*)IL2CPP.Il2CppObjectBaseToPtr(clickAction);
+		*(parameters + 2 * sizeof(void*) / sizeof(void*)) = (void*)IL2CPP.Il2CppObjectBaseToPtr(enterAction);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitUI_Public_Void_Dictionary_2_Int32_List_1_Int32_Action_1_Int32_Action_1_TeamSkillItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
@@ -132,7 +132,7 @@ public class TeamSkillGroupItem : ItemRender
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex;
 		void** parameters = stackalloc void*[1];
-		*parameters = IL2CPP.Il2CppObjectBaseToPtr(item);
+		*parameters = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Select_Public_Void_TeamSkillItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parameters, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
