@@ -2,7 +2,7 @@ using System;
 
 namespace Garverel
 {
-    public class TarotUnlockItem : global::ItemRender
+    public class TarotUnlockItem : global::Garverel.ItemRender
     {
         static TarotUnlockItem()
         {
@@ -229,20 +229,20 @@ namespace Garverel
         /// Text component for the card name. Assigning null clears the native reference; it does
         /// not touch the text object itself.
         /// </summary>
-        public unsafe global::TextMeshProUGUIExt mTMP_TarotName
+        public unsafe global::Garverel.TextMeshProUGUIExt mTMP_TarotName
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Garverel.TarotUnlockItem.NativeFieldInfoPtr_mTMP_TarotName));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                global::TextMeshProUGUIExt textMeshProUGUIExt;
+                global::Garverel.TextMeshProUGUIExt textMeshProUGUIExt;
                 if (intPtr2 == global::System.IntPtr.Zero)
                 {
                     textMeshProUGUIExt = null;
                 }
                 else
                 {
-                    textMeshProUGUIExt = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::TextMeshProUGUIExt>(intPtr2);
+                    textMeshProUGUIExt = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Garverel.TextMeshProUGUIExt>(intPtr2);
                 }
                 return textMeshProUGUIExt;
             }
@@ -257,20 +257,20 @@ namespace Garverel
         /// Text component for the card description. Null handling and write barrier are the same as
         /// for mTMP_TarotName.
         /// </summary>
-        public unsafe global::TextMeshProUGUIExt mTMP_TarotDes
+        public unsafe global::Garverel.TextMeshProUGUIExt mTMP_TarotDes
         {
             get
             {
                 IntPtr intPtr = (IntPtr)((byte*)this.Pointer + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Garverel.TarotUnlockItem.NativeFieldInfoPtr_mTMP_TarotDes));
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
-                global::TextMeshProUGUIExt textMeshProUGUIExt;
+                global::Garverel.TextMeshProUGUIExt textMeshProUGUIExt;
                 if (intPtr2 == global::System.IntPtr.Zero)
                 {
                     textMeshProUGUIExt = null;
                 }
                 else
                 {
-                    textMeshProUGUIExt = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::TextMeshProUGUIExt>(intPtr2);
+                    textMeshProUGUIExt = global::Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Garverel.TextMeshProUGUIExt>(intPtr2);
                 }
                 return textMeshProUGUIExt;
             }

@@ -4,12 +4,16 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>A callback run once (or repeatedly) after a delay in seconds of the game's time.</summary>
-public class Timer
+public class Timer : Il2CppSystem.Object
 {
 	private static TimerManager s_Manager;
 
 	private readonly Action m_OnComplete;
 	private float m_Remaining;
+
+	public Timer(IntPtr pointer) : base(pointer)
+	{
+	}
 
 	private Timer(float duration, Action onComplete, bool isLooped)
 	{
