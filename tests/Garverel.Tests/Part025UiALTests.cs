@@ -28,6 +28,27 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void Loading_form_shown_tweens_its_bar_to_full_width_and_ends_the_load_two_seconds_later()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			var loadNode = new GameObject("LoadNode");
+			for (int i = 0; i < 6; i++)
+				new GameObject("Child" + i).transform.SetParent(loadNode.transform);
+			UnityEngine.UI.Image bar = loadNode.transform.GetChild(5).gameObject.AddComponent<UnityEngine.UI.Image>();
+			var form = new GameObject("Loading").AddComponent<LoadingForm>();
+			form.LoadNode = loadNode;
+			EngineLoop.RunFrame();
+
+			form.SetVisible(true);
+			EngineLoop.RunFor(1f);
+			Assert.False(form.loadEnd);
+			EngineLoop.RunFor(1.5f);
+
+			Assert.True(form.loadEnd);
+			Assert.Equal(new Vector2(123f, 40f), bar.rectTransform.sizeDelta);
+		}
+
+		[Fact]
 		public void Item_render_hands_its_data_to_the_callback_when_a_button_or_toggle_under_it_is_used()
 		{
 			EngineLoop.Reset();
