@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Garverel.Combat;
-using Garverel.Utility;
 
 namespace Garverel
 {

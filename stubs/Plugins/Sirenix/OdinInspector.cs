@@ -69,3 +69,17 @@ namespace Sirenix.Serialization
 	{
 	}
 }
+
+namespace Sirenix.Serialization.Utilities
+{
+	internal static class UtilitiesNamespace
+	{
+	}
+}
+
+namespace Sirenix.Utilities
+{
+	internal static class UtilitiesNamespace
+	{
+	}
+}
