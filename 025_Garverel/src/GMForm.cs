@@ -8,6 +8,7 @@ using System;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
+using Garverel.UI;
 #endregion
 
 namespace Garverel

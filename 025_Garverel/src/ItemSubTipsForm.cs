@@ -11,8 +11,8 @@ namespace Garverel
 {
     public class ItemSubTipsForm : UGuiForm
     {
-        public BagTipsItem subTipGroupItem;
-        public Il2CppSystem.Collections.Generic.List<BagTipsItem> subtTipsGroupItems;
+        public BagTipItem subTipGroupItem;
+        public Il2CppSystem.Collections.Generic.List<BagTipItem> subtTipsGroupItems;
         public UIFormId currentFormID;
         public float closeCheckTime;
         public float closeCheckTimer;
@@ -23,7 +23,7 @@ namespace Garverel
         {
             base.OnInit(userdata);
             this.GetBindComponents(base.gameObject);
-            this.subtTipsGroupItems = new Il2CppSystem.Collections.Generic.List<BagTipsItem>();
+            this.subtTipsGroupItems = new Il2CppSystem.Collections.Generic.List<BagTipItem>();
         }
 
         public override void OnOpen(Il2CppSystem.Object userData)
