@@ -80,6 +80,13 @@ namespace Steamworks
 		public uint m_nLobbiesMatching;
 	}
 
+	public struct LobbyDataUpdate_t
+	{
+		public ulong m_ulSteamIDLobby;
+		public ulong m_ulSteamIDMember;
+		public byte m_bSuccess;
+	}
+
 	public struct GameLobbyJoinRequested_t
 	{
 		public CSteamID m_steamIDLobby;
