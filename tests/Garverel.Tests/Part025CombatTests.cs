@@ -1,4 +1,7 @@
+using System;
+using System.Collections.Generic;
 using Garverel.Combat;
+using Il2CppInterop.Runtime;
 using Xunit;
 
 namespace Garverel.Tests
@@ -20,6 +23,73 @@ namespace Garverel.Tests
 			Assert.True(owner.IsDisposed && child.IsDisposed);
 			Assert.Null(owner.GetComponent<StackComponent>());
 			Assert.Empty(owner.Children);
+		}
+
+		[Fact]
+		public void Combat_start_up_hands_awake_each_frame_and_quit_to_the_native_combat_world_in_order()
+		{
+			var game = new EGamePlayInit();
+			var config = new ConfigData();
+			var calls = new List<IntPtr>();
+			Action<IntPtr, IntPtr> trace = (method, obj) =>
+			{
+				if (obj == game.Pointer)
+					lock (calls)
+						calls.Add(method);
+			};
+			IL2CPP.MethodInvoked += trace;
+			try
+			{
+				game.Awake(config);
+				game.Update();
+				game.Update();
+				game.Quit();
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+			}
+
+			IntPtr klass = Il2CppClassPointerStore<EGamePlayInit>.NativeClassPtr;
+			IntPtr awake = IL2CPP.GetIl2CppMethodByToken(klass, 100679892);
+			IntPtr update = IL2CPP.GetIl2CppMethodByToken(klass, 100679893);
+			IntPtr quit = IL2CPP.GetIl2CppMethodByToken(klass, 100679894);
+			Assert.Equal(new[] { awake, update, update, quit }, calls);
+		}
+
+		[Fact]
+		public void Pickup_event_keeps_its_slots_apart_and_hands_back_the_item_and_weapon_it_carries()
+		{
+			var pickup = new PickupUIEvent();
+			var item = new ItemData();
+			var weapon = new DevCombatData();
+
+			pickup.DropId = 7;
+			pickup.Slot = 2;
+			pickup.PlayerId = 41;
+			pickup.Item = item;
+			pickup.WeaponInfo = weapon;
+
+			Assert.Equal(7, pickup.DropId);
+			Assert.Equal(2, pickup.Slot);
+			Assert.Equal(41, pickup.PlayerId);
+			Assert.Same(item, pickup.Item);
+			Assert.Same(weapon, pickup.WeaponInfo);
+			pickup.Item = null;
+			Assert.Null(pickup.Item);
+		}
+
+		[Fact]
+		public void Raycast_helper_registered_by_name_keeps_its_two_hit_buffers_apart()
+		{
+			RaycastHelper.enemyhits = new UnityEngine.RaycastHit[4];
+			RaycastHelper.hits = new UnityEngine.RaycastHit[8];
+
+			Assert.Equal(4, RaycastHelper.enemyhits.Length);
+			Assert.Equal(8, RaycastHelper.hits.Length);
+			RaycastHelper.hits = null;
+			Assert.Null(RaycastHelper.hits);
+			Assert.Equal(4, RaycastHelper.enemyhits.Length);
 		}
 	}
 }

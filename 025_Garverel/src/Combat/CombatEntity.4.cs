@@ -10,15 +10,6 @@ namespace Garverel.Combat
 {
     public partial class CombatEntity : Entity
     {
-        public CombatEntity()
-        {
-        }
-
-        public CombatEntity(IntPtr pointer)
-            : base(pointer)
-        {
-        }
-
         [CallerCount(5)]
         [CachedScanResults(RefRangeStart = 222733, RefRangeEnd = 222738, XrefRangeStart = 222726, XrefRangeEnd = 222733, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe void CheckMaxCurHealthGameControl()
@@ -205,52 +196,6 @@ namespace Garverel.Combat
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 223639, RefRangeEnd = 223640, XrefRangeStart = 223564, XrefRangeEnd = 223639, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public virtual unsafe StatusAbility AttachStatus(StatusConfigObject configObject, CombatEntity creator)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            // The slot order must match the native signature: the config object first, then the
-            // creator. Both are allowed to be null.
-            IntPtr* ptr = stackalloc IntPtr[2];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(configObject);
-            ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(creator);
-            // The target is resolved per instance, so a subclass's native AttachStatus runs. A
-            // zero return pointer becomes null rather than a wrapper, so callers must check for
-            // null.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_AttachStatus_Public_Virtual_New_StatusAbility_StatusConfigObject_CombatEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<StatusAbility>(intPtr2) : null;
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 223723, RefRangeEnd = 223724, XrefRangeStart = 223640, XrefRangeEnd = 223723, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void OnStatusRemove(StatusAbility statusAbility)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(statusAbility);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnStatusRemove_Public_Void_StatusAbility_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        [CallerCount(1)]
-        [CachedScanResults(RefRangeStart = 223777, RefRangeEnd = 223778, XrefRangeStart = 223762, XrefRangeEnd = 223777, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe StatusAbility GetImmunityStatus(Il2CppStructArray<int> groupId)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr* ptr = stackalloc IntPtr[1];
-            *ptr = IL2CPP.Il2CppObjectBaseToPtr(groupId);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetImmunityStatus_Public_StatusAbility_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            // A zero pointer means no status matched and is returned as null. Otherwise the
-            // wrapper comes from the object pool for that native pointer.
-            return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<StatusAbility>(intPtr2) : null;
-        }
-
         public unsafe bool IsHero
         {
             [CallerCount(0)]
@@ -300,77 +245,28 @@ namespace Garverel.Combat
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
-        public virtual unsafe bool CanMoveTo()
+        private sealed class MethodInfoStoreGeneric_CreateAction_Public_T_0<T>
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanMoveTo_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_CreateAction_Public_T_0, Il2CppClassPointerStore<CombatEntity>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
-        public virtual unsafe void DeadEvent()
+        private sealed class MethodInfoStoreGeneric_AttachAbility_Private_T_Object_0<T>
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeadEvent_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AttachAbility_Private_T_Object_0, Il2CppClassPointerStore<CombatEntity>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
 
-        public virtual unsafe void MoveUpdate()
+        private sealed class MethodInfoStoreGeneric_AttachActionAbility_Public_T_0<T>
         {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MoveUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        public virtual unsafe void BornUpdate()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BornUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        public virtual unsafe void ResusUpdate()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ResusUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        public virtual unsafe void DeadUpdate()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeadUpdate_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        public virtual unsafe void MarkDead()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_MarkDead_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        public virtual unsafe void OnDead()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDead_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        }
-
-        public override unsafe void OnDestroy()
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AttachActionAbility_Public_T_0, Il2CppClassPointerStore<CombatEntity>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            }))));
         }
     }
 }

@@ -1,3 +1,5 @@
+using System;
+
 namespace Garverel.Combat;
 
 public class GameBase : Il2CppSystem.Object
@@ -233,7 +235,7 @@ public class GameBase : Il2CppSystem.Object
 
 	[Il2CppInterop.Common.Attributes.CallerCount(20244)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 91, RefRangeEnd = 20335, XrefRangeStart = 91, XrefRangeEnd = 20335, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public virtual unsafe void OnMapCrossEvent(MapCrossEvent _event)
+	public virtual unsafe void OnMapCrossEvent(Garverel.GameMain.MapCrossEvent _event)
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);

@@ -96,7 +96,7 @@ namespace Garverel.Combat
         /// be written only through the backing-field properties below, which skip the native
         /// setters.
         /// </summary>
-        public unsafe Garverel.Data.SpawnBulletData CreateBulletData
+        public unsafe SpawnBulletData CreateBulletData
         {
             [CallerCount(0)]
             get
@@ -106,7 +106,7 @@ namespace Garverel.Combat
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A zero pointer means the native field holds no object, so null is returned.
                 // Otherwise the pool hands back a wrapper for that native object.
-                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Garverel.Data.SpawnBulletData>(ret);
+                return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpawnBulletData>(ret);
             }
 
             [CallerCount(0)]
@@ -264,12 +264,12 @@ namespace Garverel.Combat
         /// This field holds a reference to a native object. Reads turn a zero pointer into null,
         /// the same way the CreateBulletData getter does.
         /// </summary>
-        public unsafe Garverel.Data.SpawnBulletData _CreateBulletData_k__BackingField
+        public unsafe SpawnBulletData _CreateBulletData_k__BackingField
         {
             get
             {
                 var ptr = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__CreateBulletData_k__BackingField));
-                return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Garverel.Data.SpawnBulletData>(ptr);
+                return ptr == IntPtr.Zero ? null : Il2CppObjectPool.Get<SpawnBulletData>(ptr);
             }
             // A reference store must go through the GC write barrier so the collector sees the new
             // reference. A plain pointer store could let the referenced object be collected or

@@ -385,11 +385,16 @@ namespace Il2CppInterop.Runtime
 			return obj;
 		}
 
+		/// <summary>The host's trace of native calls: the method handle and the object (zero for a static method) of
+		/// every il2cpp_runtime_invoke.</summary>
+		public static event Action<IntPtr, IntPtr> MethodInvoked;
+
 		/// <summary>The game's native method bodies are not here: a call returns no value and raises nothing. Only the
 		/// Invoke of a delegate object made from a managed delegate runs, calling that delegate.</summary>
 		public static IntPtr il2cpp_runtime_invoke(IntPtr method, IntPtr obj, void** param, out IntPtr exc)
 		{
 			exc = IntPtr.Zero;
+			MethodInvoked?.Invoke(method, obj);
 			return DelegateSupport.TryInvoke(method, obj, param, out IntPtr result) ? result : IntPtr.Zero;
 		}
 
