@@ -45,6 +45,13 @@ namespace Garverel
 
         public static PlatformComponent Platform => Get<PlatformComponent>();
 
+        public static GMConfigComponent GmConfig => Get<GMConfigComponent>();
+
+        /// <summary>
+        /// The camera that draws the forms, on the entry object.
+        /// </summary>
+        public static Camera UICamera => Get<Camera>();
+
         protected static T Get<T>() where T : Component
         {
             return Instance != null ? Instance.GetComponent<T>() : null;
@@ -62,6 +69,22 @@ namespace Garverel
         public static ScreenSplashComponent ScreenSplash => Get<ScreenSplashComponent>();
 
         public static ILRuntimeComponent ILRuntime => Get<ILRuntimeComponent>();
+
+        public static GMDataTableComponent GMDataTable => Get<GMDataTableComponent>();
+
+        public static DoubleHitNumComponent DoubleHitNum => Get<DoubleHitNumComponent>();
+
+        public static UtilityComponent Utility => Get<UtilityComponent>();
+
+        public static TimerComponent Timer => Get<TimerComponent>();
+
+        public static WorldComponent World => Get<WorldComponent>();
+
+        public static FightDataComponent FightData => Get<FightDataComponent>();
+
+        public static SignInDataMgr signInDataMgr => Get<SignInDataMgr>();
+
+        public static SimpleBroadcastComponent SimpleBroadcast => Get<SimpleBroadcastComponent>();
 
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
@@ -89,6 +112,16 @@ namespace Garverel
     /// The entry under the name some of the game's code uses; its members are the entry's.
     /// </summary>
     public class GameEntryMain : GameEntry
+    {
+    }
+}
+
+namespace Garverel.Libraries
+{
+    /// <summary>
+    /// The entry under the name of the game's library namespace; its members are the entry's.
+    /// </summary>
+    public class GameEntry : Garverel.GameEntry
     {
     }
 }

@@ -2,11 +2,6 @@ using System;
 using GameFramework.Entity;
 using GameFramework;
 using UnityGameFramework.Runtime;
-using Garverel.Buff;
-using Garverel.Drop;
-using Garverel.Skill;
-using Garverel.Task;
-using Garverel.Town;
 
 namespace Garverel
 {

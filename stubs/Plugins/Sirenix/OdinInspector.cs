@@ -20,9 +20,17 @@ namespace Sirenix.OdinInspector
 	{
 		public string Condition;
 
+		public object Value;
+
 		public ShowIfAttribute(string condition)
 		{
 			Condition = condition;
+		}
+
+		public ShowIfAttribute(string condition, object optionalValue)
+		{
+			Condition = condition;
+			Value = optionalValue;
 		}
 	}
 
@@ -37,8 +45,41 @@ namespace Sirenix.OdinInspector
 		}
 	}
 
+	/// <summary>A behaviour whose fields the inspector serialises; nothing more here.</summary>
+	public class SerializedMonoBehaviour : UnityEngine.MonoBehaviour
+	{
+		public SerializedMonoBehaviour(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public SerializedMonoBehaviour()
+		{
+		}
+	}
+
 	[AttributeUsage(AttributeTargets.All)]
 	public class ReadOnlyAttribute : Attribute
+	{
+	}
+}
+
+namespace Sirenix.Serialization
+{
+	internal static class SerializationNamespace
+	{
+	}
+}
+
+namespace Sirenix.Serialization.Utilities
+{
+	internal static class UtilitiesNamespace
+	{
+	}
+}
+
+namespace Sirenix.Utilities
+{
+	internal static class UtilitiesNamespace
 	{
 	}
 }
