@@ -1,3 +1,5 @@
+using System;
+
 namespace Garverel;
 
 public class StatisticsManager : WGInstance<StatisticsManager>

@@ -86,7 +86,7 @@ public virtual unsafe void Play(GMStoryFraInfo gMStoryFraInfo, Il2CppSystem.Acti
 }
 
         [CallerCount(0)]
-        public virtual void Stop()
+        public virtual unsafe void Stop()
         {
             // Throws on a wrapper whose native pointer is gone before any native call is
             // attempted.

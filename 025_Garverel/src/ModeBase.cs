@@ -6,7 +6,7 @@ namespace Garverel
     /// <summary>
     /// 类型基类
     /// </summary>
-    public class ModeBase : object
+    public class ModeBase : Il2CppSystem.Object
     {
         /// <summary>
         /// 是否加载完毕
@@ -22,6 +22,10 @@ namespace Garverel
         /// default, letting subclasses override just what they need.
         /// </summary>
         protected ModeBase()
+        {
+        }
+
+        protected ModeBase(System.IntPtr pointer) : base(pointer)
         {
         }
 

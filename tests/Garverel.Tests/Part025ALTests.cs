@@ -11,17 +11,11 @@ namespace Garverel.Tests
 {
 	public class Part025ALTests
 	{
-		private static GameObject Entry()
-		{
-			EngineLoop.Reset();
-			UnityGameFramework.Runtime.GameEntry.Shutdown();
-			return Launcher.Program.CreateEntry(typeof(ProcedureLaunch));
-		}
-
 		[Fact]
 		public void Team_skill_rows_parsed_into_the_framework_table_are_found_by_id_and_resolve_their_next_skills()
 		{
-			Entry();
+			EngineLoop.Reset();
+			new GameObject("Game Framework", typeof(GameEntry), typeof(DataTableComponent), typeof(GMDataTableComponent));
 			Assert.True(GameEntry.DataTable.CreateDataTable(typeof(GMTeamSkillInfo)).ParseData(
 				"\t7\t\tStrike\t1\t2\t8\tTrue\t3\t5\t0\n\t8\t\tFinisher\t2\t1\t7#8\tfalse\t4\t5\t1\n", null));
 

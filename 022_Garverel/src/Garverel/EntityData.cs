@@ -4,7 +4,7 @@ using UnityEngine;
 namespace Garverel
 {
     [Serializable]
-    public class EntityData : GameFramework.IReference
+    public class EntityData : Il2CppSystem.Object, GameFramework.IReference
     {
         protected int m_Id;
         protected int m_TypeId;
@@ -20,6 +20,10 @@ namespace Garverel
         /// none, leaving ints at zero and the transform null.
         /// </summary>
         protected EntityData()
+        {
+        }
+
+        protected EntityData(IntPtr pointer) : base(pointer)
         {
         }
 
