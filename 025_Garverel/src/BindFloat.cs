@@ -21,13 +21,13 @@ namespace Garverel
             base.Bind(obj);
             // The last argument picks add or remove. Objects that are not sliders are assumed to
             // be filtered out by ChangeHashSet.
-            this.ChangeHashSet(obj, m_BindSliders, true);
+            this.ChangeHashSet(obj, ref m_BindSliders, true);
         }
 
         public override void Unbind(object obj)
         {
             base.Unbind(obj);
-            this.ChangeHashSet(obj, m_BindSliders, false);
+            this.ChangeHashSet(obj, ref m_BindSliders, false);
         }
         protected override void OnValueChanged()
         {

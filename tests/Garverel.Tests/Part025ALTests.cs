@@ -79,6 +79,23 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void Bound_float_writes_each_change_into_its_text_and_slider_until_they_are_unbound()
+		{
+			var value = new BindFloat(1f);
+			Text text = new GameObject("Text").AddComponent<Text>();
+			Slider slider = new GameObject("Slider").AddComponent<Slider>();
+			text.BindValue(value);
+			slider.BindValue(value);
+
+			value.Value = 0.5f;
+			slider.UnbindValue(value);
+			value.Value = 0.25f;
+
+			Assert.Equal("0.25", text.text);
+			Assert.Equal(0.5f, slider.value);
+		}
+
+		[Fact]
 		public void Input_config_joined_from_its_pieces_keeps_each_action_field_apart_in_one_native_object()
 		{
 			var config = new InputConfig();
