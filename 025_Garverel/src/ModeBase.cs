@@ -49,6 +49,9 @@ namespace Garverel
         public virtual void OnServerSocketHandler(object sender, GameEventArgs ge)
         { }
 
+        public virtual void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        { }
+
         /// <summary>
         /// 类型关闭
         /// </summary>

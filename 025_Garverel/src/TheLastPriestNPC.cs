@@ -1,5 +1,4 @@
 using DG.Tweening;
-using Gameplay;
 using UnityEngine;
 using UnityEngine.Events;
 using Garverel;

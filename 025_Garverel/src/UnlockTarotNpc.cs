@@ -6,8 +6,6 @@ using Garverel.Combat;
 using GameFramework.Event;
 using GameFramework.Localization;
 using GameFramework.Procedure;
-using Garverel.General;
-using Garverel.Sound;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;

@@ -1,4 +1,3 @@
-using CommonTool;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -9,8 +8,6 @@ using Il2CppSystem;
 using UnityEngine;
 using Garverel.Combat;
 using Garverel.GameMain;
-using Garverel.GameMain.DB;
-using Garverel.Networking.Protocol.PlayerProtocol;
 using String = System.String;
 
 namespace Garverel;

@@ -62,3 +62,24 @@ namespace Sirenix.OdinInspector
 	{
 	}
 }
+
+namespace Sirenix.Serialization
+{
+	internal static class SerializationNamespace
+	{
+	}
+}
+
+namespace Sirenix.Serialization.Utilities
+{
+	internal static class UtilitiesNamespace
+	{
+	}
+}
+
+namespace Sirenix.Utilities
+{
+	internal static class UtilitiesNamespace
+	{
+	}
+}
