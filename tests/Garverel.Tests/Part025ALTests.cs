@@ -11,17 +11,11 @@ namespace Garverel.Tests
 {
 	public class Part025ALTests
 	{
-		private static GameObject Entry()
-		{
-			EngineLoop.Reset();
-			UnityGameFramework.Runtime.GameEntry.Shutdown();
-			return Launcher.Program.CreateEntry(typeof(ProcedureLaunch));
-		}
-
 		[Fact]
 		public void Team_skill_rows_parsed_into_the_framework_table_are_found_by_id_and_resolve_their_next_skills()
 		{
-			Entry();
+			EngineLoop.Reset();
+			new GameObject("Game Framework", typeof(GameEntry), typeof(DataTableComponent), typeof(GMDataTableComponent));
 			Assert.True(GameEntry.DataTable.CreateDataTable(typeof(GMTeamSkillInfo)).ParseData(
 				"\t7\t\tStrike\t1\t2\t8\tTrue\t3\t5\t0\n\t8\t\tFinisher\t2\t1\t7#8\tfalse\t4\t5\t1\n", null));
 
@@ -82,6 +76,23 @@ namespace Garverel.Tests
 			Assert.True(shown.gameObject.activeSelf);
 			Assert.Equal("连击 6", shown.GetComponent<Text>().text);
 			Assert.Equal(1, root.transform.childCount);
+		}
+
+		[Fact]
+		public void Bound_float_writes_each_change_into_its_text_and_slider_until_they_are_unbound()
+		{
+			var value = new BindFloat(1f);
+			Text text = new GameObject("Text").AddComponent<Text>();
+			Slider slider = new GameObject("Slider").AddComponent<Slider>();
+			text.BindValue(value);
+			slider.BindValue(value);
+
+			value.Value = 0.5f;
+			slider.UnbindValue(value);
+			value.Value = 0.25f;
+
+			Assert.Equal("0.25", text.text);
+			Assert.Equal(0.5f, slider.value);
 		}
 
 		[Fact]
