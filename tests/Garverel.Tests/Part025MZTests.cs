@@ -223,5 +223,27 @@ namespace Garverel.Tests
 			Assert.Equal(1280, new SettingData().GetScreenWidth());
 			Screen.SetResolution(1920, 1080, FullScreenMode.Windowed);
 		}
+		[Fact]
+		public void Spine_ui_controller_loads_a_skeleton_through_the_resources_once_and_reuses_it()
+		{
+			EngineLoop.Reset();
+			var entry = new GameObject("GameEntry");
+			entry.AddComponent<Garverel.GameEntry>();
+			entry.AddComponent<ResourceComponent>();
+			var controller = new SpineUIController { loadObjs = new System.Collections.Generic.Dictionary<string, SkeletonDataAsset>() };
+			controller.Assemble(new GameObject("WeaponSpine"));
+			int loaded = 0;
+
+			controller.LoadResource("Spine/Gun", () => loaded++);
+			SkeletonDataAsset asset = controller.GetAnimation().skeletonDataAsset;
+			controller.GetAnimation().enabled = false;
+			controller.LoadResource("Spine/Gun", () => loaded++);
+
+			Assert.Equal(2, loaded);
+			Assert.NotNull(asset);
+			Assert.Same(asset, controller.loadObjs["Spine/Gun"]);
+			Assert.Same(asset, controller.GetAnimation().skeletonDataAsset);
+			Assert.True(controller.GetAnimation().enabled);
+		}
 	}
 }
