@@ -7,7 +7,7 @@ namespace Garverel
     /// <summary>
     /// TG中心管理器类
     /// </summary>
-    public class TGCenterManager : WGInstance<TGCenterManager>, WGInstanceInterface
+    public class TGCenterManager : Hotfix.WGInstance<TGCenterManager>, Hotfix.WGInstanceInterface
     {
         //网络操作回调
         protected Dictionary<string, Action<bool, SDKStatusBaseData>> mSDKCallBacks;

@@ -158,5 +158,22 @@ namespace Garverel.Tests
 
 			Assert.Equal(new[] { "Timeline Shake" }, calls);
 		}
+
+		[Fact]
+		public void TGCenterManager_answers_an_SDK_response_once_with_the_type_its_name_picks()
+		{
+			TGCenterManager manager = TGCenterManager.Instance;
+			manager.InitData();
+			var answers = new List<SDKStatusBaseData>();
+			manager.AddSDKCallBack("GenShareUrl_2", (valid, data) => answers.Add(data));
+			const string response = "{\"status\":1,\"callBackName\":\"GenShareUrl_2\",\"result\":\"https://share.example/2\"}";
+
+			manager.DoCallBack(response);
+			manager.DoCallBack(response);
+
+			var answer = Assert.IsType<GenShareUrlData>(Assert.Single(answers));
+			Assert.True(answer.IsValid);
+			Assert.Equal("https://share.example/2", answer.result);
+		}
 	}
 }
