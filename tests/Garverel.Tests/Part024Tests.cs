@@ -11,6 +11,7 @@ namespace Garverel.Tests
 		[Fact]
 		public void Starters_run_their_lifecycle_under_the_player_loop_without_a_native_fault()
 		{
+			EngineLoop.Reset();
 			var faults = new System.Collections.Generic.List<string>();
 			Application.LogCallback onLog = (condition, stackTrace, type) =>
 			{
