@@ -31,43 +31,58 @@ namespace Garverel.Tests
 		{
 			using var relay = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0));
 			relay.Client.ReceiveTimeout = 2000;
-			var transport = new GameObject("Lobby").AddComponent<LobbyKcpTransport>();
-			transport.relayGamePort = (ushort)((IPEndPoint)relay.Client.LocalEndPoint).Port;
-			int connects = 0, disconnects = 0;
-			transport.OnClientConnected = () => connects++;
-			transport.OnClientDisconnected = () => disconnects++;
+			try
+			{
+				var transport = new GameObject("Lobby").AddComponent<LobbyKcpTransport>();
+				transport.relayGamePort = (ushort)((IPEndPoint)relay.Client.LocalEndPoint).Port;
+				int connects = 0, disconnects = 0;
+				transport.OnClientConnected = () => connects++;
+				transport.OnClientDisconnected = () => disconnects++;
 
-			Assert.Throws<ArgumentException>(() => transport.ClientConnect(new Uri("http://127.0.0.1:7777")));
-			transport.ClientConnect(new Uri("kcp://127.0.0.1:7777"));
-			var from = new IPEndPoint(IPAddress.Any, 0);
-			byte[] hello = relay.Receive(ref from);
-			transport.ClientDisconnect();
+				Assert.Throws<ArgumentException>(() => transport.ClientConnect(new Uri("http://127.0.0.1:7777")));
+				transport.ClientConnect(new Uri("kcp://127.0.0.1:7777"));
+				var from = new IPEndPoint(IPAddress.Any, 0);
+				byte[] hello = relay.Receive(ref from);
+				transport.ClientDisconnect();
 
-			Assert.NotEmpty(hello);
-			Assert.Equal(1, connects);
-			Assert.Equal(1, disconnects);
+				Assert.NotEmpty(hello);
+				Assert.Equal(1, connects);
+				Assert.Equal(1, disconnects);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+			}
 		}
 	
 
 		[Fact]
 		public void Network_proxies_keep_what_is_written_through_them_and_their_native_calls_return()
 		{
-			var textInput = new GameObject("SteamDeck").AddComponent<SteamDeckTextInput>();
-			var lobby = new GameObject("Lobby").AddComponent<GarverelLobbyKcpTransport>();
-			var next = new NextMapMessage { MapRandomSeed = 5 };
+			try
+			{
+				var textInput = new GameObject("SteamDeck").AddComponent<SteamDeckTextInput>();
+				var lobby = new GameObject("Lobby").AddComponent<GarverelLobbyKcpTransport>();
+				var next = new NextMapMessage { MapRandomSeed = 5 };
 
-			textInput.maxCharCount = 12;
-			textInput.inputMode = EGamepadTextInputMode.k_EGamepadTextInputModePassword;
-			lobby._lobbyId = "L1";
-			GarverelLobbyKcpTransport.ReconnectLobbyId = "R1";
+				textInput.maxCharCount = 12;
+				textInput.inputMode = EGamepadTextInputMode.k_EGamepadTextInputModePassword;
+				lobby._lobbyId = "L1";
+				GarverelLobbyKcpTransport.ReconnectLobbyId = "R1";
 
-			Assert.Equal(12u, textInput.maxCharCount);
-			Assert.Equal(EGamepadTextInputMode.k_EGamepadTextInputModePassword, textInput.inputMode);
-			Assert.False(textInput.IsKeboardOpen);
-			Assert.Equal("L1", lobby._lobbyId);
-			Assert.Equal("R1", GarverelLobbyKcpTransport.ReconnectLobbyId);
-			Assert.Equal(0f, GarverelLobbyKcpTransport.Ping);
-			Assert.Equal(5u, next.MapRandomSeed);
+				Assert.Equal(12u, textInput.maxCharCount);
+				Assert.Equal(EGamepadTextInputMode.k_EGamepadTextInputModePassword, textInput.inputMode);
+				Assert.False(textInput.IsKeboardOpen);
+				Assert.Equal("L1", lobby._lobbyId);
+				Assert.Equal("R1", GarverelLobbyKcpTransport.ReconnectLobbyId);
+				Assert.Equal(0f, GarverelLobbyKcpTransport.Ping);
+				Assert.Equal(5u, next.MapRandomSeed);
+			}
+			finally
+			{
+				GarverelLobbyKcpTransport.ReconnectLobbyId = null;
+				EngineLoop.Reset();
+			}
 		}
 	}
 }
