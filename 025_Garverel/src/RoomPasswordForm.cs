@@ -15,9 +15,6 @@ using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
 using UnityEngine.UI;
-using Garverel.Common;
-using Garverel.GUI;
-using Garverel.Steam;
 
 namespace Garverel
 {
