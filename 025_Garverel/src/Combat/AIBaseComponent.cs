@@ -39,6 +39,15 @@ namespace Garverel.Combat
 		private bool _isEnd = false;
 		private float _timer = 0;
 
+		public AIBaseComponent()
+		{
+		}
+
+		public AIBaseComponent(System.IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public override void OnDestroy()
 		{
 			// Keeps the Component teardown in the chain, so subclasses that call base still
