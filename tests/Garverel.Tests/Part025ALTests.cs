@@ -1,7 +1,9 @@
+using System.Reflection;
 using GameFramework.Event;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
+using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using Xunit;
 
@@ -9,17 +11,11 @@ namespace Garverel.Tests
 {
 	public class Part025ALTests
 	{
-		private static GameObject Entry()
-		{
-			EngineLoop.Reset();
-			UnityGameFramework.Runtime.GameEntry.Shutdown();
-			return Launcher.Program.CreateEntry(typeof(ProcedureLaunch));
-		}
-
 		[Fact]
 		public void Team_skill_rows_parsed_into_the_framework_table_are_found_by_id_and_resolve_their_next_skills()
 		{
-			Entry();
+			EngineLoop.Reset();
+			new GameObject("Game Framework", typeof(GameEntry), typeof(DataTableComponent), typeof(GMDataTableComponent));
 			Assert.True(GameEntry.DataTable.CreateDataTable(typeof(GMTeamSkillInfo)).ParseData(
 				"\t7\t\tStrike\t1\t2\t8\tTrue\t3\t5\t0\n\t8\t\tFinisher\t2\t1\t7#8\tfalse\t4\t5\t1\n", null));
 
@@ -45,6 +41,58 @@ namespace Garverel.Tests
 			Assert.Equal(BattleEventType.KillEnemy, received.EventType);
 			Assert.Equal("boss", received.UserData);
 			Assert.NotEqual(BattleEventArgs.EventId, EnemyEventArgs.EventId);
+		}
+
+		private static void Set(object target, string field, object value)
+		{
+			target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(target, value);
+		}
+
+		[Fact]
+		public void Combo_number_on_the_entry_shows_a_pooled_label_and_hides_it_after_a_second_of_frames()
+		{
+			EngineLoop.Reset();
+			new GameObject("Game Framework", typeof(GameEntry), typeof(ObjectPoolComponent), typeof(DataNodeComponent), typeof(Camera), typeof(DoubleHitNumComponent));
+			var root = new GameObject("Num Root");
+			root.AddComponent<Canvas>();
+			var template = new GameObject("DoubleHitNumItem", typeof(RectTransform), typeof(CanvasGroup));
+			var content = new GameObject("Content", typeof(RectTransform));
+			content.transform.SetParent(template.transform);
+			DoubleHitNumItem templateItem = template.AddComponent<DoubleHitNumItem>();
+			Set(templateItem, "m_NumText", template.AddComponent<Text>());
+			Set(templateItem, "m_Content", content);
+			Set(GameEntry.DoubleHitNum, "m_NumInstanceRoot", root.transform);
+			Set(GameEntry.DoubleHitNum, "m_DoubleHitNumItemTemplate", templateItem);
+			GameEntry.DataNode.SetData("DoubleHitPos", new VarVector3());
+			EngineLoop.RunFrame();
+
+			GameEntry.DoubleHitNum.ShowDoubleHitNum(5);
+			DoubleHitNumItem shown = root.GetComponentInChildren<DoubleHitNumItem>();
+			Assert.Equal("连击 5", shown.GetComponent<Text>().text);
+			EngineLoop.RunFor(1.1f);
+			Assert.False(shown.gameObject.activeSelf);
+			GameEntry.DoubleHitNum.ShowDoubleHitNum(6);
+
+			Assert.True(shown.gameObject.activeSelf);
+			Assert.Equal("连击 6", shown.GetComponent<Text>().text);
+			Assert.Equal(1, root.transform.childCount);
+		}
+
+		[Fact]
+		public void Bound_float_writes_each_change_into_its_text_and_slider_until_they_are_unbound()
+		{
+			var value = new BindFloat(1f);
+			Text text = new GameObject("Text").AddComponent<Text>();
+			Slider slider = new GameObject("Slider").AddComponent<Slider>();
+			text.BindValue(value);
+			slider.BindValue(value);
+
+			value.Value = 0.5f;
+			slider.UnbindValue(value);
+			value.Value = 0.25f;
+
+			Assert.Equal("0.25", text.text);
+			Assert.Equal(0.5f, slider.value);
 		}
 
 		[Fact]
