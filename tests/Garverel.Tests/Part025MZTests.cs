@@ -245,5 +245,38 @@ namespace Garverel.Tests
 			Assert.Same(asset, controller.GetAnimation().skeletonDataAsset);
 			Assert.True(controller.GetAnimation().enabled);
 		}
+		[Fact]
+		public void Type_writer_types_a_line_a_character_at_a_time_in_the_third_bubble()
+		{
+			EngineLoop.Reset();
+			var bubble = new GameObject("Bubble");
+			var text = bubble.AddComponent<TextMeshProUGUIExt>();
+			var writer = new GameObject("Writer").AddComponent<TypeWriter>();
+			writer.transform.SetParent(bubble.transform, false);
+			writer.name = new GameObject("Name").AddComponent<TextMeshProUGUIExt>();
+			UIFuncTipItem Bubble(string type)
+			{
+				var item = new UIFuncTipItem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UIFuncTipItem>.NativeClassPtr));
+				item.Init(new GameObject(type).transform);
+				return item;
+			}
+			writer.type1Item = Bubble("Type1");
+			writer.type2Item = Bubble("Type2");
+			writer.type3Item = Bubble("Type3");
+			writer.wordSpeed = 0.1f;
+			EngineLoop.RunFrame();
+
+			writer.StartTyping("Hi!", "Crow");
+			EngineLoop.RunFor(0.15f);
+
+			Assert.Equal("Hi", text.text);
+			Assert.Equal("Crow", writer.name.text);
+			Assert.False(writer.IsComplete);
+			Assert.Same(writer.type3Item.gameObject, writer.tipObj);
+			Assert.False(writer.type1Item.gameObject.activeSelf);
+			EngineLoop.RunFor(0.25f);
+			Assert.Equal("Hi!", text.text);
+			Assert.True(writer.IsComplete);
+		}
 	}
 }
