@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 using Garverel;
+using GameFramework;
+using UnityGameFramework.Runtime;
 using Object = UnityEngine.Object;
 
 namespace Garverel
