@@ -72,6 +72,10 @@ namespace Garverel
 
         public static GMDataTableComponent GMDataTable => Get<GMDataTableComponent>();
 
+        public static DoubleHitNumComponent DoubleHitNum => Get<DoubleHitNumComponent>();
+
+        public static UtilityComponent Utility => Get<UtilityComponent>();
+
         public static TimerComponent Timer => Get<TimerComponent>();
 
         public static WorldComponent World => Get<WorldComponent>();

@@ -146,7 +146,7 @@ namespace SpineCtrl
                     SetSekeleton(asset as SkeletonDataAsset, successCallback);
                 }, delegate (string name, LoadResourceStatus status, string errorMessage, object userData)
                 {
-                    GameEntry.Utility.LogUtil.Error($"加载场景失败:{status},content:{path}");
+                    Garverel.GameEntry.Utility.LogUtil.Error($"加载场景失败:{status},content:{path}");
                     
                 });
                 
