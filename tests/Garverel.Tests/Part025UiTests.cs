@@ -1,6 +1,8 @@
+using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.UI;
 using UnityGameFramework.Runtime;
 using Xunit;
 
@@ -37,6 +39,25 @@ namespace Garverel.Tests
 
 			Assert.False(GameEntry.UI.HasUIForm(serialId));
 			Assert.False(form.Available);
+		}
+
+		[Fact]
+		public void MsgDialog_shows_its_message_and_closes_itself_through_the_entry_UI_after_two_and_a_half_seconds()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			GameEntry.UI.AddUIGroup("Default");
+			const string asset = "Assets/GameMain/UI/UIForms/MsgDialog.prefab";
+			var prefab = (GameObject)Resources.Load(asset, typeof(GameObject));
+			var label = new GameObject("Message").AddComponent<Text>();
+			typeof(MsgDialog).GetField("messageText", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(prefab.GetComponent<MsgDialog>(), label);
+
+			int serialId = GameEntry.UI.OpenUIForm(asset, "Default", "Connection lost");
+			EngineLoop.RunFor(2.4f);
+			Assert.Equal("Connection lost", label.text);
+			Assert.True(GameEntry.UI.HasUIForm(serialId));
+
+			EngineLoop.RunFor(0.2f);
+			Assert.False(GameEntry.UI.HasUIForm(serialId));
 		}
 
 		[Fact]
