@@ -826,6 +826,37 @@ namespace Mirror
         private static readonly IntPtr NativeMethodInfoPtr__Write_WeaponDataArray;
 
         /// <summary>
+        /// List readers and writers whose handles keep the short names the reader and writer pieces call them by.
+        /// </summary>
+        private static readonly IntPtr eg;
+
+        private static readonly IntPtr eh;
+
+        private static readonly IntPtr es;
+
+        private static readonly IntPtr et;
+
+        private static readonly IntPtr eu;
+
+        private static readonly IntPtr ew;
+
+        private static readonly IntPtr ex;
+
+        private static readonly IntPtr ey;
+
+        private static readonly IntPtr ez;
+
+        private static readonly IntPtr fa;
+
+        private static readonly IntPtr fv;
+
+        private static readonly IntPtr fw;
+
+        private static readonly IntPtr fx;
+
+        private static readonly IntPtr fy;
+
+        /// <summary>
         /// InitReadWriters is the entry point that registers every reader and writer above with
         /// Mirror. Messages of a type can only be sent or received once this registration has run;
         /// before that, Mirror has no routine for the type.
@@ -1154,6 +1185,20 @@ namespace Mirror
             NativeMethodInfoPtr__Read_WeaponSkinDataList = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_WeaponSkinDataList", "List", "NetworkReader");
             NativeMethodInfoPtr__Write_FloatList_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Write_FloatList", "Void", "NetworkWriter", "List");
             NativeMethodInfoPtr__Write_WeaponDataArray = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Write_WeaponDataArray", "Void", "NetworkWriter", "Il2CppReferenceArray");
+            eg = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "ReadIntList", "List", "NetworkReader");
+            eh = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "ReadAddAttrList", "List", "NetworkReader");
+            es = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "WriteIntList", "Void", "NetworkWriter", "List");
+            et = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "WriteAddAttrList", "Void", "NetworkWriter", "List");
+            eu = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "WriteAddSkillList", "Void", "NetworkWriter", "List");
+            ew = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "WriteAddItemSkillList", "Void", "NetworkWriter", "List");
+            ex = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "WriteTarotOnlineDataList", "Void", "NetworkWriter", "List");
+            ey = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "WriteRelicOnlineDataList", "Void", "NetworkWriter", "List");
+            ez = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "WriteOrbsDataList", "Void", "NetworkWriter", "List");
+            fa = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "WriteExtraEffectDataListList", "Void", "NetworkWriter", "List");
+            fv = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Write_System_Collections_Generic_List_1_Garverel_Combat_FlyNumIntEvent", "Void", "NetworkWriter", "List");
+            fw = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_System_Collections_Generic_List_1_Garverel_Combat_FlyNumIntEvent", "List", "NetworkReader");
+            fx = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Write_System_Collections_Generic_List_1_Garverel_Combat_FlyNumShortEvent", "Void", "NetworkWriter", "List");
+            fy = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GeneratedNetworkCode>.NativeClassPtr, false, "_Read_System_Collections_Generic_List_1_Garverel_Combat_FlyNumShortEvent", "List", "NetworkReader");
         }
     }
 }
