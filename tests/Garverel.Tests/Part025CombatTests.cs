@@ -58,6 +58,35 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void Player_entity_frame_hooks_go_to_the_player_native_override_or_else_to_the_combat_entity_one()
+		{
+			CombatEntity player = new PlayerEntity();
+			var calls = new List<IntPtr>();
+			Action<IntPtr, IntPtr> trace = (method, obj) =>
+			{
+				if (obj == player.Pointer)
+					lock (calls)
+						calls.Add(method);
+			};
+			IL2CPP.MethodInvoked += trace;
+			try
+			{
+				player.MoveUpdate();
+				player.BornUpdate();
+				Assert.False(player.CanMoveTo());
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+			}
+
+			IntPtr playerMove = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerEntity>.NativeClassPtr, 100678004);
+			IntPtr combatBorn = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CombatEntity>.NativeClassPtr, 100677718);
+			IntPtr combatCanMove = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CombatEntity>.NativeClassPtr, 100677712);
+			Assert.Equal(new[] { playerMove, combatBorn, combatCanMove }, calls);
+		}
+
+		[Fact]
 		public void Pickup_event_keeps_its_slots_apart_and_hands_back_the_item_and_weapon_it_carries()
 		{
 			var pickup = new PickupUIEvent();
