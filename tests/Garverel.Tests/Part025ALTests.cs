@@ -96,6 +96,21 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void Dead_enemy_body_hides_itself_ten_seconds_after_it_is_enabled_again()
+		{
+			EngineLoop.Reset();
+			var body = new GameObject("Enemy Body", typeof(EnemyDeadHide));
+			EngineLoop.RunFor(9f);
+			body.SetActive(false);
+			body.SetActive(true);
+
+			EngineLoop.RunFor(9.5f);
+			Assert.True(body.activeSelf);
+			EngineLoop.RunFor(1f);
+			Assert.False(body.activeSelf);
+		}
+
+		[Fact]
 		public void Input_config_joined_from_its_pieces_keeps_each_action_field_apart_in_one_native_object()
 		{
 			var config = new InputConfig();

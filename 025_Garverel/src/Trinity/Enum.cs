@@ -332,7 +332,8 @@ namespace Garverel
         TypeHide, //根据类型进行隐藏
         HideContent,
         ShowContent,
-        LvChange
+        LvChange,
+        AutoClear
     }
 
     public enum EmojiType
