@@ -175,5 +175,17 @@ namespace Garverel.Tests
 			Assert.True(answer.IsValid);
 			Assert.Equal("https://share.example/2", answer.result);
 		}
+
+		[Fact]
+		public void Entering_the_PvP_game_seeds_it_anew_and_the_game_base_stays_out_of_the_procedures()
+		{
+			Cutoff.Seed = 0;
+			(GameObject entry, List<string> log) = Start(typeof(ProcedurePvpGame));
+
+			Assert.IsType<ProcedurePvpGame>(Current(entry));
+			Assert.NotEqual(0, Cutoff.Seed);
+			Assert.True(entry.GetComponent<ProcedureComponent>().HasProcedure<ProcedurePveGame>());
+			Assert.False(entry.GetComponent<ProcedureComponent>().HasProcedure<ProcedureGameBase>());
+		}
 	}
 }
