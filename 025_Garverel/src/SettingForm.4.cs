@@ -1,12 +1,10 @@
 using Effect;
 using UnityEngine;
 using UnityEngine.UI;
-using static Garverel.ProcedureOptions;
 using Animancer.CriWareSupport;
 using Garverel.Libraries;
 using Animancer.FSM;
 using GameFramework.Sound;
-using static Garverel.GameMainSpace;
 
 namespace Garverel
 {

@@ -2,17 +2,14 @@ using System;
 using UnityEngine.Events;
 using UnityEngine.EventSystems;
 using Animancer;
-using DeadTissue.GameMessage;
 using Effect;
 using GameFramework;
 using I2.Loc;
 using TMPro;
-using UI;
 using UnityEngine;
 using UnityEngine.UI;
 using Garverel.GameMain;
 using Garverel.Libraries;
-using Garverel.Runtime;
 using Object = UnityEngine.Object;
 
 namespace Garverel;
