@@ -76,14 +76,14 @@ namespace Garverel
         private RectTransform mTrans_RightUIFuncTipItem;
         private RectTransform mTrans_UIFuncTipsItem;
 
-        protected override void OnInit(Il2CppSystem.Object userdata)
+        public override void OnInit(Il2CppSystem.Object userdata)
         {
             base.OnInit(userdata);
             GetBindComponents(gameObject);
 
         }
 
-        protected override void OnOpen(Il2CppSystem.Object userData)
+        public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
             ShowFormContent(userData.Cast<BattleSetFormData>());
@@ -139,7 +139,7 @@ namespace Garverel
             mTrans_PlayerTypeSelectItem.Find("PoolContainer/Selector").GetComponent<PoolSelectSelector>().SetText(playerContents[currentPlayerIndex]);
         }
 
-        protected override void OnClose(bool isShutdown, Il2CppSystem.Object userData)
+        public override void OnClose(bool isShutdown, Il2CppSystem.Object userData)
         {
             // This is set before unsubscribing, so frame callbacks that are still queued, such as
             // the panel-open lambdas, return early once the form is closing.
@@ -150,12 +150,12 @@ namespace Garverel
             base.OnClose(isShutdown, userData);
         }
 
-        protected override void OnDepthChanged(int uiGroupDepth, int depthInUIGroup)
+        public override void OnDepthChanged(int uiGroupDepth, int depthInUIGroup)
         {
             base.OnDepthChanged(uiGroupDepth, depthInUIGroup);
         }
 
-        protected override void OnUpdate(float elapseSeconds, float realElapseSeconds)
+        public override void OnUpdate(float elapseSeconds, float realElapseSeconds)
         {
             base.OnUpdate(elapseSeconds, realElapseSeconds);
             // The long press counts unscaled time and fires once per press. After it fires,
