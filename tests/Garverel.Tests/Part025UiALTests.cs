@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
@@ -46,6 +49,24 @@ namespace Garverel.Tests
 
 			Assert.True(form.loadEnd);
 			Assert.Equal(new Vector2(123f, 40f), bar.rectTransform.sizeDelta);
+		}
+
+		[Theory]
+		[InlineData(typeof(AberrationForm))]
+		[InlineData(typeof(LoginForm))]
+		[InlineData(typeof(LoginForm.__c__DisplayClass59_0))]
+		public void Form_proxy_static_constructor_assigns_every_native_pointer_its_pieces_use(Type form)
+		{
+			RuntimeHelpers.RunClassConstructor(form.TypeHandle);
+
+			string[] unassigned = form.GetFields(BindingFlags.NonPublic | BindingFlags.Static)
+				.Where(field => field.Name.StartsWith("NativeFieldInfoPtr_") || field.Name.StartsWith("NativeMethodInfoPtr_"))
+				.Where(field => (IntPtr)field.GetValue(null) == IntPtr.Zero)
+				.Select(field => field.Name)
+				.ToArray();
+
+			Assert.Empty(unassigned);
+			Assert.NotEqual(IntPtr.Zero, (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(form).GetProperty("NativeClassPtr").GetValue(null));
 		}
 
 		[Fact]
