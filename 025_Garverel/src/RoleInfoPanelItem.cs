@@ -2,17 +2,14 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using Tools = Garverel.Libraries.Tools;
 using Random = UnityEngine.Random;
 using TMPro;
 using UnityEngine.InputSystem.LowLevel;
 using UnityGameFramework.Runtime;
 using Garverel.Combat;
 using UnityEngine.Serialization;
-using Garverel.Poolable;
 using DG.Tweening;
 using Effect;
-using Garverel.Events;
 
 namespace Garverel
 {
