@@ -198,6 +198,7 @@ namespace Garverel.Tests
 		[Fact]
 		public void Effect_proxies_keep_their_native_fields_and_their_calls_reach_the_runtime()
 		{
+			EngineLoop.Reset();
 			var errors = new List<string>();
 			Application.LogCallback onLog = (message, stack, type) =>
 			{

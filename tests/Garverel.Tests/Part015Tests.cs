@@ -28,6 +28,7 @@ namespace Garverel.Tests
 		[Fact]
 		public void ReadTxt_parses_its_response_through_the_package_and_fails_on_a_text_without_one()
 		{
+			EngineLoop.Reset();
 			var errors = new List<string>();
 			Application.LogCallback onLog = (message, stack, type) =>
 			{

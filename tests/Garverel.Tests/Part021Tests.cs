@@ -17,6 +17,7 @@ namespace Garverel.Tests
 		[InlineData(500, ResponseStatus.Error)]
 		public void NormalRequest_run_by_the_send_queue_posts_the_base64_form_and_reports_status_and_code(int status, ResponseStatus expected)
 		{
+			EngineLoop.Reset();
 			using var server = new LoopbackServer((status, "{\"code\":0}"));
 			const string data = "[{\"#event_name\":\"login\",\"#account_id\":\"u1\"}]";
 			string encoded = Convert.ToBase64String(Encoding.UTF8.GetBytes(data));
