@@ -150,5 +150,29 @@ namespace Garverel.Tests
 			Assert.Equal(2, row._InitialLevel_k__BackingField);
 			Assert.Equal(9, row._MaxLevel_k__BackingField);
 		}
+
+		[Fact]
+		public void An_entity_shown_through_the_entry_hands_init_and_show_to_its_native_entity_base()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			var reached = new System.Collections.Generic.List<System.IntPtr>();
+			System.Action<System.IntPtr, System.IntPtr> trace = (method, obj) => reached.Add(method);
+			IL2CPP.MethodInvoked += trace;
+			try
+			{
+				GameEntry.Entity.AddEntityGroup("Tarot");
+				GameEntry.Entity.ShowEntity(7, typeof(Tarot), "Assets/GameMain/Entities/Tarot.prefab", "Tarot", new Il2CppSystem.Object());
+				EngineLoop.RunFrames(2);
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+
+			Assert.Contains(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityBase>.NativeClassPtr, 100665253), reached);
+			Assert.Contains((System.IntPtr)typeof(Tarot).GetField("NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null), reached);
+		}
 	}
 }

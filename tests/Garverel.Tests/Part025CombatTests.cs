@@ -19,7 +19,7 @@ namespace Garverel.Tests
 			Assert.Same(stack, owner.GetComponent<Garverel.Combat.Component>());
 
 			var child = owner.AddChild<AbilityExecution>();
-			Entity.Destroy(owner);
+			Garverel.Combat.Entity.Destroy(owner);
 			Assert.True(owner.IsDisposed && child.IsDisposed);
 			Assert.Null(owner.GetComponent<StackComponent>());
 			Assert.Empty(owner.Children);

@@ -1,0 +1,18 @@
+using System;
+
+namespace Garverel;
+
+/// <summary>
+/// The game's entity logic base that EntityBase derives from: the framework's EntityLogic, named in the game's
+/// namespace; a wrapper with a pointer views a native entity.
+/// </summary>
+public abstract class Entity : UnityGameFramework.Runtime.EntityLogic
+{
+	protected Entity(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	protected Entity()
+	{
+	}
+}
