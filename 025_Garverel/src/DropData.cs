@@ -12,6 +12,10 @@ namespace Garverel
         {
         }
 
+        public DropData(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public int ConfigId = 0;
         public int InstanceId = 0;
         public int ItemKeyID = 0;

@@ -74,6 +74,8 @@ namespace Garverel
 
         public static DoubleHitNumComponent DoubleHitNum => Get<DoubleHitNumComponent>();
 
+        public static BloodNumComponent BloodNum => Get<BloodNumComponent>();
+
         public static UtilityComponent Utility => Get<UtilityComponent>();
 
         public static TimerComponent Timer => Get<TimerComponent>();

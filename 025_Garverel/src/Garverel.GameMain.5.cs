@@ -227,7 +227,7 @@ public unsafe class BloodNumComponent : UnityGameFramework.Runtime.GameFramework
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default;
 		void** param = stackalloc void*[1];
-		*(param + 0) = IL2CPP.Il2CppObjectBaseToPtr(bloodNumItem);
+		*(param + 0) = (void*)IL2CPP.Il2CppObjectBaseToPtr(bloodNumItem);
 		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideHPBar_Private_Void_BloodNumItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

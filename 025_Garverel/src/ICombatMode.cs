@@ -781,7 +781,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     /// Get and set are both wrapped. The value is passed by reference to the native object, not
     /// copied.
     /// </summary>
-    public unsafe virtual global::NetworkData NetworkData
+    public unsafe virtual global::Garverel.NetworkData NetworkData
     {
         [CallerCount(0)]
         get
@@ -789,7 +789,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICombatMode.NativeMethodInfoPtr_get_NetworkData_Public_Abstract_Virtual_New_get_NetworkData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::NetworkData>(returnValue);
+            return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Garverel.NetworkData>(returnValue);
         }
         [CallerCount(0)]
         set
@@ -836,7 +836,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     /// The list returned is the native list itself, wrapped, not a snapshot. Adding or removing
     /// entries through it changes the game's per-player data directly.
     /// </summary>
-    public unsafe virtual global::Il2CppSystem.Collections.Generic.List<global::CombatPlayerData> RuntimeDatas
+    public unsafe virtual global::Il2CppSystem.Collections.Generic.List<global::Garverel.CombatPlayerData> RuntimeDatas
     {
         [CallerCount(0)]
         get
@@ -845,7 +845,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
             System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICombatMode.NativeMethodInfoPtr_get_RuntimeDatas_Public_Abstract_Virtual_New_get_List_1_CombatPlayerData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Returns null, not an empty list, when the native getter returns null.
-            return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::CombatPlayerData>>(returnValue);
+            return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.List<global::Garverel.CombatPlayerData>>(returnValue);
         }
         [CallerCount(0)]
         set
@@ -864,7 +864,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     /// Read-only native dictionary keyed by int. Lookups go through the native collection on every
     /// access.
     /// </summary>
-    public unsafe virtual global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Enemy> TrainEnemyDic
+    public unsafe virtual global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Garverel.Enemy> TrainEnemyDic
     {
         [CallerCount(0)]
         get
@@ -872,7 +872,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICombatMode.NativeMethodInfoPtr_get_TrainEnemyDic_Public_Abstract_Virtual_New_get_Dictionary_2_Int32_Enemy_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Enemy>>(returnValue);
+            return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.Dictionary<int, global::Garverel.Enemy>>(returnValue);
         }
     }
 
@@ -936,7 +936,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void PickupItemLogic(global::ItemData item)
+    public unsafe virtual void PickupItemLogic(global::Garverel.ItemData item)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];
@@ -954,7 +954,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual global::ExtraEffectValue CalculateEffectValue(global::Il2CppSystem.Collections.Generic.List<global::ExtraEffectData> datas)
+    public unsafe virtual global::Garverel.ExtraEffectValue CalculateEffectValue(global::Il2CppSystem.Collections.Generic.List<global::Garverel.ExtraEffectData> datas)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];
@@ -962,7 +962,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
         System.IntPtr returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ICombatMode.NativeMethodInfoPtr_CalculateEffectValue_Public_Abstract_Virtual_New_ExtraEffectValue_List_1_ExtraEffectData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         // A reference result: zero maps to null rather than throwing.
-        return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::ExtraEffectValue>(returnValue);
+        return returnValue == System.IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Garverel.ExtraEffectValue>(returnValue);
     }
 
     [CallerCount(0)]
@@ -1024,7 +1024,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void RefreshRelic(global::Il2CppSystem.Collections.Generic.List<global::RelicOnlineData> ownRelics, global::Il2CppSystem.Collections.Generic.List<global::RelicOnlineData> foreverRelics)
+    public unsafe virtual void RefreshRelic(global::Il2CppSystem.Collections.Generic.List<global::Garverel.RelicOnlineData> ownRelics, global::Il2CppSystem.Collections.Generic.List<global::Garverel.RelicOnlineData> foreverRelics)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // Each slot holds one native object pointer. A null list becomes zero in its slot.
@@ -1036,7 +1036,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void RefreshRelic(global::RelicOnlineData ownRelic)
+    public unsafe virtual void RefreshRelic(global::Garverel.RelicOnlineData ownRelic)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];
@@ -1074,7 +1074,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void RandomShake(global::NoticeShake data)
+    public unsafe virtual void RandomShake(global::Garverel.NoticeShake data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];
@@ -1084,7 +1084,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void RefreshTarot(global::Il2CppSystem.Collections.Generic.List<global::TarotItemData> ownTarots, global::Il2CppSystem.Collections.Generic.List<global::TarotItemData> ownForeverTarots, global::Il2CppSystem.Collections.Generic.List<global::TarotItemData> ownTempTarots)
+    public unsafe virtual void RefreshTarot(global::Il2CppSystem.Collections.Generic.List<global::Garverel.TarotItemData> ownTarots, global::Il2CppSystem.Collections.Generic.List<global::Garverel.TarotItemData> ownForeverTarots, global::Il2CppSystem.Collections.Generic.List<global::Garverel.TarotItemData> ownTempTarots)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The slot count must equal the native parameter count, or native code reads past the
@@ -1180,7 +1180,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void AberrationReady(global::AberrationFormSendData data)
+    public unsafe virtual void AberrationReady(global::Garverel.AberrationFormSendData data)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];
@@ -1198,7 +1198,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void AberrationAllReady(global::Il2CppSystem.Collections.Generic.List<global::Il2CppSystem.Collections.Generic.List<global::OrbsData>> normalObrs)
+    public unsafe virtual void AberrationAllReady(global::Il2CppSystem.Collections.Generic.List<global::Il2CppSystem.Collections.Generic.List<global::Garverel.OrbsData>> normalObrs)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];
@@ -1264,7 +1264,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void SendOrbsEffect(global::Il2CppSystem.Collections.Generic.List<global::OrbsData> activeOrbs)
+    public unsafe virtual void SendOrbsEffect(global::Il2CppSystem.Collections.Generic.List<global::Garverel.OrbsData> activeOrbs)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];
@@ -1332,7 +1332,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void CombineRelic(global::RelicInfo relicInfo)
+    public unsafe virtual void CombineRelic(global::Garverel.RelicInfo relicInfo)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];
@@ -1352,7 +1352,7 @@ public class ICombatMode : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     }
 
     [CallerCount(0)]
-    public unsafe virtual void RefreshOrbs(global::Il2CppSystem.Collections.Generic.List<global::Il2CppSystem.Collections.Generic.List<global::OrbsData>> normalObrs)
+    public unsafe virtual void RefreshOrbs(global::Il2CppSystem.Collections.Generic.List<global::Il2CppSystem.Collections.Generic.List<global::Garverel.OrbsData>> normalObrs)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr* ptr = stackalloc nint[1];

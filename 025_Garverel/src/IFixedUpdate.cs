@@ -7,6 +7,11 @@ namespace Garverel
     public interface IFixedUpdate
     {
         /// <summary>
+        /// Whether the mode takes its fixed-step calls now.
+        /// </summary>
+        bool Enabled { get; }
+
+        /// <summary>
         /// 逻辑固定帧
         /// </summary>
         /// <param name="elapseSeconds">逻辑流逝时间，以秒为单位。</param>

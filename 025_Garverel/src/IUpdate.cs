@@ -6,6 +6,11 @@ namespace Garverel
     /// </summary>
     public interface IUpdate
     {
+        /// <summary>
+        /// Whether the mode takes its frame calls now.
+        /// </summary>
+        bool Enabled { get; }
+
 
         /// <summary>
         /// 逻辑主程序帧

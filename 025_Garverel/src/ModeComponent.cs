@@ -115,7 +115,7 @@ namespace Garverel
 			{
 				if (fixedUpdate.Enabled)
 				{
-					fixedUpdate.OnFixedUpdate(Time.fixedDeltaTime);
+					fixedUpdate.OnFixedUpdate(Time.fixedDeltaTime, Time.fixedUnscaledDeltaTime);
 				}
 			}
 		}
@@ -144,7 +144,7 @@ namespace Garverel
 			// An empty dictionary counts as fully loaded.
 			foreach (ModeBase modeBase in this.gameModelDic.Values)
 			{
-				if (!modeBase.IsLoadCompleted())
+				if (!modeBase.IsLoadCompleted)
 				{
 					return false;
 				}
@@ -157,7 +157,7 @@ namespace Garverel
 			List<ModeBase> list = Enumerable.ToList<ModeBase>(this.gameModelDic.Values);
 			// Comparison by subtraction sorts ascending, lowest priority first; List.Sort is
 			// unstable, so subsystems with equal priority run in no guaranteed order.
-			list.Sort((ModeBase a, ModeBase b) => a.LoginPriority - b.LoginPriority);
+			list.Sort((ModeBase a, ModeBase b) => a.Priority - b.Priority);
 			foreach (ModeBase modeBase in list)
 			{
 				// Login failures are logged and skipped so one broken subsystem does not stop the
@@ -178,17 +178,17 @@ namespace Garverel
 		internal void OnLoad()
 		{
 			List<ModeBase> list = Enumerable.ToList<ModeBase>(this.gameModelDic.Values);
-			list.Sort((ModeBase a, ModeBase b) => a.LoadPriority - b.LoadPriority);
+			list.Sort((ModeBase a, ModeBase b) => a.Priority - b.Priority);
 			foreach (ModeBase modeBase in list)
 			{
-				modeBase.OnLoad();
+				modeBase.OnLoadData();
 			}
 		}
 
 		internal void OnPostLogin()
 		{
 			List<ModeBase> list = Enumerable.ToList<ModeBase>(this.gameModelDic.Values);
-			list.Sort((ModeBase a, ModeBase b) => a.PostLoginPriority - b.PostLoginPriority);
+			list.Sort((ModeBase a, ModeBase b) => a.Priority - b.Priority);
 			foreach (ModeBase modeBase in list)
 			{
 				modeBase.OnPostLogin();
@@ -198,7 +198,7 @@ namespace Garverel
 		internal void OnLogout()
 		{
 			List<ModeBase> list = Enumerable.ToList<ModeBase>(this.gameModelDic.Values);
-			list.Sort((ModeBase a, ModeBase b) => a.OnLogoutPriority - b.OnLogoutPriority);
+			list.Sort((ModeBase a, ModeBase b) => a.Priority - b.Priority);
 			foreach (ModeBase modeBase in list)
 			{
 				modeBase.OnLogout();

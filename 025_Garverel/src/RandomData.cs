@@ -11,9 +11,13 @@ namespace Garverel
     /// <summary>
     /// Data stays null until assigned, because the empty constructor creates no list.
     /// </summary>
-    public class RandomData{
+    public class RandomData : Il2CppSystem.Object{
          public List<uint> Data;
 public RandomData()
+{
+}
+
+public RandomData(System.IntPtr pointer) : base(pointer)
 {
 }
 
