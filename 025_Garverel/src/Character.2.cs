@@ -305,4 +305,62 @@ public partial class Character : EntityBase
         IL2CPP.il2cpp_runtime_invoke(Character.NativeMethodInfoPtr_OnPlayPointEffect_Private_Void_PointParticleEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
+
+    public virtual unsafe void FixedUpdate()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Character.NativeMethodInfoPtr_FixedUpdate_Protected_Virtual_New_Void_0), 
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void InitCombat()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Character.NativeMethodInfoPtr_InitCombat_Protected_Virtual_New_Void_0), 
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void InitCombatEntity()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Character.NativeMethodInfoPtr_InitCombatEntity_Protected_Virtual_New_Void_0), 
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void InitModelComponent()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Character.NativeMethodInfoPtr_InitModelComponent_Protected_Virtual_New_Void_0), 
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void OnReceiveCure(ReceiveCureEvent cureEvent)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(cureEvent);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Character.NativeMethodInfoPtr_OnReceiveCure_Protected_Virtual_New_Void_ReceiveCureEvent_0), 
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    public virtual unsafe void OnReceiveDamage(ReceiveDamageEvent damageEvent)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* args = stackalloc nint[1];
+        *args = IL2CPP.Il2CppObjectBaseToPtr(damageEvent);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Character.NativeMethodInfoPtr_OnReceiveDamage_Protected_Virtual_New_Void_ReceiveDamageEvent_0), 
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
 }

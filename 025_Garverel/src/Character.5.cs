@@ -80,7 +80,7 @@ namespace Garverel
 		/// </summary>
 		public int[] _effectKeyBuffer = new int[256];
 
-		public partial class EffectValue : object
+		public partial class EffectValue
 		{
 
 

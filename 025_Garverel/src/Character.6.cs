@@ -6,6 +6,16 @@ using Il2CppInterop.Runtime.Runtime;
 namespace Garverel {
     public unsafe partial class Character : EntityBase {
         public partial class EffectValue : Il2CppSystem.Object {
+            private static readonly IntPtr NativeFieldInfoPtr_MatIndex;
+            private static readonly IntPtr NativeFieldInfoPtr_Count;
+
+            static EffectValue()
+            {
+                Il2CppClassPointerStore<EffectValue>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Character>.NativeClassPtr, "EffectValue");
+                NativeFieldInfoPtr_MatIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectValue>.NativeClassPtr, "MatIndex");
+                NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EffectValue>.NativeClassPtr, "Count");
+            }
+
             /// <summary>
             /// This is the index of the material slot the tracked effect uses. The bounds are not
             /// checked here, so a value outside the material array is stored as is.

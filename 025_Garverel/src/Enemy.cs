@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.Runtime;
 using Spine;
 using UnityEngine;
 using Garverel.Combat;
+using Garverel.GameMain;
 
 namespace Garverel;
 

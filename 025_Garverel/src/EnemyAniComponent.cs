@@ -8,7 +8,6 @@ using System;
 using Unity.Mathematics;
 using UnityEngine;
 using Garverel;
-using static DropDownController;
 using Il2CppSystem.Collections.Generic;
 using Random = System.Random;
 

@@ -84,56 +84,7 @@ namespace Garverel
         public Rigidbody2D rgbody;
         private bool _isEnter;
         public bool lastReliveState;
-        [NonSerialized] public GameObject closeHero;
-        private Entity chooseShadow;
-        public Vector2 originHit;
-        public Vector2 aboveHit;
-        public Vector2 belowHit;
-        public Vector2 aboveOrigin;
-        public Vector2 belowOrigin;
-        public Vector2 dir;
-        public Vector2 tangentLine;
-        [NonSerialized]
-        public float fixedMoveX;
-        [NonSerialized]
-        public float fixedMoveY;
-        private Item guideDropItem = null;
-        public uint NetWorkHeroClientIndex;
 
-        public Entity emojiEntity;
-        private float emojiShowTime = 0;
-        private float emojiShowTimer = 0;
-
-        private float _flyNumEventCacheTimer;
-        /// <summary>
-        /// Floating damage numbers are batched here per key between flushes instead of spawning one
-        /// per hit; each entry carries two numeric arguments.
-        /// </summary>
-        [NonSerialized]
-        public Dictionary<int, (double arg1, double arg2)> FlyNumIntEventCache = new();
-        /// <summary>
-        /// Same batching for short-format numbers; each entry also owns the StringBuilder used to
-        /// format its text.
-        /// </summary>
-        [NonSerialized] 
-        public Dictionary<int, (StringBuilder formatBuilder, double arg1,  double arg2)> FlyNumShortEventCache = new();
-        [NonSerialized] 
-        public float roleAngle = 0;
-
-        public Vector3 aimLocalPos;
-        [NonSerialized]
-        public float bornTimer = 0;
-        private float _trainingTotleDamageCleanTimer;
-        public Hit hits;
-        /// <summary>
-        /// Time of the last revive check; compared against ResurrectionCheckInterval so the check
-        /// runs at most every 0.5 seconds by default.
-        /// </summary>
-        public float _resurrectionCheckTime = default;
-        public float ResurrectionCheckInterval = 0.5f;
-        private EmberEvent emberEvent;
-        private GrowthEvent growthEvent;
-        private ShieldEvent shieldEvent;
         /// <summary>
         /// Read from SelectHero's static ChooseHeroIndex on every access, so all heroes report the
         /// same current selection rather than a per-instance value.

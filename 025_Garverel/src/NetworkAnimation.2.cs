@@ -11,6 +11,61 @@ namespace Garverel
 {
     public partial class NetworkAnimation : NetworkBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdAnim_ChangeEulerAngle__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdAnim_ChangeMirrorEffectScale__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdAnim_ChangeApexEulerAngle__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAnim_PlayAttackFade__Int32__Single__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UserCode_RpcAnim_ResetPos_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAnim_ResetPos_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetFront__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetTargetPos__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetNearDeath__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetDeath__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetFaceDirRight__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeFieldInfoPtr_Flip;
+        private static readonly IntPtr NativeFieldInfoPtr_FaceDirRight;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdAnim_SetNearDeath__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeFieldInfoPtr_Front;
+        private static readonly IntPtr NativeFieldInfoPtr_LocalScaleX;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdAnim_SetDeath__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdAnim_SetLocalScaleX__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdAnim_SetApexScaleX__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_NetWeaponData;
+        private static readonly IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_ShowWeapon;
+        private static readonly IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_NetAniData;
+        private static readonly IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_ApexScaleX;
+        private static readonly IntPtr NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_ApexEulerAngle;
+
+        static NetworkAnimation()
+        {
+            Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "NetworkAnimation");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr);
+            NativeMethodInfoPtr_InvokeUserCode_CmdAnim_ChangeEulerAngle__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_CmdAnim_ChangeEulerAngle__Vector3", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdAnim_ChangeMirrorEffectScale__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_CmdAnim_ChangeMirrorEffectScale__Vector3", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdAnim_ChangeApexEulerAngle__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_CmdAnim_ChangeApexEulerAngle__Vector3", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_RpcAnim_PlayAttackFade__Int32__Single__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_RpcAnim_PlayAttackFade__Int32__Single__Boolean", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_UserCode_RpcAnim_ResetPos_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "UserCode_RpcAnim_ResetPos", "Void_0");
+            NativeMethodInfoPtr_InvokeUserCode_RpcAnim_ResetPos_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_RpcAnim_ResetPos", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetFront__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_RpcAnim_SetFront__Boolean", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetTargetPos__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_RpcAnim_SetTargetPos__Vector3", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetNearDeath__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_RpcAnim_SetNearDeath__Boolean", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetDeath__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_RpcAnim_SetDeath__Boolean", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_RpcAnim_SetFaceDirRight__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_RpcAnim_SetFaceDirRight__Boolean", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeFieldInfoPtr_Flip = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "Flip");
+            NativeFieldInfoPtr_FaceDirRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "FaceDirRight");
+            NativeMethodInfoPtr_InvokeUserCode_CmdAnim_SetNearDeath__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_CmdAnim_SetNearDeath__Boolean", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeFieldInfoPtr_Front = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "Front");
+            NativeFieldInfoPtr_LocalScaleX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "LocalScaleX");
+            NativeMethodInfoPtr_InvokeUserCode_CmdAnim_SetDeath__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_CmdAnim_SetDeath__Boolean", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdAnim_SetLocalScaleX__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_CmdAnim_SetLocalScaleX__Single", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdAnim_SetApexScaleX__Single_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, false, "InvokeUserCode_CmdAnim_SetApexScaleX__Single", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_NetWeaponData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_NetWeaponData");
+            NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_ShowWeapon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_ShowWeapon");
+            NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_NetAniData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_NetAniData");
+            NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_ApexScaleX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_ApexScaleX");
+            NativeFieldInfoPtr__Mirror_SyncVarHookDelegate_ApexEulerAngle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NetworkAnimation>.NativeClassPtr, "_Mirror_SyncVarHookDelegate_ApexEulerAngle");
+        }
+
         /// <summary>
         /// Forwards a received command to the native handler; the native side reads the bool from
         /// the reader and applies near-death on the server.

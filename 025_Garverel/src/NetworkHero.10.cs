@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Mirror;
-using Garverel.Server;
 
 namespace Garverel
 {

@@ -1,5 +1,4 @@
 using System;
-using Formula;
 using GameFramework;
 using GameFramework.Event;
 using Mirror;

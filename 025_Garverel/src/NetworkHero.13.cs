@@ -1,16 +1,11 @@
 using Cinemachine;
 using Effect;
-using GameFramework.GotLite;
 using GameFramework.Resource;
 using GameFramework.Sound;
 using Mirror;
 using System;
-using TableCfg;
 using UnityEngine;
 using UnityGameFramework.Runtime;
-using Garverel.Data;
-using Garverel.OB.Common;
-using Garverel.OB.GameDate;
 
 namespace Garverel
 {

@@ -1,11 +1,8 @@
 using UnityEngine;
-using Garverel.Core;
 using Garverel.Libraries;
 using Garverel.Combat;
 using Mirror;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using static Garverel.Combat.CombatDefine;
-using static Garverel.Damage;
 using Unity.Mathematics;
 
 namespace Garverel;

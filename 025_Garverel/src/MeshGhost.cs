@@ -1,0 +1,11 @@
+using UnityEngine;
+
+namespace Garverel
+{
+    /// <summary>
+    /// Afterimage of a hero's mesh (Hero.meshGhost).
+    /// </summary>
+    public class MeshGhost : MonoBehaviour
+    {
+    }
+}
