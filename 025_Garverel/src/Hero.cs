@@ -79,8 +79,6 @@ namespace Garverel
         public float moveSpeed;
         public RoleSkin roleSkin;
         [NonSerialized] public List<MeshGhost> meshGhost = new List<MeshGhost>();
-        [NonSerialized]
-        public CameraControl cameraControl;
         public Rigidbody2D rgbody;
         private bool _isEnter;
         public bool lastReliveState;

@@ -225,6 +225,28 @@ public partial class NetworkCharacter : NetworkBehaviour
 	{
 	}
 
+	public unsafe NetworkCharacter()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NetworkCharacter>.NativeClassPtr))
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(NetworkCharacter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe virtual void Awake()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetworkCharacter.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
+	public unsafe virtual void OnShow()
+	{
+		IntPtr intPtr;
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NetworkCharacter.NativeMethodInfoPtr_OnShow_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+		Il2CppException.RaiseExceptionIfNecessary(intPtr);
+	}
+
 	public unsafe int _showBlood
 	{
 		get
