@@ -6,6 +6,7 @@ using GameFramework;
 
 namespace Garverel.Hotfix
 {
+    using NetData = HotfixNetData;
     //命令处理
     public class HotfixCommandHandler
     {

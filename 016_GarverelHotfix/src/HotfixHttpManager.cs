@@ -11,6 +11,7 @@ using Garverel;
 
 namespace Garverel.Hotfix
 {
+    using NetData = HotfixNetData;
     //http网络通信管理器
     public class HotfixHttpManager
     {
@@ -103,7 +104,7 @@ namespace Garverel.Hotfix
             GMDebug.Log(">>>>" + str1, "FFCC00");
 
             object userdata = m;
-            HttpManager.Instance.HttpUrl(str, bs, userdata, OnWebRequestCallFunc);
+            HttpManager.Instance.HttpUrl(str, bs, (string)userdata, (Action<CallBackStatus, GameEventArgs>)OnWebRequestCallFunc);
         }
 
         /// <summary>
@@ -139,7 +140,7 @@ namespace Garverel.Hotfix
             , HotfixNetData.TimestampKey, netData.Index
             , "lib-encoding");
 
-            int serialId = HttpManager.Instance.HttpUrl(url, postData, head, OnWebRequestCallFunc);
+            int serialId = HttpManager.Instance.HttpUrl(url, postData, head, (Action<CallBackStatus, GameEventArgs>)OnWebRequestCallFunc);
 
             if (!mNetRequestDict.ContainsKey(serialId))
             {

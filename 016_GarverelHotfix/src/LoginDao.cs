@@ -169,7 +169,7 @@ namespace Garverel.Hotfix
 
 		public void ToSdkLogin(Action<bool> action)
 		{
-			GameEntry.Platform.Login((obj, status) =>
+			GameEntry.Platform.Login(new Action<Il2CppSystem.Object, CallBackStatus>((obj, status) =>
 			{
 				if (status == CallBackStatus.Succ)
 				{
@@ -201,7 +201,7 @@ namespace Garverel.Hotfix
 					}
 					GMDebug.Log("ToSdkLogin fail", "FFCC00");
 				}
-			});
+			}));
 		}
 
 		public void OnSdkLoginSuccess(string json, Action<bool> action)

@@ -6,6 +6,7 @@ using UnityEngine;
 
 namespace Garverel.Hotfix
 {
+    using NetData = HotfixNetData;
 
     public class NetArray<T> : NetValue
     {

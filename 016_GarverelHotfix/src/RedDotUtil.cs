@@ -247,7 +247,7 @@ namespace Garverel.Hotfix
                     rt.pivot = this.mPivot;
                     rt.anchoredPosition = new Vector2(this.mInfo.OffsetX, this.mInfo.OffsetY);
                     // Resetting local z keeps the badge on the parent's plane after SetParent.
-                    global::UnityExtension.SetLocalPositionZ(this.redDot.transform, 0f);
+                    UnityExtension.SetLocalPositionZ(this.redDot.transform, 0f);
                     CheckLockStatus();
                 }
                 , delegate (string assetName, LoadResourceStatus status, string errorMessage, object userData1)

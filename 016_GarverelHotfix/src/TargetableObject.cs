@@ -28,7 +28,7 @@ namespace Garverel.Hotfix
             base.OnInit(entityLogic, userData);
             // Needs EntityLogic from the base call above. GetOrAdd gives the entity an armature
             // binding even when the prefab has none.
-            unityArmature = EntityLogic.transform.GetOrAddComponent<DragonBonesBind>();
+            unityArmature = EntityLogic.gameObject.GetOrAddComponent<DragonBonesBind>();
         }
 
         public override void OnShow(object userData)

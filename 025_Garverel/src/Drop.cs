@@ -24,14 +24,14 @@ namespace Garverel
 		/// <summary>
 		/// Body is empty, so initialisation stores nothing from userData.
 		/// </summary>
-		public override void OnInit(object userData)
+		protected override void OnInit(object userData)
 		{
 		}
 
 		/// <summary>
 		/// Body is empty; showing the entity sets up no state here.
 		/// </summary>
-		public override void OnShow(object userData)
+		protected override void OnShow(object userData)
 		{
 		}
 

@@ -1,8 +1,7 @@
 namespace Garverel;
 
 /// <summary>
-/// Singleton error-code checker built on WGInstance; only its constructor is bound here, though
-/// handles for both CheckCode overloads are resolved.
+/// Singleton error-code checker built on WGInstance: its constructor and both CheckCode overloads.
 /// </summary>
 public class ErrorCodeDao : WGInstance<Garverel.ErrorCodeDao>
 {
@@ -22,6 +21,30 @@ public class ErrorCodeDao : WGInstance<Garverel.ErrorCodeDao>
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     
+    [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe bool CheckCode(int code, bool showTip)
+    {
+        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        *ptr = (System.IntPtr)(&code);
+        ptr[1] = (System.IntPtr)(&showTip);
+        System.IntPtr obj;
+        System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Garverel.ErrorCodeDao.NativeMethodInfoPtr_CheckCode_Public_Boolean_Int32_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+        return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+
+    [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe bool CheckCode(string code, bool showTip)
+    {
+        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        *ptr = global::Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(code);
+        ptr[1] = (System.IntPtr)(&showTip);
+        System.IntPtr obj;
+        System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Garverel.ErrorCodeDao.NativeMethodInfoPtr_CheckCode_Public_Boolean_String_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
+        return *(bool*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+
     /// <summary>
     /// Wraps an existing native object without running its constructor.
     /// </summary>

@@ -122,6 +122,11 @@ public class StatisticsManager : WGInstance<StatisticsManager>
     {
     }
 
+    /// <summary>
+    /// The analytics id of this player, kept by the analytics SDK.
+    /// </summary>
+    public string DistinctId => IxmeRex.Analytics.TDAnalytics.GetDistinctId();
+
     public unsafe Il2CppSystem.Collections.Generic.Dictionary<StatisticsPlatform, StatisticsBase> mStatisticsDic
     {
         get

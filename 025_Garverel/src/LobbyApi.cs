@@ -34,4 +34,20 @@ namespace Garverel
 			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LobbyCreateRequest>.NativeClassPtr);
 		}
 	}
+
+	/// <summary>
+	/// One lobby of the list that a lobby-list reply carries; the native value type.
+	/// </summary>
+	public sealed class LobbyBrief : Il2CppSystem.ValueType
+	{
+		public LobbyBrief(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		static LobbyBrief()
+		{
+			Il2CppClassPointerStore<LobbyBrief>.NativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "LobbyBrief");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LobbyBrief>.NativeClassPtr);
+		}
+	}
 }

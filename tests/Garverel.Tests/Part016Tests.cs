@@ -1,8 +1,15 @@
+using System;
 using System.Collections.Generic;
+using System.Net;
+using System.Net.WebSockets;
+using System.Threading;
+using System.Threading.Tasks;
 using Garverel.Hotfix;
+using LitJson;
 using ILRuntime.CLR.Method;
 using ILRuntime.CLR.TypeSystem;
 using UnityEngine;
+using UnityGameFramework.Runtime;
 using Xunit;
 
 namespace Garverel.Tests
@@ -97,6 +104,99 @@ namespace Garverel.Tests
 			var script = (Part016SensorScript)sensor.HotfixInstance;
 			Assert.Same(sensor, script.Host);
 			Assert.Equal(new[] { other }, script.Entered);
+		}
+
+		private static void CreateNetworkEntry()
+		{
+			EngineLoop.Reset();
+			var entry = new GameObject("Game Framework");
+			entry.AddComponent<GameEntry>();
+			entry.AddComponent<SettingComponent>();
+			entry.AddComponent<DataNodeComponent>();
+			entry.AddComponent<PlatformComponent>();
+			entry.AddComponent<GMConfigComponent>();
+		}
+
+		[Fact]
+		public void A_request_serializes_to_the_envelope_with_its_keys_payload_and_game_type_and_bare_for_a_third_party()
+		{
+			CreateNetworkEntry();
+			GameEntryBase.DataNode.SetData("InternalGameType", new VarInt(1004));
+			HotfixNetData.PlayerId = "p7";
+			try
+			{
+				var request = new HotfixNetData("playerLogin", new Dictionary<string, int> { { "level", 3 } });
+				var thirdParty = new HotfixNetData("ignored", new Dictionary<string, int> { { "level", 4 } }) { ThirdPartyUrl = true };
+				var queued = new HotfixNetData("queued", new Dictionary<string, int> { { "level", 5 } }, null, true);
+
+				JsonData envelope = JsonMapper.ToObject(request.Serialize());
+
+				Assert.Equal("playerLogin", (string)envelope["mCommand"]);
+				Assert.Equal(request.Index.ToString(), (string)envelope["mTimestamp"]);
+				Assert.Equal(3, (int)envelope["mData"]["level"]);
+				Assert.Equal("p7", (string)envelope["mPlayerId"]);
+				Assert.Equal(1004, (int)envelope["mGameType"]);
+				Assert.Equal(request.Index + 1, thirdParty.Index);
+				Assert.Equal("{\"level\":4}", thirdParty.Serialize());
+				Assert.Equal("", queued.Serialize());
+			}
+			finally
+			{
+				HotfixNetData.PlayerId = "";
+				EngineLoop.Reset();
+			}
+		}
+
+		[Fact]
+		public void A_command_goes_out_over_a_loopback_websocket_and_is_resent_after_the_socket_reconnects()
+		{
+			CreateNetworkEntry();
+			int port = LoopbackServer.FreePort();
+			using var listener = new HttpListener();
+			listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+			listener.Start();
+			using var lifetime = new CancellationTokenSource(TimeSpan.FromSeconds(20));
+			var statuses = new List<CallBackStatus>();
+			SocketManager socket = SocketManager.Instance;
+			try
+			{
+				socket.Address = "ws://127.0.0.1:" + port + "/";
+				socket.InitData();
+				socket.Connect();
+				System.Net.WebSockets.WebSocket first = listener.GetContextAsync().WaitAsync(lifetime.Token).Result.AcceptWebSocketAsync(null).Result.WebSocket;
+				SpinWait.SpinUntil(() => socket.IsConnceted, 5000);
+				Thread.Sleep(200);
+				EngineLoop.RunFrames(30);
+
+				HotfixCommandHandler.Instance.AddCommand_A(new HotfixNetData("20001", null, (status, data) => statuses.Add(status)) { AgainSend = true });
+				WebSocketReceiveResult sent = first.ReceiveAsync(new byte[1024], lifetime.Token).Result;
+				first.CloseAsync(WebSocketCloseStatus.NormalClosure, "", lifetime.Token).Wait();
+				SpinWait.SpinUntil(() => !socket.IsConnceted, 5000);
+				socket.Clean();
+				socket.InitData();
+				socket.Connect();
+				System.Net.WebSockets.WebSocket second = listener.GetContextAsync().WaitAsync(lifetime.Token).Result.AcceptWebSocketAsync(null).Result.WebSocket;
+				SpinWait.SpinUntil(() => socket.IsConnceted, 5000);
+				Thread.Sleep(200);
+				Task<WebSocketReceiveResult> resent = second.ReceiveAsync(new byte[1024], lifetime.Token);
+				for (int frame = 0; frame < 600 && !resent.IsCompleted; frame++)
+				{
+					EngineLoop.RunFrame();
+					Thread.Sleep(2);
+				}
+
+				Assert.Equal(WebSocketMessageType.Text, sent.MessageType);
+				Assert.True(resent.IsCompletedSuccessfully);
+				Assert.Equal(WebSocketMessageType.Text, resent.Result.MessageType);
+				Assert.Equal(new[] { CallBackStatus.Loading, CallBackStatus.Loading }, statuses);
+			}
+			finally
+			{
+				socket.Close();
+				socket.Clean();
+				socket.OnResetNetRequest();
+				EngineLoop.Reset();
+			}
 		}
 	}
 }

@@ -27,5 +27,9 @@ namespace Garverel {
         CALL_INVALID,
         CALL_SKIPPED,
         CALL_CLOSE,
+        Success = CALL_SUCCESS,
+        Succ = CALL_SUCCESS,
+        Fair = CALL_FALIED,
+        Loading = CALL_START,
     }
 }

@@ -97,6 +97,13 @@ namespace UnityGameFramework.Runtime
 	{
 		public static T GetOrAddComponent<T>(this GameObject gameObject) where T : Component => gameObject.GetComponent<T>() ?? gameObject.AddComponent<T>();
 
+		public static void SetLocalPositionZ(this Transform transform, float newValue)
+		{
+			Vector3 position = transform.localPosition;
+			position.z = newValue;
+			transform.localPosition = position;
+		}
+
 		/// <summary>Sets the layer of the object and of every object below it.</summary>
 		public static void SetLayerRecursively(this GameObject gameObject, int layer)
 		{

@@ -34,6 +34,8 @@ namespace Il2CppSystem
 		}
 
 		public void Invoke(T1 arg1, T2 arg2) => InvokeManaged(arg1, arg2);
+
+		public static implicit operator Action<T1, T2>(System.Action<T1, T2> d) => DelegateSupport.ConvertDelegate<Action<T1, T2>>(d);
 	}
 
 	public sealed class Action<T1, T2, T3> : MulticastDelegate
