@@ -82,6 +82,39 @@ public class ColliderTriggger : UnityEngine.MonoBehaviour
         }
     }
 
+    private System.Action<UnityEngine.GameObject> onTiggerEnterAction;
+
+    /// <summary>
+    /// The managed enter callback as the game's code names it; kept here and written through to TriggerEnter.
+    /// </summary>
+    public System.Action<UnityEngine.GameObject> OnTiggerEnterAction
+    {
+        get => onTiggerEnterAction;
+        set { onTiggerEnterAction = value; TriggerEnter = value; }
+    }
+
+    private System.Action<UnityEngine.GameObject> onTiggerStayAction;
+
+    /// <summary>
+    /// The managed stay callback as the game's code names it; kept here and written through to TriggerStay.
+    /// </summary>
+    public System.Action<UnityEngine.GameObject> OnTiggerStayAction
+    {
+        get => onTiggerStayAction;
+        set { onTiggerStayAction = value; TriggerStay = value; }
+    }
+
+    private System.Action<UnityEngine.GameObject> onTiggerExitAction;
+
+    /// <summary>
+    /// The managed exit callback as the game's code names it; kept here and written through to TriggerExit.
+    /// </summary>
+    public System.Action<UnityEngine.GameObject> OnTiggerExitAction
+    {
+        get => onTiggerExitAction;
+        set { onTiggerExitAction = value; TriggerExit = value; }
+    }
+
     /// <summary>
     /// The class pointer and class initialisation must come before field and method lookups, which
     /// all read from that pointer.

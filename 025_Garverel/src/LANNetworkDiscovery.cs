@@ -70,7 +70,7 @@ namespace Garverel
             {
                 RoomName = RoomName,
                 
-                PlayerCount = PlayerNum++,
+                PlayerNum = PlayerNum++,
                 
                 PlayerMax = PlayerMax,
                 // Server battle type

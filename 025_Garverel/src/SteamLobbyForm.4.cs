@@ -11,6 +11,93 @@ namespace Garverel
 {
     public partial class SteamLobbyForm : UGuiForm
     {
+        private static readonly IntPtr NativeFieldInfoPtr_lobbyRoomNameKey;
+        private static readonly IntPtr NativeFieldInfoPtr_lobbySteamId;
+        private static readonly IntPtr NativeFieldInfoPtr_lobbyId;
+        private static readonly IntPtr NativeFieldInfoPtr_RefreshInterval;
+        private static readonly IntPtr NativeFieldInfoPtr_MAX_LOBBY_ROOM;
+        private static readonly IntPtr NativeFieldInfoPtr_checkBoxItems;
+        private static readonly IntPtr NativeFieldInfoPtr__steamLobbyList;
+        private static readonly IntPtr NativeFieldInfoPtr__localLobbyList;
+        private static readonly IntPtr NativeFieldInfoPtr_filterList;
+        private static readonly IntPtr NativeFieldInfoPtr_filterLists;
+        private static readonly IntPtr NativeFieldInfoPtr_currentPage;
+        private static readonly IntPtr NativeFieldInfoPtr_maxPageCount;
+        private static readonly IntPtr NativeFieldInfoPtr__refreshTimer;
+        private static readonly IntPtr NativeFieldInfoPtr__refreshUITimer;
+        private static readonly IntPtr NativeFieldInfoPtr__handRefreshTimer;
+        private static readonly IntPtr NativeFieldInfoPtr__handRefreshTime;
+        private static readonly IntPtr NativeFieldInfoPtr_lobbyMatchList;
+        private static readonly IntPtr NativeFieldInfoPtr_lobbyDataUpdate;
+        private static readonly IntPtr NativeFieldInfoPtr_m_click;
+        private static readonly IntPtr NativeFieldInfoPtr_roomItems;
+        private static readonly IntPtr NativeFieldInfoPtr_tempLobbySearchType;
+        private static readonly IntPtr NativeFieldInfoPtr_saveLobbySearchType;
+        private static readonly IntPtr NativeFieldInfoPtr_searchItems;
+        private static readonly IntPtr NativeFieldInfoPtr_tipsItem;
+        private static readonly IntPtr NativeFieldInfoPtr_searchTipItem;
+        private static readonly IntPtr NativeFieldInfoPtr_roonNameInput;
+        private static readonly IntPtr NativeFieldInfoPtr_roomPageItem;
+        private static readonly IntPtr NativeFieldInfoPtr_roomPageItems;
+        private static readonly IntPtr NativeFieldInfoPtr_resetJoy;
+        private static readonly IntPtr NativeFieldInfoPtr_pageSelect;
+        private static readonly IntPtr NativeFieldInfoPtr_currentRoomItem;
+        private static readonly IntPtr NativeFieldInfoPtr_currentLobbyRoomSearchItem;
+        private static readonly IntPtr NativeFieldInfoPtr_searchItemDefaultPos;
+        private static readonly IntPtr NativeFieldInfoPtr_inputSearchType;
+        private static readonly IntPtr NativeFieldInfoPtr_formIsCover;
+        private static readonly IntPtr NativeFieldInfoPtr_isNumSearch;
+
+        public SteamLobbyForm() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr))
+        {
+        }
+
+        public SteamLobbyForm(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static SteamLobbyForm()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "SteamLobbyForm");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr);
+            NativeFieldInfoPtr_lobbyRoomNameKey = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "lobbyRoomNameKey");
+            NativeFieldInfoPtr_lobbySteamId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "lobbySteamId");
+            NativeFieldInfoPtr_lobbyId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "lobbyId");
+            NativeFieldInfoPtr_RefreshInterval = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "RefreshInterval");
+            NativeFieldInfoPtr_MAX_LOBBY_ROOM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "MAX_LOBBY_ROOM");
+            NativeFieldInfoPtr_checkBoxItems = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "checkBoxItems");
+            NativeFieldInfoPtr__steamLobbyList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "_steamLobbyList");
+            NativeFieldInfoPtr__localLobbyList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "_localLobbyList");
+            NativeFieldInfoPtr_filterList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "filterList");
+            NativeFieldInfoPtr_filterLists = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "filterLists");
+            NativeFieldInfoPtr_currentPage = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "currentPage");
+            NativeFieldInfoPtr_maxPageCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "maxPageCount");
+            NativeFieldInfoPtr__refreshTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "_refreshTimer");
+            NativeFieldInfoPtr__refreshUITimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "_refreshUITimer");
+            NativeFieldInfoPtr__handRefreshTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "_handRefreshTimer");
+            NativeFieldInfoPtr__handRefreshTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "_handRefreshTime");
+            NativeFieldInfoPtr_lobbyMatchList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "lobbyMatchList");
+            NativeFieldInfoPtr_lobbyDataUpdate = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "lobbyDataUpdate");
+            NativeFieldInfoPtr_m_click = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "m_click");
+            NativeFieldInfoPtr_roomItems = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "roomItems");
+            NativeFieldInfoPtr_tempLobbySearchType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "tempLobbySearchType");
+            NativeFieldInfoPtr_saveLobbySearchType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "saveLobbySearchType");
+            NativeFieldInfoPtr_searchItems = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "searchItems");
+            NativeFieldInfoPtr_tipsItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "tipsItem");
+            NativeFieldInfoPtr_searchTipItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "searchTipItem");
+            NativeFieldInfoPtr_roonNameInput = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "roonNameInput");
+            NativeFieldInfoPtr_roomPageItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "roomPageItem");
+            NativeFieldInfoPtr_roomPageItems = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "roomPageItems");
+            NativeFieldInfoPtr_resetJoy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "resetJoy");
+            NativeFieldInfoPtr_pageSelect = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "pageSelect");
+            NativeFieldInfoPtr_currentRoomItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "currentRoomItem");
+            NativeFieldInfoPtr_currentLobbyRoomSearchItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "currentLobbyRoomSearchItem");
+            NativeFieldInfoPtr_searchItemDefaultPos = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "searchItemDefaultPos");
+            NativeFieldInfoPtr_inputSearchType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "inputSearchType");
+            NativeFieldInfoPtr_formIsCover = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "formIsCover");
+            NativeFieldInfoPtr_isNumSearch = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<SteamLobbyForm>.NativeClassPtr, "isNumSearch");
+        }
+
         public unsafe string lobbyRoomNameKey
         {
             get

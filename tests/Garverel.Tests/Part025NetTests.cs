@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -100,10 +101,75 @@ namespace Garverel.Tests
 				Assert.Equal("R1", GarverelLobbyKcpTransport.ReconnectLobbyId);
 				Assert.Equal(0f, GarverelLobbyKcpTransport.Ping);
 				Assert.Equal(5u, next.MapRandomSeed);
+				var lobbyForm = new GameObject("SteamLobbyForm").AddComponent<SteamLobbyForm>();
+				lobbyForm.currentPage = 3;
+				lobbyForm.lobbyRoomNameKey = "room";
+				lobbyForm.isNumSearch = true;
+				Assert.Equal(3, lobbyForm.currentPage);
+				Assert.Equal("room", lobbyForm.lobbyRoomNameKey);
+				Assert.True(lobbyForm.isNumSearch);
+				Assert.Equal(0, lobbyForm.maxPageCount);
 			}
 			finally
 			{
 				GarverelLobbyKcpTransport.ReconnectLobbyId = null;
+				EngineLoop.Reset();
+			}
+		}
+			[Fact]
+		public void Lan_discovery_answers_each_search_with_its_room_and_counts_the_players_it_answered()
+		{
+			var manager = new GameObject("Network").AddComponent<NetworkRoomManagerExt>();
+			manager.networkAddress = "127.0.0.1";
+			var found = new List<(string Room, int Players, int Max, string Address)>();
+			Action<LANServerResponse, string, int> show = (response, address, port) => found.Add((response.RoomName, response.PlayerNum, response.PlayerMax, address));
+			NetworkScoket.current.ShowLocalRoom += show;
+			try
+			{
+				var server = new GameObject("Server").AddComponent<LANNetworkDiscovery>();
+				server.RoomName = "Room 1";
+				server.PlayerMax = 4;
+				server.AdvertiseServer();
+				var client = new GameObject("Client").AddComponent<LANNetworkDiscovery>();
+
+				manager.StartHost();
+				client.StartDiscovery();
+				client.StartDiscovery();
+
+				Assert.Equal(new[] { ("Room 1", 0, 4, "127.0.0.1"), ("Room 1", 1, 4, "127.0.0.1") }, found);
+			}
+			finally
+			{
+				NetworkScoket.current.ShowLocalRoom -= show;
+				manager.StopHost();
+				EngineLoop.Reset();
+			}
+		}
+
+		[Fact]
+		public void A_cross_point_hooks_enter_stay_and_exit_on_each_trigger_and_unhooks_them()
+		{
+			try
+			{
+				var point = new GameObject("Cross").AddComponent<CrossPoint>();
+				var trigger = new GameObject("Trigger").AddComponent<ColliderTriggger>();
+				point.TriggerList = new List<ColliderTriggger> { trigger };
+				var seen = new List<string>();
+				Action<GameObject> enter = go => seen.Add("enter " + go.name), stay = go => seen.Add("stay " + go.name), exit = go => seen.Add("exit " + go.name);
+				var hero = new GameObject("Hero");
+
+				point.RegisterTrigger(enter, stay, exit);
+				trigger.TriggerEnter.Invoke(hero);
+				trigger.TriggerStay.Invoke(hero);
+				trigger.TriggerExit.Invoke(hero);
+				point.UnRegisterTrigger(enter, stay, exit);
+
+				Assert.Equal(new[] { "enter Hero", "stay Hero", "exit Hero" }, seen);
+				Assert.Null(trigger.TriggerEnter);
+				Assert.Null(trigger.OnTiggerExitAction);
+			}
+			finally
+			{
 				EngineLoop.Reset();
 			}
 		}
