@@ -120,5 +120,52 @@ namespace Garverel.Tests
 			Assert.Null(RaycastHelper.hits);
 			Assert.Equal(4, RaycastHelper.enemyhits.Length);
 		}
+
+		[Fact]
+		public void Status_lifetime_component_added_to_a_status_hands_its_setup_and_buffer_updates_to_the_native_lifetime()
+		{
+			var status = new StatusAbility();
+			var calls = new List<(IntPtr Method, IntPtr Obj)>();
+			Action<IntPtr, IntPtr> trace = (method, obj) =>
+			{
+				lock (calls)
+					calls.Add((method, obj));
+			};
+			StatusLifeTimeComponent life;
+			IL2CPP.MethodInvoked += trace;
+			try
+			{
+				life = status.AddComponent<StatusLifeTimeComponent>();
+				life.status = status;
+				life.BufferUpdate();
+				life.BufferUpdate();
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+			}
+
+			IntPtr klass = Il2CppClassPointerStore<StatusLifeTimeComponent>.NativeClassPtr;
+			IntPtr setup = IL2CPP.GetIl2CppMethodByToken(klass, 100679872);
+			IntPtr update = IL2CPP.GetIl2CppMethodByToken(klass, 100679873);
+			Assert.Equal(new[] { setup, update, update }, calls.FindAll(c => c.Obj == life.Pointer && c.Method != IL2CPP.GetIl2CppMethodByToken(klass, 100679874)).ConvertAll(c => c.Method));
+			Assert.Same(status, life.status);
+			Assert.Same(status, life.Entity);
+			Assert.Same(life, status.GetComponent<StatusLifeTimeComponent>());
+		}
+
+		[Fact]
+		public void Ember_effect_registers_one_detonation_listener_each_time_it_is_added()
+		{
+			int before = EventManager<DetonateEvent>.Listeners.Count;
+			var ember = new EmberAction();
+
+			ember.AddEmberEffect();
+			ember.AddEmberEffect();
+
+			Assert.Equal(before + 2, EventManager<DetonateEvent>.Listeners.Count);
+			Assert.IsType<DetonateEvent>(EventManager<DetonateEvent>.Listeners[before + 1]);
+			Assert.NotSame(EventManager<DetonateEvent>.Listeners[before], EventManager<DetonateEvent>.Listeners[before + 1]);
+		}
 	}
 }

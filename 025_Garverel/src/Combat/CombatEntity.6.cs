@@ -60,9 +60,6 @@ namespace Garverel.Combat
         /// replaces the existing entry.
         /// </summary>
         public Il2CppSystem.Collections.Generic.Dictionary<long, StatusAbility> CasterStatuses { get; set; }
-        public int RefrenceNum { get; set; }
-        public bool IsForceCollision { get; set; }
-        public float HitPosY { get; set; }
 
         /// <summary>
         /// Unlike the other properties, this one starts at Vector3.zero, so damage numbers appear

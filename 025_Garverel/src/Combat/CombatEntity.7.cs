@@ -11,7 +11,7 @@ using Garverel.Combat;
 
 namespace Garverel.Combat
 {
-    public partial class CombatEntity : Framework.ECS.Entity
+    public partial class CombatEntity : Entity
     {
         /// <summary>
         /// 强制攻击目标
