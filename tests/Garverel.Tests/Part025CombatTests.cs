@@ -167,5 +167,41 @@ namespace Garverel.Tests
 			Assert.IsType<DetonateEvent>(EventManager<DetonateEvent>.Listeners[before + 1]);
 			Assert.NotSame(EventManager<DetonateEvent>.Listeners[before], EventManager<DetonateEvent>.Listeners[before + 1]);
 		}
+
+		[Fact]
+		public void Formula_helper_added_to_the_combat_world_hands_its_setup_and_both_post_attack_formulas_to_the_native_helper()
+		{
+			var context = new CombatContext();
+			var attacker = new PlayerEntity();
+			var target = new PlayerEntity();
+			var calls = new List<(IntPtr Method, IntPtr Obj)>();
+			Action<IntPtr, IntPtr> trace = (method, obj) =>
+			{
+				lock (calls)
+					calls.Add((method, obj));
+			};
+			FormulaHelper helper;
+			IL2CPP.MethodInvoked += trace;
+			try
+			{
+				helper = context.AddComponent<FormulaHelper>();
+				helper.PostAtkFormula("1001", attacker, target, null);
+				helper.PostAtkFormula("1001", new StatusAbility(), attacker, target, null);
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+			}
+
+			IntPtr klass = Il2CppClassPointerStore<FormulaHelper>.NativeClassPtr;
+			string unit = "Garverel.Combat.CombatEntity", formulaObject = "Garverel.Combat.FormulaHelper.FormulaObject";
+			IntPtr setup = IL2CPP.GetIl2CppMethod(klass, false, "Setup", "System.Void");
+			IntPtr post = IL2CPP.GetIl2CppMethod(klass, false, "PostAtkFormula", "System.Int64", "System.String", unit, unit, formulaObject);
+			IntPtr postStatus = IL2CPP.GetIl2CppMethod(klass, false, "PostAtkFormula", "System.Int64", "System.String", "Garverel.Combat.StatusAbility", unit, unit, formulaObject);
+			IntPtr ctor = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+			Assert.Equal(new[] { setup, post, postStatus }, calls.FindAll(c => c.Obj == helper.Pointer && c.Method != ctor).ConvertAll(c => c.Method));
+			Assert.NotEqual(post, postStatus);
+			Assert.Same(context, helper.Entity);
+		}
 	}
 }

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Garverel.Combat;
 
-public partial class FormulaHelper : UnityEngine.Component
+public partial class FormulaHelper : Component
 {
     /// <summary>
     /// Each static string property below follows this same pattern, one per native field key, with
