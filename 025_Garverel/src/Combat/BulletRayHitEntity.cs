@@ -58,7 +58,7 @@ namespace Garverel.Combat
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 240267, XrefRangeEnd = 240285, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public override unsafe bool CheckCollide()
+        protected override unsafe bool CheckCollide()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
             IntPtr exc;

@@ -169,7 +169,7 @@ public class BulletReturnEntity : BulletEntity
 
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 240311, XrefRangeEnd = 240312, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe bool CheckCollide()
+    protected override unsafe bool CheckCollide()
     {
         nint result = InvokeVirtual(CheckCollideMethod, null);
         // The native runtime returns value types boxed, so the bool is read from the unboxed
@@ -178,7 +178,7 @@ public class BulletReturnEntity : BulletEntity
     }
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe bool CanCollide()
+    protected override unsafe bool CanCollide()
     {
         nint result = InvokeVirtual(CanCollideMethod, null);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -186,7 +186,7 @@ public class BulletReturnEntity : BulletEntity
 
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 118497, RefRangeEnd = 118744, XrefRangeStart = 118497, XrefRangeEnd = 118744, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(247)]
-    public override unsafe bool CheckDefaultDestroy()
+    protected override unsafe bool CheckDefaultDestroy()
     {
         nint result = InvokeVirtual(CheckDefaultDestroyMethod, null);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -194,7 +194,7 @@ public class BulletReturnEntity : BulletEntity
 
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 240312, XrefRangeEnd = 240313, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
-    public override unsafe void CheckDestroy()
+    protected override unsafe void CheckDestroy()
     {
         InvokeVirtual(CheckDestroyMethod, null);
     }

@@ -4,7 +4,6 @@ using Cinemachine;
 using Effect;
 using Mirror;
 using UnityEngine;
-using Skill = Garverel.DataSystem.Skill;
 
 namespace Garverel.Combat
 {
