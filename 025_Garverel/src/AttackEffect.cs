@@ -44,12 +44,13 @@ namespace Garverel
         protected override void OnShow(object userData)
         {
             base.OnShow(userData);
+            m_EffectData = userData as EffectData;
         }
 
         public void ForceHide()
         {
             forceHide = true;
-            HideEntity();
+            HideEntity(0);
         }
 
         /// <summary>
@@ -79,7 +80,7 @@ namespace Garverel
         public void EffectLvChange(int id)
         {
             effectLevelCtrl?.EffectID(id);
-            bulletEffectChange?.OnBulletChange();
+            bulletEffectChange?.EffectChange(m_EffectData.ChangeEffectType);
             deathEffectFlip?.DeathEffectNew();
         }
     }

@@ -65,7 +65,7 @@ namespace Garverel
         /// <param name="modifier"></param>
         public void AddFinalAddModifier(BindIntModifier modifier)
         {
-            FinalAddCollection.Add(modifier);
+            FinalAddCollection.AddModifier(modifier);
             UpdateFinalAddModifier();
         }
         /// <summary>
@@ -75,7 +75,7 @@ namespace Garverel
         {
             // Reads the collection's total, then recalculates, so FinalAdd and Value stay in step
             // with the collection.
-            FinalAdd = FinalAddCollection.FinalAdd;
+            FinalAdd = FinalAddCollection.TotalValue;
             Update();
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace Garverel
         /// <param name="modifier"></param>
         public void AddFinalPctAddModifier(BindIntModifier modifier)
         {
-            FinalPctAddCollection.Add(modifier);
+            FinalPctAddCollection.AddModifier(modifier);
             UpdateFinalPctAddModifier();
         }
 
@@ -95,7 +95,7 @@ namespace Garverel
         {
             // The percentage collection's total is read as whole percentage points, so 20 means
             // +20%.
-            FinalPctAdd = FinalPctAddCollection.FinalAdd;
+            FinalPctAdd = FinalPctAddCollection.TotalValue;
             Update();
         }
         /// <summary>
@@ -106,7 +106,7 @@ namespace Garverel
         {
             // After a removal the total is read again from the collection rather than reduced by
             // this modifier's amount.
-            FinalAddCollection.Remove(modifier);
+            FinalAddCollection.RemoveModifier(modifier);
             UpdateFinalAddModifier();
         }
         /// <summary>
@@ -115,7 +115,7 @@ namespace Garverel
         /// <param name="modifier"></param>
         public void RemoveFinalPctAddModifier(BindIntModifier modifier)
         {
-            FinalPctAddCollection.Remove(modifier);
+            FinalPctAddCollection.RemoveModifier(modifier);
             UpdateFinalPctAddModifier();
         }
 

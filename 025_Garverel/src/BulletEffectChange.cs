@@ -60,6 +60,15 @@ public class BulletEffectChange : UnityEngine.MonoBehaviour
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
+    public unsafe void EffectChange(byte changeEffectType)
+    {
+        System.IntPtr exception;
+        System.IntPtr* args = stackalloc System.IntPtr[1];
+        args[0] = (System.IntPtr)(&changeEffectType);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BulletEffectChange.NativeMethodInfoPtr_EffectChange_Public_Void_Byte_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+    
     /// <summary>
     /// Wraps an existing native object without calling its native constructor.
     /// </summary>

@@ -76,6 +76,17 @@ namespace Garverel
 		{
 		}
 
+		public unsafe CustomFunction(string aName, Il2CppSystem.Func<Il2CppStructArray<long>, long> aDelegate, Il2CppReferenceArray<IValue> aValues) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CustomFunction>.NativeClassPtr))
+		{
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = IL2CPP.ManagedStringToIl2Cpp(aName);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(aDelegate);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(aValues);
+			IntPtr intPtr = default(IntPtr);
+			IL2CPP.il2cpp_runtime_invoke(CustomFunction.NativeMethodInfoPtr__ctor_Public_Void_String_Func_2_Il2CppStructArray_1_Int64_Int64_Il2CppReferenceArray_1_IValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+
 		/// <summary>
 		/// Wraps an existing native object without running any native constructor.
 		/// </summary>

@@ -38,6 +38,35 @@ namespace Garverel
             this.Init();
         }
 
+        /// <summary>
+        /// Puts every value of this class back to its default.
+        /// </summary>
+        private void Init()
+        {
+            this.EndCombatPos = Vector3.zero;
+            this.OwnerId = 0;
+            this.KeepTime = 0f;
+            this.Pos = null;
+            this.EffectId = 0;
+            this.SkeletonPosition = Vector3.zero;
+            this.EffectType = 0;
+            this.DeathControl = false;
+            this.Name = null;
+            this.StartPosition = Vector3.zero;
+            this.CreatorModel = null;
+            this.FollowId = 0;
+            this.ShowContent = false;
+            this.Config = null;
+            this.IsStartEndMode = false;
+            this.HitPos = Vector3.zero;
+            this.Direction = Vector3.zero;
+            this.Speed = 0f;
+            this.Stack = 0;
+            this.OwnerClientIndex = 0;
+            this.ChangeEffectType = 0;
+            this.DeathEffectFlip = false;
+        }
+
         public Vector3 EndCombatPos { get; set; }
 
         public int OwnerId { get; set; }

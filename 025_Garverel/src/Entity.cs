@@ -15,4 +15,13 @@ public abstract class Entity : UnityGameFramework.Runtime.EntityLogic
 	protected Entity()
 	{
 	}
+
+	/// <summary>
+	/// Hides this entity through the entry's entity component. AttackEffect, the one caller, passes 0; nothing
+	/// gives the number a meaning, so it is not read.
+	/// </summary>
+	protected void HideEntity(int type)
+	{
+		GameEntry.Entity.HideEntity(Entity);
+	}
 }

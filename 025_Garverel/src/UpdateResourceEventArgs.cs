@@ -8,6 +8,14 @@ namespace Garverel
         /// </summary>
         public static readonly int EventId = typeof(UpdateResourceEventArgs).GetHashCode();
 
+        public static UpdateResourceEventArgs Create(UpdateResourceEventType eventType, object userData = null)
+        {
+            UpdateResourceEventArgs updateResourceEventArgs = GameFramework.ReferencePool.Acquire<UpdateResourceEventArgs>();
+            updateResourceEventArgs.EventType = eventType;
+            updateResourceEventArgs.UserData = userData;
+            return updateResourceEventArgs;
+        }
+
         public override int Id => EventId;
         public object UserData { get; private set; }
         public UpdateResourceEventType EventType { get; private set; }

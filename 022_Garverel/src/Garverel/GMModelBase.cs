@@ -71,6 +71,20 @@ namespace Garverel
             return *(bool*) (IL2CPP.il2cpp_object_unbox(___methodPtr));
         }
 
+        public virtual unsafe bool ParseDataRow(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<byte> dataRowBytes, int startIndex, int length, Il2CppSystem.Object userData)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IntPtr* argsPtr = stackalloc IntPtr[4];
+            *argsPtr = IL2CPP.Il2CppObjectBaseToPtr(dataRowBytes);
+            argsPtr[1] = (IntPtr)(&startIndex);
+            argsPtr[2] = (IntPtr)(&length);
+            argsPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(userData);
+            var ___methodPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ParseDataRow_Public_Virtual_Boolean_Il2CppStructArray_1_Byte_Int32_Int32_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*) (IL2CPP.il2cpp_object_unbox(___methodPtr));
+        }
+
         [CallerCount(401)]
         [CachedScanResults(RefRangeStart = 57304, RefRangeEnd = 57705, XrefRangeStart = 57304, XrefRangeEnd = 57705, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe GMModelBase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GMModelBase>.NativeClassPtr))
@@ -84,6 +98,50 @@ namespace Garverel
 
         public GMModelBase(System.IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// The columns of the row last given to ParsePropertyArray.
+        /// </summary>
+        protected string[] strSingleValue;
+
+        /// <summary>
+        /// Splits a text row into its columns, trimmed, for StringToObject.
+        /// </summary>
+        protected void ParsePropertyArray(string dataRowString)
+        {
+            strSingleValue = dataRowString.Split(DataTableExtension.DataSplitSeparators);
+            for (int i = 0; i < strSingleValue.Length; i++)
+            {
+                strSingleValue[i] = strSingleValue[i].Trim(DataTableExtension.DataTrimSeparators);
+            }
+        }
+
+        /// <summary>
+        /// A column as the given type; with isArray, a '#'-separated list as an array of that type.
+        /// An empty column gives the type's default, or an empty array.
+        /// </summary>
+        protected object StringToObject(string value, Type type, bool isArray = false)
+        {
+            if (isArray)
+            {
+                string[] items = string.IsNullOrEmpty(value) ? new string[0] : value.Split('#');
+                Array array = Array.CreateInstance(type, items.Length);
+                for (int i = 0; i < items.Length; i++)
+                {
+                    array.SetValue(StringToObject(items[i], type), i);
+                }
+                return array;
+            }
+            if (type == typeof(string))
+            {
+                return value;
+            }
+            if (string.IsNullOrEmpty(value))
+            {
+                return Activator.CreateInstance(type);
+            }
+            return Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
         }
 
         public unsafe int _ErrorCode_k__BackingField
