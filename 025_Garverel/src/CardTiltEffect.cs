@@ -47,7 +47,7 @@ public class CardTiltEffect : MonoBehaviour
             {
                 animationParamer.isMouseOver = true;
                 GameEntry.Event.Fire(Garverel.PlaySoundHandle.EventID,
-                        Garverel.PlaySoundHandle.Create((int)ESoundType.UI, "UI_button_click", transform.position));
+                        Garverel.PlaySoundHandle.Create((int)SoundType.UI, "UI_button_click", transform.position));
                 // Find returns null if this child path is absent, which would throw on the next
                 // line.
                 var playerCurseObject = gameObject.transform.Find("卡牌/卡片最终状态特效/升级特效/升级特效");

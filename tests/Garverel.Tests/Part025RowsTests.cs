@@ -153,5 +153,42 @@ namespace Garverel.Tests
 				UnityGameFramework.Runtime.GameEntry.Shutdown();
 			}
 		}
+
+		[Fact]
+		public void A_card_under_the_mouse_tilts_asks_once_for_the_hover_sound_and_eases_back_when_the_mouse_leaves()
+		{
+			EngineLoop.Reset();
+			new GameObject("Game Framework", typeof(GameEntry), typeof(EventComponent));
+			var sounds = new List<string>();
+			GameEntry.Event.Subscribe(PlaySoundHandle.EventID, (sender, e) => sounds.Add(((PlaySoundHandle)e).SoundName));
+			var card = new GameObject("Card", typeof(AnimationParamer));
+			var upgrade = new GameObject("升级特效", typeof(ParticleSystem));
+			upgrade.transform.SetParent(new GameObject("升级特效").transform);
+			upgrade.transform.parent.SetParent(new GameObject("卡片最终状态特效").transform);
+			upgrade.transform.parent.parent.SetParent(new GameObject("卡牌").transform);
+			upgrade.transform.parent.parent.parent.SetParent(card.transform);
+			CardTiltEffect tilt = card.AddComponent<CardTiltEffect>();
+			tilt.CheckMouse = true;
+			Input.mousePosition = new Vector3(100f, 0f, 0f);
+			try
+			{
+				tilt.OnMouseEnter();
+				EngineLoop.RunFrames(5);
+				float tilted = Mathf.DeltaAngle(0f, card.transform.localEulerAngles.z);
+
+				tilt.OnMouseExit();
+				EngineLoop.RunFrames(30);
+
+				Assert.True(tilted < -1f);
+				Assert.Equal(new[] { "UI_button_click" }, sounds);
+				Assert.True(upgrade.activeSelf);
+				Assert.Equal(0f, Mathf.DeltaAngle(0f, card.transform.localEulerAngles.z), 1);
+			}
+			finally
+			{
+				Input.mousePosition = Vector3.zero;
+				EngineLoop.Reset();
+			}
+		}
 	}
 }
