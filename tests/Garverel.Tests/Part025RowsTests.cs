@@ -190,5 +190,43 @@ namespace Garverel.Tests
 				EngineLoop.Reset();
 			}
 		}
+
+		[Fact]
+		public void An_aim_attached_to_an_effect_and_detached_again_hands_both_to_its_native_entity()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			var calls = new List<IntPtr>();
+			Action<IntPtr, IntPtr> trace = null;
+			try
+			{
+				GameEntry.Entity.AddEntityGroup("Effect");
+				GameEntry.Entity.ShowEntity(30, typeof(AttackEffect), "Assets/GameMain/Entities/AttackEffect.prefab", "Effect", new EffectData());
+				GameEntry.Entity.ShowEntity(31, typeof(AimEntity), "Assets/GameMain/Entities/AimEntity.prefab", "Effect", new Il2CppSystem.Object());
+				EngineLoop.RunFrames(2);
+				IntPtr aim = ((AimEntity)GameEntry.Entity.GetEntity(31).Logic).Pointer;
+				trace = (method, obj) =>
+				{
+					if (obj == aim)
+						lock (calls)
+							calls.Add(method);
+				};
+				IL2CPP.MethodInvoked += trace;
+
+				GameEntry.Entity.AttachEntity(31, 30);
+				GameEntry.Entity.DetachEntity(31);
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+
+			Assert.Equal(new[]
+			{
+				(IntPtr)typeof(AimEntity).GetField("NativeMethodInfoPtr_OnAttachTo_Protected_Virtual_Void_EntityLogic_Transform_Object_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null),
+				(IntPtr)typeof(AimEntity).GetField("NativeMethodInfoPtr_OnDetachFrom_Protected_Virtual_Void_EntityLogic_Object_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null),
+			}, calls);
+		}
 	}
 }
