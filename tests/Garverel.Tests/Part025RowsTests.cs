@@ -228,5 +228,19 @@ namespace Garverel.Tests
 				(IntPtr)typeof(AimEntity).GetField("NativeMethodInfoPtr_OnDetachFrom_Protected_Virtual_Void_EntityLogic_Object_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null),
 			}, calls);
 		}
+
+		[Fact]
+		public void Going_back_to_login_fires_a_back_login_resource_event_on_the_entry()
+		{
+			EngineLoop.Reset();
+			new GameObject("Game Framework", typeof(GameEntry), typeof(EventComponent));
+			var received = new List<UpdateResourceEventType>();
+			GameEntry.Event.Subscribe(UpdateResourceEventArgs.EventId, (sender, e) => received.Add(((UpdateResourceEventArgs)e).EventType));
+
+			BindPlayerService.BackLogin();
+			EngineLoop.RunFrames(1);
+
+			Assert.Equal(new[] { UpdateResourceEventType.BackLogin }, received);
+		}
 	}
 }
