@@ -23,11 +23,11 @@ public class DifficultyNPC : NPC
 
 	public RoleOutlineTrigger outlineTrigger;
 
-	public override void OnInit(object userData)
+	public override void OnInit(Il2CppSystem.Object userData)
 	{
 	}
 
-	public override void OnShow(object userData)
+	public override void OnShow(Il2CppSystem.Object userData)
 	{
 	}
 
@@ -43,7 +43,7 @@ public class DifficultyNPC : NPC
 	{
 	}
 
-	public override void OverrideOnBattleHandler(string eventType, object data)
+	public override void OverrideOnBattleHandler(string eventType, Il2CppSystem.Object data)
 	{
 	}
 }
