@@ -104,5 +104,67 @@ namespace Garverel.Tests
 			Assert.Null(item.dyAction);
 			Assert.NotEqual(IntPtr.Zero, Il2CppClassPointerStore<ItemUnlockTipItem>.NativeClassPtr);
 		}
+
+		[Fact]
+		public unsafe void Item_sub_tips_form_opened_through_the_entry_keeps_the_form_id_it_is_given_and_times_its_close_by_its_tip_count()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			GameEntry.UI.AddUIGroup("Default");
+			int id = (int)UIFormId.BattleSetForm;
+			var formId = new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UIFormId>.NativeClassPtr, (IntPtr)(&id)));
+
+			int serialId = GameEntry.UI.OpenUIForm("Assets/GameMain/UI/UIForms/ItemSubTipsForm.prefab", "Default", formId);
+			EngineLoop.RunFrame();
+			var form = Assert.IsType<ItemSubTipsForm>(GameEntry.UI.GetUIForm(serialId).Logic);
+
+			Assert.Equal(UIFormId.BattleSetForm, form.currentFormID);
+			Assert.Equal(3f, form.closeCheckTime);
+			Assert.Equal("Contents", form.mTrans_Contents.name);
+			Assert.Same(form.transform, form.mTrans_TipsItem);
+			form.subtTipsGroupItems.Add(null);
+			form.OnOpen(formId);
+			Assert.Equal(0.2f, form.closeCheckTime);
+		}
+
+		[Fact]
+		public void Npc_shown_through_the_entry_hands_its_interaction_and_its_auto_dialogue_step_to_the_runtime()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			var reached = new System.Collections.Generic.List<(IntPtr method, IntPtr obj)>();
+			Action<IntPtr, IntPtr> trace = (method, obj) => reached.Add((method, obj));
+			var data = new NPCData();
+			var speak = new GMBusinessSpeakInfo();
+			StoryNPC npc;
+			AutoDialogItem dialog;
+			IL2CPP.MethodInvoked += trace;
+			try
+			{
+				GameEntry.Entity.AddEntityGroup("NPC");
+				GameEntry.Entity.ShowEntity(11, typeof(StoryNPC), "Assets/GameMain/Entities/StoryNPC.prefab", "NPC", data);
+				EngineLoop.RunFrames(2);
+				npc = Assert.IsType<StoryNPC>(GameEntry.Entity.GetEntity(11).Logic);
+				npc.mNPCData = data;
+				npc.autoDialogItem = dialog = new GameObject("AutoDialog").AddComponent<AutoDialogItem>();
+				npc.NpcInteraction();
+				npc.autoDialogItem.Init(npc.mNPCData);
+				npc.autoDialogItem.NextDialog(speak);
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+
+			Assert.Same(data, npc.mNPCData);
+			Assert.Same(dialog, npc.autoDialogItem);
+			Assert.Contains((Pointer<NPC>("NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0"), npc.Pointer), reached);
+			Assert.Contains((Pointer<StoryNPC>("NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0"), npc.Pointer), reached);
+			Assert.Contains((Pointer<StoryNPC>("NativeMethodInfoPtr_NpcInteraction_Protected_Virtual_Void_0"), npc.Pointer), reached);
+			Assert.Contains((Pointer<AutoDialogItem>("NativeMethodInfoPtr_Init_Public_Void_NPCData_0"), dialog.Pointer), reached);
+			Assert.Contains((Pointer<AutoDialogItem>("NativeMethodInfoPtr_NextDialog_Private_Void_GMBusinessSpeakInfo_0"), dialog.Pointer), reached);
+		}
+
+		private static IntPtr Pointer<T>(string field) => (IntPtr)typeof(T).GetField(field, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 	}
 }
