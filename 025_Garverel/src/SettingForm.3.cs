@@ -5,7 +5,6 @@ using UnityEngine.UI;
 using Garverel;
 using Animancer;
 using GameEntry = Garverel.GameEntry;
-using UDebug = GameFramework.Debug;
 using UnityEngine.SceneManagement;
 using System;
 using Object = UnityEngine.Object;

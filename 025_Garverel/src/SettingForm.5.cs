@@ -6,13 +6,10 @@ using GameFramework;
 using GameFramework.Localization;
 using GameFramework.Resource;
 using GameFramework.Sound;
-using ReferenceCollect;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
-using Garverel.Data;
 using Application = UnityEngine.Application;
-using Logger = UnityGameFramework.Runtime.Logger;
 
 namespace Garverel
 {

@@ -1,18 +1,10 @@
 using System;
 using System.Collections.Generic;
 using Garverel;
-using Garverel.GameLogic;
 using UnityEngine;
-using Garverel.Cutscene;
-using Garverel.Util;
-using Garverel.Data;
 using Garverel.UI;
-using Garverel.Audio;
-using Garverel.Resource;
 using DG.Tweening;
 using UnityEngine.UI;
-using Garverel.UI.Control;
-using Garverel.GM;
 
 namespace Garverel
 {

@@ -8,7 +8,6 @@ using UnityGameFramework.Runtime;
 using Mirror;
 using CriWare;
 using static UnityEngine.GraphicsBuffer;
-using FizzySteam;
 using Garverel;
 
 namespace Garverel

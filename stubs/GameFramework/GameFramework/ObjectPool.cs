@@ -65,6 +65,8 @@ namespace GameFramework.ObjectPool
 
 		bool AllowMultiSpawn { get; }
 
+		float AutoReleaseInterval { get; set; }
+
 		void Register(T obj, bool spawned);
 
 		bool CanSpawn();
@@ -108,6 +110,8 @@ namespace GameFramework.ObjectPool
 		public int Capacity { get; set; }
 
 		public bool AllowMultiSpawn { get; }
+
+		public float AutoReleaseInterval { get; set; }
 
 		public void Register(T obj, bool spawned)
 		{
