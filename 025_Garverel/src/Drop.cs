@@ -21,6 +21,14 @@ namespace Garverel
 		/// </summary>
 		public DropData DropData { get; }
 
+		public Drop()
+		{
+		}
+
+		public Drop(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Body is empty, so initialisation stores nothing from userData.
 		/// </summary>

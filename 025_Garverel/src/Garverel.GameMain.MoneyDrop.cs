@@ -122,7 +122,7 @@ namespace Garverel
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 47525, XrefRangeEnd = 47541, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void JumpOver()
+        protected override unsafe void JumpOver()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // JumpOver takes no arguments, so null is passed as the argument array; dispatch is
