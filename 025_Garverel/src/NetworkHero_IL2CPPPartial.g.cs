@@ -5,6 +5,43 @@ namespace Garverel
 {
     public partial class NetworkHero
     {
+        private static readonly IntPtr NativeMethodInfoPtr_UserCode_CmdPlayer_ShopRefresh_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_ShopRefresh_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UserCode_CmdPlayer_OpenRewardBox_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_OpenRewardBox_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_AlchemistNpcInteraction__UInt32__Int32__Int32__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr at;
+        private static readonly IntPtr au;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdAimCameraControl__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr av;
+        private static readonly IntPtr aw;
+        private static readonly IntPtr ay;
+        private static readonly IntPtr az;
+        private static readonly IntPtr ba;
+        private static readonly IntPtr NativeMethodInfoPtr_UserCode_CmdPlayer_DropItems__STDrop_Protected_Void_STDrop_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UserCode_CmdConfirmOrbs_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DropItems__STDrop_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_ShowEmoji__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr ar;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DelItems__Int32__UInt32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UserCode_CmdKillMyself_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdKillMyself_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdResetWeaponShopStateByInstanceID__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdGiveUpWeaponBySlot__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayerBuyGoods__Int32__Int32__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DropItemJump__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_CrossMap__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_TalkNpc__Int32__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DeComposeDrop__ItemType__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DeCompose__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UserCode_CmdPlayer_SkipTime_Protected_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_SkipTime_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_Command;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_ChangeDifficulty__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdPlayerCreateRelicSelectData__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdCreateRelicSelelctData__Quality__ItemTagType_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_CmdCreateRelicSelelctDataByID__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
+
         private static readonly IntPtr NativeMethodInfoPtr_UserCode_AddItem__NetworkConnection__NetDropData_Protected_Void_NetworkConnection_NetDropData_0;
         private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_AddItem__NetworkConnection__NetDropData_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
         private static readonly IntPtr NativeMethodInfoPtr_InvokeUserCode_TargetSetWeaponPartData__NetworkConnection__Int32__WeaponPartInfo_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0;
@@ -468,6 +505,42 @@ namespace Garverel
             NativeMethodInfoPtr_CmdPlayer_InitGunDataOver_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "CmdPlayer_InitGunDataOver", "Void_0");
             NativeMethodInfoPtr_CmdPlayer_ReplaceWeapon_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "CmdPlayer_ReplaceWeapon", "Void_0");
             NativeMethodInfoPtr_CmdPlayer_ReplaceActiveWeapon_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "CmdPlayer_ReplaceActiveWeapon", "Void_0");
+            NativeMethodInfoPtr_UserCode_CmdPlayer_ShopRefresh_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "UserCode_CmdPlayer_ShopRefresh", "Void_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_ShopRefresh_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_ShopRefresh", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_UserCode_CmdPlayer_OpenRewardBox_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "UserCode_CmdPlayer_OpenRewardBox", "Void_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_OpenRewardBox_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_OpenRewardBox", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_AlchemistNpcInteraction__UInt32__Int32__Int32__Vector3_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_AlchemistNpcInteraction__UInt32__Int32__Int32__Vector3", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            at = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "at", "0");
+            au = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "au", "0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdAimCameraControl__Boolean_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdAimCameraControl__Boolean", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            av = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "av", "0");
+            aw = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "aw", "0");
+            ay = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "ay", "0");
+            az = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "az", "0");
+            ba = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "ba", "0");
+            NativeMethodInfoPtr_UserCode_CmdPlayer_DropItems__STDrop_Protected_Void_STDrop_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "UserCode_CmdPlayer_DropItems__STDrop", "Void_STDrop_0");
+            NativeMethodInfoPtr_UserCode_CmdConfirmOrbs_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "UserCode_CmdConfirmOrbs", "Void_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DropItems__STDrop_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_DropItems__STDrop", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_ShowEmoji__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_ShowEmoji__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            ar = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "ar", "0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DelItems__Int32__UInt32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_DelItems__Int32__UInt32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_UserCode_CmdKillMyself_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "UserCode_CmdKillMyself", "Void_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdKillMyself_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdKillMyself", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdResetWeaponShopStateByInstanceID__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdResetWeaponShopStateByInstanceID__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdGiveUpWeaponBySlot__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdGiveUpWeaponBySlot__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayerBuyGoods__Int32__Int32__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayerBuyGoods__Int32__Int32__Int32__Int32__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DropItemJump__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_DropItemJump__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_CrossMap__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_CrossMap__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_TalkNpc__Int32__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_TalkNpc__Int32__Int32__Int32__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DeComposeDrop__ItemType__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_DeComposeDrop__ItemType__Int32__Int32__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_DeCompose__Int32__Int32__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_DeCompose__Int32__Int32__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_UserCode_CmdPlayer_SkipTime_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "UserCode_CmdPlayer_SkipTime", "Void_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_SkipTime_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_SkipTime", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_Command = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_Command", "0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayer_ChangeDifficulty__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayer_ChangeDifficulty__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdPlayerCreateRelicSelectData__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdPlayerCreateRelicSelectData__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdCreateRelicSelelctData__Quality__ItemTagType_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdCreateRelicSelelctData__Quality__ItemTagType", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
+            NativeMethodInfoPtr_InvokeUserCode_CmdCreateRelicSelelctDataByID__Int32_Protected_Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<NetworkHero>.NativeClassPtr, false, "InvokeUserCode_CmdCreateRelicSelelctDataByID__Int32", "Static_Void_NetworkBehaviour_NetworkReader_NetworkConnectionToClient_0");
         }
 
         public unsafe void Player_RefreshTarot(Il2CppSystem.Collections.Generic.List<TarotOnlineData> ownTarots, Il2CppSystem.Collections.Generic.List<TarotOnlineData> ownForeverTarots, Il2CppSystem.Collections.Generic.List<TarotOnlineData> ownTempTarots)
