@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using GameFramework.DataTable;
@@ -48,6 +49,11 @@ namespace Garverel
         /// 难度
         /// </summary>
         public string Difficulty { get; set; }
+
+        /// <summary>
+        /// 已发现的服务器
+        /// </summary>
+        public readonly Dictionary<long, LANServerResponse> discoveredServers = new Dictionary<long, LANServerResponse>();
         #endregion
         
         #region 方法
@@ -101,6 +107,7 @@ namespace Garverel
         {
             string ip = endpoint.Address.ToString();
             Debug.Log($"收到 RoomName: {response.RoomName} IP:{ip} 服务端回复的请求!");
+            discoveredServers[response.serverId] = response;
             if(NetworkScoket.current.ShowLocalRoom!=null)
                 NetworkScoket.current.ShowLocalRoom(response, ip, endpoint.Port);
         }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Mirror;
 using UnityEngine;
 
@@ -16,6 +17,20 @@ namespace Garverel
         public Enemy enemy;
         //敌人在默认死亡后是否隐藏
         public EnemyDeadHide EnemyDeadHide;
+        //主机模式（无客户端时服务端自己执行）
+        public bool hostMode;
+        //可变身的形态
+        public List<EnemyPolymorph> polymorphs = new List<EnemyPolymorph>();
+        //死亡后是否隐藏（否则销毁）
+        public bool deadHide;
+
+        public NetworkEnemy()
+        {
+        }
+
+        public NetworkEnemy(System.IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// 初始化
         /// </summary>
@@ -138,6 +153,27 @@ namespace Garverel
                 CmdShowEnemyTip(ShowEnemyTip);
             }
         }
+        /// <summary>
+        /// 客户端告知服务端是否显示敌人Tip
+        /// </summary>
+        [Mirror.Command(requiresAuthority = false)]
+        public void CmdShowEnemyTip(bool show)
+        {
+            ShowEnemyTip = show;
+        }
+
+        [ClientRpc]
+        public void RpcShowEnemyTip(bool show)
+        {
+            UserCode_RpcShowEnemyTip__Boolean(show);
+        }
+
+        //各端执行显示敌人Tip
+        protected void UserCode_RpcShowEnemyTip__Boolean(bool show)
+        {
+            ShowEnemyTip = show;
+        }
+
         //确认显示Enemy
         public void OnShowEnemyTip()
         {

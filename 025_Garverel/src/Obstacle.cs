@@ -8,6 +8,14 @@ namespace Garverel;
 /// </summary>
 public class Obstacle : Character
 {
+	public Obstacle()
+	{
+	}
+
+	public Obstacle(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public ObstacleData mObstacleData
 	{
 		get;

@@ -137,6 +137,7 @@ namespace Garverel.Tests
 				client.StartDiscovery();
 
 				Assert.Equal(new[] { ("Room 1", 0, 4, "127.0.0.1"), ("Room 1", 1, 4, "127.0.0.1") }, found);
+				Assert.Equal("Room 1", Assert.Single(client.discoveredServers).Value.RoomName);
 			}
 			finally
 			{
