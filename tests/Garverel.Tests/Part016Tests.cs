@@ -148,7 +148,7 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void A_command_goes_out_over_a_loopback_websocket_and_is_resent_after_the_socket_reconnects()
+		public void A_command_goes_out_over_a_loopback_websocket_none_while_forced_offline_and_the_queued_one_is_resent_on_reconnect()
 		{
 			CreateNetworkEntry();
 			int port = LoopbackServer.FreePort();
@@ -170,8 +170,10 @@ namespace Garverel.Tests
 
 				HotfixCommandHandler.Instance.AddCommand_A(new HotfixNetData("20001", null, (status, data) => statuses.Add(status)) { AgainSend = true });
 				WebSocketReceiveResult sent = first.ReceiveAsync(new byte[1024], lifetime.Token).Result;
-				first.CloseAsync(WebSocketCloseStatus.NormalClosure, "", lifetime.Token).Wait();
-				SpinWait.SpinUntil(() => !socket.IsConnceted, 5000);
+				Task<WebSocketReceiveResult> closing = first.ReceiveAsync(new byte[1024], lifetime.Token);
+				socket.ForceOffline();
+				HotfixCommandHandler.Instance.AddCommand_A(new HotfixNetData("20002", null, (status, data) => statuses.Add(status)) { AgainSend = true });
+				WebSocketMessageType closed = closing.Result.MessageType;
 				socket.Clean();
 				socket.InitData();
 				socket.Connect();
@@ -186,6 +188,7 @@ namespace Garverel.Tests
 				}
 
 				Assert.Equal(WebSocketMessageType.Text, sent.MessageType);
+				Assert.Equal(WebSocketMessageType.Close, closed);
 				Assert.True(resent.IsCompletedSuccessfully);
 				Assert.Equal(WebSocketMessageType.Text, resent.Result.MessageType);
 				Assert.Equal(new[] { CallBackStatus.Loading, CallBackStatus.Loading }, statuses);
