@@ -15,6 +15,14 @@ namespace Garverel
 {
 	public class Drop : EntityBase
 	{
+		public Drop()
+		{
+		}
+
+		public Drop(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Get-only auto property with no initializer, so it stays at its default; mDropData is a
 		/// separate public field.
@@ -83,7 +91,7 @@ namespace Garverel
 		/// <summary>
 		/// 跳跃结束
 		/// </summary>
-		protected virtual new void JumpOver()
+		public virtual new void JumpOver()
 		{
 		}
 
