@@ -203,5 +203,38 @@ namespace Garverel.Tests
 			Assert.NotEqual(post, postStatus);
 			Assert.Same(context, helper.Entity);
 		}
+
+		[Fact]
+		public void Skill_execution_run_under_its_skill_hands_awake_begin_update_and_end_to_the_native_execution_and_goes_with_the_skill()
+		{
+			var skill = new SkillAbility();
+			var data = new SkillData();
+			var calls = new List<(IntPtr Method, IntPtr Obj)>();
+			Action<IntPtr, IntPtr> trace = (method, obj) =>
+			{
+				lock (calls)
+					calls.Add((method, obj));
+			};
+			SkillExecution execution;
+			IL2CPP.MethodInvoked += trace;
+			try
+			{
+				execution = skill.AddChild<SkillExecution>(data);
+				execution.BeginExecute();
+				execution.SkillUpdate();
+				execution.EndExecute();
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+			}
+
+			IntPtr klass = Il2CppClassPointerStore<SkillExecution>.NativeClassPtr;
+			Assert.Equal(Array.ConvertAll(new[] { 100679546, 100679554, 100679548, 100679557 }, token => IL2CPP.GetIl2CppMethodByToken(klass, token)),
+				calls.FindAll(c => c.Obj == execution.Pointer && c.Method != IL2CPP.GetIl2CppMethodByToken(klass, 100679587)).ConvertAll(c => c.Method));
+			Assert.Same(skill, execution.Parent);
+			Garverel.Combat.Entity.Destroy(skill);
+			Assert.True(execution.IsDisposed);
+		}
 	}
 }
