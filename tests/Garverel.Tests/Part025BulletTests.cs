@@ -8,7 +8,7 @@ namespace Garverel.Tests
 {
 	public class Part025BulletTests
 	{
-		private static List<IntPtr> Trace(BulletEntity bullet, Action steps)
+		private static List<IntPtr> Trace(Il2CppSystem.Object bullet, Action steps)
 		{
 			var calls = new List<IntPtr>();
 			Action<IntPtr, IntPtr> trace = (method, obj) =>
@@ -47,6 +47,23 @@ namespace Garverel.Tests
 				IL2CPP.GetIl2CppMethod(bulletClass, false, "MoveUpdate", "System.Void"),
 				IL2CPP.GetIl2CppMethod(bulletClass, false, "SkillUpdate", "System.Void"),
 			}, jumpCalls);
+		}
+
+		[Fact]
+		public void Gun_life_hooks_called_on_a_combat_entity_reach_the_gun_native_overrides_and_the_rest_the_combat_entity_ones()
+		{
+			CombatEntity gun = new GunEntity();
+
+			var calls = Trace(gun, () => { gun.MoveUpdate(); gun.DeadUpdate(); gun.OnDead(); gun.BornUpdate(); });
+
+			IntPtr gunClass = Il2CppClassPointerStore<GunEntity>.NativeClassPtr;
+			Assert.Equal(new[]
+			{
+				IL2CPP.GetIl2CppMethodByToken(gunClass, 100679072),
+				IL2CPP.GetIl2CppMethodByToken(gunClass, 100679071),
+				IL2CPP.GetIl2CppMethodByToken(gunClass, 100679074),
+				IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CombatEntity>.NativeClassPtr, 100677718),
+			}, calls);
 		}
 	}
 }
