@@ -29,14 +29,6 @@ namespace Garverel
 		/// </summary>
 		public DropData DropData { get; }
 
-		public Drop()
-		{
-		}
-
-		public Drop(IntPtr pointer) : base(pointer)
-		{
-		}
-
 		/// <summary>
 		/// Body is empty, so initialisation stores nothing from userData.
 		/// </summary>
@@ -99,7 +91,7 @@ namespace Garverel
 		/// <summary>
 		/// 跳跃结束
 		/// </summary>
-		public virtual new void JumpOver()
+		protected virtual new void JumpOver()
 		{
 		}
 
