@@ -41,6 +41,14 @@ namespace Launcher
 				if (entry.GetComponent(component) == null)
 					entry.AddComponent(component);
 			entry.AddComponent<ProcedureComponent>().Initialize(Procedures(), entranceProcedure);
+			// Nothing in the game's code fills the mode component: the modes its Start asks for by key.
+			var modes = (Dictionary<int, Garverel.ModeBase>)typeof(Garverel.ModeComponent).GetField("gameModelDic", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(entry.GetComponent<Garverel.ModeComponent>());
+			modes[0] = new Garverel.GameMode();
+			modes[1] = new Garverel.UIMode();
+			modes[2] = new Garverel.SaveMode();
+			modes[3] = new Garverel.CombatMode();
+			modes[4] = new Garverel.NPCMode();
+			modes[25] = new Garverel.OrbsMode();
 			return entry;
 		}
 

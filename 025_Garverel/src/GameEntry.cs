@@ -76,6 +76,8 @@ namespace Garverel
 
         public static BloodNumComponent BloodNum => Get<BloodNumComponent>();
 
+        public static ModeComponent Mode => Get<ModeComponent>();
+
         public static UtilityComponent Utility => Get<UtilityComponent>();
 
         public static TimerComponent Timer => Get<TimerComponent>();

@@ -22,6 +22,35 @@ namespace Garverel.Tests
 			}
 		}
 
+		private sealed class RecordingMode : ModeBase
+		{
+			private readonly int priority;
+
+			private readonly List<string> calls;
+
+			private readonly bool failsLogin;
+
+			public RecordingMode(int priority, List<string> calls, bool failsLogin = false)
+			{
+				this.priority = priority;
+				this.calls = calls;
+				this.failsLogin = failsLogin;
+			}
+
+			public override int Priority => priority;
+
+			public override void OnLogin()
+			{
+				if (failsLogin)
+					throw new InvalidOperationException("login refused");
+				calls.Add("login " + priority);
+			}
+
+			public override void OnLoadData() => calls.Add("load " + priority);
+
+			public override void OnPostLogin() => calls.Add("post " + priority);
+		}
+
 		private static GameFramework.Procedure.ProcedureBase Current(GameObject entry) => entry.GetComponent<ProcedureComponent>().CurrentProcedure;
 
 		private static (GameObject Entry, List<string> Log) Start(Type entrance)
@@ -186,6 +215,60 @@ namespace Garverel.Tests
 			Assert.NotEqual(0, Cutoff.Seed);
 			Assert.True(entry.GetComponent<ProcedureComponent>().HasProcedure<ProcedurePveGame>());
 			Assert.False(entry.GetComponent<ProcedureComponent>().HasProcedure<ProcedureGameBase>());
+		}
+
+		[Fact]
+		public void The_mode_component_on_the_entry_hands_load_and_post_login_to_the_registered_modes()
+		{
+			var exceptions = new List<string>();
+			var reached = new List<IntPtr>();
+			Application.LogCallback onLog = (message, stack, type) =>
+			{
+				if (type == UnityEngine.LogType.Exception)
+					exceptions.Add(message);
+			};
+			Action<IntPtr, IntPtr> trace = (method, obj) => reached.Add(method);
+			Application.logMessageReceived += onLog;
+			Il2CppInterop.Runtime.IL2CPP.MethodInvoked += trace;
+			try
+			{
+				Start(typeof(ProcedurePreload));
+			}
+			finally
+			{
+				Application.logMessageReceived -= onLog;
+				Il2CppInterop.Runtime.IL2CPP.MethodInvoked -= trace;
+			}
+
+			IntPtr Native(string name) => (IntPtr)typeof(OrbsMode).GetField(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+			Assert.NotNull(GameEntry.Mode);
+			Assert.DoesNotContain(exceptions, e => e.Contains("未找到"));
+			Assert.Contains(Native("NativeMethodInfoPtr_OnLoadData_Public_Virtual_Void_0"), reached);
+			Assert.Contains(Native("NativeMethodInfoPtr_OnPostLogin_Public_Virtual_Void_0"), reached);
+		}
+
+		[Fact]
+		public void The_mode_component_logs_every_mode_in_by_priority_then_loads_then_post_logs_in_and_skips_a_failed_login()
+		{
+			EngineLoop.Reset();
+			var calls = new List<string>();
+			var component = new GameObject("Modes").AddComponent<ModeComponent>();
+			var modes = (Dictionary<int, ModeBase>)typeof(ModeComponent).GetField("gameModelDic", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(component);
+			modes[0] = new RecordingMode(3, calls);
+			modes[1] = new RecordingMode(1, calls);
+			modes[2] = new RecordingMode(2, calls, failsLogin: true);
+			modes[3] = new RecordingMode(0, calls);
+			modes[4] = new RecordingMode(5, calls);
+			modes[25] = new RecordingMode(4, calls);
+
+			EngineLoop.RunFrame();
+
+			Assert.Equal(new[]
+			{
+				"login 0", "login 1", "login 3", "login 4", "login 5",
+				"load 0", "load 1", "load 2", "load 3", "load 4", "load 5",
+				"post 0", "post 1", "post 2", "post 3", "post 4", "post 5",
+			}, calls);
 		}
 	}
 }
