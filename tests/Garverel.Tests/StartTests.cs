@@ -270,5 +270,28 @@ namespace Garverel.Tests
 				"post 0", "post 1", "post 2", "post 3", "post 4", "post 5",
 			}, calls);
 		}
+
+		[Fact]
+		public void PickWeaponPartForm_opened_through_the_entry_UI_hands_its_open_to_the_native_form()
+		{
+			Start(typeof(ProcedurePreload));
+			GameEntry.UI.AddUIGroup("Default");
+			var reached = new List<IntPtr>();
+			Action<IntPtr, IntPtr> trace = (method, obj) => reached.Add(method);
+			Il2CppInterop.Runtime.IL2CPP.MethodInvoked += trace;
+			int serialId;
+			try
+			{
+				serialId = GameEntry.UI.OpenUIForm("Assets/GameMain/UI/UIForms/PickWeaponPartForm.prefab", "Default", new Il2CppSystem.Object());
+				EngineLoop.RunFrame();
+			}
+			finally
+			{
+				Il2CppInterop.Runtime.IL2CPP.MethodInvoked -= trace;
+			}
+
+			Assert.IsType<PickWeaponPartForm>(GameEntry.UI.GetUIForm(serialId).Logic);
+			Assert.Contains((IntPtr)typeof(PickWeaponPartForm).GetField("NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_Object_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null), reached);
+		}
 	}
 }
