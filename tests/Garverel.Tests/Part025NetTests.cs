@@ -174,5 +174,38 @@ namespace Garverel.Tests
 				EngineLoop.Reset();
 			}
 		}
+	
+
+		[Fact]
+		public void The_network_component_hosts_on_loopback_keeps_a_connection_in_a_game_scene_and_drops_it_outside()
+		{
+			EngineLoop.Reset();
+			Assert.NotNull(Launcher.Program.CreateEntry(typeof(ProcedureLaunch)).GetComponent<MirrorNetworkComponent>());
+			EngineLoop.Reset();
+			MirrorNetworkComponent network = new GameObject("Game Framework").AddComponent<MirrorNetworkComponent>();
+			network.NetworkManagerExt = new GameObject("Network").AddComponent<NetworkRoomManagerExt>();
+			network.NetworkManagerExt.networkAddress = "127.0.0.1";
+			try
+			{
+				EngineLoop.RunFrame();
+				network.CurrentSceneType = 1;
+				network.StartHost();
+				bool hostConnected = network.Host && network.Connected && NetworkClient.isConnected;
+				network.StopClient();
+				bool stoppedAsHost = network.HostOffline && !NetworkServer.active;
+				network.CurrentSceneType = 0;
+				network.StartHost();
+
+				Assert.True(hostConnected);
+				Assert.True(stoppedAsHost);
+				Assert.Equal(TransportType.LAN, network.TransportType);
+				Assert.False(NetworkClient.isConnected);
+			}
+			finally
+			{
+				network.StopHost();
+				EngineLoop.Reset();
+			}
+		}
 	}
 }
