@@ -207,5 +207,34 @@ namespace Garverel.Tests
 				EngineLoop.Reset();
 			}
 		}
+	
+
+		[Fact]
+		public void A_network_enemy_takes_the_form_it_is_given_and_an_unknown_form_kills_it_into_its_dead_body()
+		{
+			try
+			{
+				var enemyObject = new GameObject("Enemy");
+				var network = enemyObject.AddComponent<NetworkEnemy>();
+				network.enemy = enemyObject.AddComponent<Enemy>();
+				network.polymorphs.Add(new EnemyPolymorph { Id = 2, Model = new GameObject("Form 2") });
+				var body = new GameObject("Body");
+				body.SetActive(false);
+				network.EnemyDeadHide = body.AddComponent<EnemyDeadHide>();
+
+				network.DoPolymorph(2);
+				GameObject form = network.model;
+				network.DoPolymorph(9);
+
+				Assert.Same(enemyObject.transform, form.transform.parent);
+				Assert.True(form.activeSelf);
+				Assert.True(body.activeSelf);
+				Assert.Equal(9, network.EnemyDeadHide.polymorphId);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+			}
+		}
 	}
 }
