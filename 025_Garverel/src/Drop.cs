@@ -91,7 +91,7 @@ namespace Garverel
 		/// <summary>
 		/// 跳跃结束
 		/// </summary>
-		public virtual new void JumpOver()
+		protected virtual new void JumpOver()
 		{
 		}
 
