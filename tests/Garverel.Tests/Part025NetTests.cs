@@ -109,6 +109,19 @@ namespace Garverel.Tests
 				Assert.Equal("room", lobbyForm.lobbyRoomNameKey);
 				Assert.True(lobbyForm.isNumSearch);
 				Assert.Equal(0, lobbyForm.maxPageCount);
+				var summoner = new GameObject("Summoner").AddComponent<Summoner>();
+				var pet = new GameObject("Pet").AddComponent<Pet>();
+				var scene = new GameObject("Scene").AddComponent<ScrollableScene>();
+				summoner.markDeadTime = 1.5f;
+				summoner.SkeletonPath = "Spine/Wolf";
+				pet.ownerClientIndex = 7;
+				scene.ScrollWidth = 12f;
+				scene.EndPoint = summoner.gameObject;
+				Assert.Equal(1.5f, summoner.markDeadTime);
+				Assert.Equal("Spine/Wolf", summoner.SkeletonPath);
+				Assert.Equal(7u, pet.ownerClientIndex);
+				Assert.Equal(12f, scene.ScrollWidth);
+				Assert.Same(summoner.gameObject, scene.EndPoint);
 			}
 			finally
 			{
