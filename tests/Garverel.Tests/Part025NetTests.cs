@@ -109,6 +109,19 @@ namespace Garverel.Tests
 				Assert.Equal("room", lobbyForm.lobbyRoomNameKey);
 				Assert.True(lobbyForm.isNumSearch);
 				Assert.Equal(0, lobbyForm.maxPageCount);
+				var summoner = new GameObject("Summoner").AddComponent<Summoner>();
+				var pet = new GameObject("Pet").AddComponent<Pet>();
+				var scene = new GameObject("Scene").AddComponent<ScrollableScene>();
+				summoner.markDeadTime = 1.5f;
+				summoner.SkeletonPath = "Spine/Wolf";
+				pet.ownerClientIndex = 7;
+				scene.ScrollWidth = 12f;
+				scene.EndPoint = summoner.gameObject;
+				Assert.Equal(1.5f, summoner.markDeadTime);
+				Assert.Equal("Spine/Wolf", summoner.SkeletonPath);
+				Assert.Equal(7u, pet.ownerClientIndex);
+				Assert.Equal(12f, scene.ScrollWidth);
+				Assert.Same(summoner.gameObject, scene.EndPoint);
 			}
 			finally
 			{
@@ -168,6 +181,68 @@ namespace Garverel.Tests
 				Assert.Equal(new[] { "enter Hero", "stay Hero", "exit Hero" }, seen);
 				Assert.Null(trigger.TriggerEnter);
 				Assert.Null(trigger.OnTiggerExitAction);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+			}
+		}
+	
+
+		[Fact]
+		public void The_network_component_hosts_on_loopback_keeps_a_connection_in_a_game_scene_and_drops_it_outside()
+		{
+			EngineLoop.Reset();
+			Assert.NotNull(Launcher.Program.CreateEntry(typeof(ProcedureLaunch)).GetComponent<MirrorNetworkComponent>());
+			EngineLoop.Reset();
+			MirrorNetworkComponent network = new GameObject("Game Framework").AddComponent<MirrorNetworkComponent>();
+			network.NetworkManagerExt = new GameObject("Network").AddComponent<NetworkRoomManagerExt>();
+			network.NetworkManagerExt.networkAddress = "127.0.0.1";
+			try
+			{
+				EngineLoop.RunFrame();
+				network.CurrentSceneType = 1;
+				network.StartHost();
+				bool hostConnected = network.Host && network.Connected && NetworkClient.isConnected;
+				network.StopClient();
+				bool stoppedAsHost = network.HostOffline && !NetworkServer.active;
+				network.CurrentSceneType = 0;
+				network.StartHost();
+
+				Assert.True(hostConnected);
+				Assert.True(stoppedAsHost);
+				Assert.Equal(TransportType.LAN, network.TransportType);
+				Assert.False(NetworkClient.isConnected);
+			}
+			finally
+			{
+				network.StopHost();
+				EngineLoop.Reset();
+			}
+		}
+	
+
+		[Fact]
+		public void A_network_enemy_takes_the_form_it_is_given_and_an_unknown_form_kills_it_into_its_dead_body()
+		{
+			try
+			{
+				var enemyObject = new GameObject("Enemy");
+				var network = enemyObject.AddComponent<NetworkEnemy>();
+				network.enemy = enemyObject.AddComponent<Enemy>();
+				network.polymorphs.Add(new EnemyPolymorph { Id = 2, Model = new GameObject("Form 2") });
+				var body = new GameObject("Body");
+				body.SetActive(false);
+				network.EnemyDeadHide = body.AddComponent<EnemyDeadHide>();
+
+				network.DoPolymorph(2);
+				GameObject form = network.model;
+				network.DoPolymorph(9);
+
+				Assert.Same(enemyObject.transform, form.transform.parent);
+				Assert.True(form.activeSelf);
+				Assert.True(body.activeSelf);
+				Assert.Equal(9, network.EnemyDeadHide.polymorphId);
 			}
 			finally
 			{
