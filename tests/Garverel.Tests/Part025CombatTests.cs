@@ -236,5 +236,26 @@ namespace Garverel.Tests
 			Garverel.Combat.Entity.Destroy(skill);
 			Assert.True(execution.IsDisposed);
 		}
+
+		[Fact]
+		public void Combat_world_clock_pause_and_ai_read_what_the_native_world_wrote_into_its_backing_fields()
+		{
+			var context = new CombatContext();
+
+			context._Time_k__BackingField = 12.5f;
+			context._CurMapTime_k__BackingField = 3.25f;
+			context._ClearEnemyGroupId_k__BackingField = 7;
+			context._Pause_k__BackingField = true;
+
+			Assert.Equal(12.5f, context.Time);
+			Assert.Equal(3.25f, context.CurMapTime);
+			Assert.Equal(7, context.ClearEnemyGroupId);
+			Assert.True(context.Pause);
+			Assert.False(context.AI);
+			context._AI_k__BackingField = true;
+			context._Pause_k__BackingField = false;
+			Assert.True(context.AI);
+			Assert.False(context.Pause);
+		}
 	}
 }

@@ -27,22 +27,22 @@ namespace Garverel.Combat
         public RefreshEnemyComponent RefreshEnemyHelper { get; private set; }
 
 
-        public float Time => _time;
+        public float Time => _Time_k__BackingField;
         
         /// <summary>
         /// 当前地图时间
         /// </summary>
-        public float CurMapTime => _curMapTime;
+        public float CurMapTime => _CurMapTime_k__BackingField;
 
         /// <summary>
         /// 清除组ID
         /// </summary>
-        public int ClearEnemyGroupId => _clearEnemyGroupId;
+        public int ClearEnemyGroupId => _ClearEnemyGroupId_k__BackingField;
 
         public List<StatusAbility> CacheDestroyStatus { get; set; } = new List<StatusAbility>();
 
-        public bool Pause => _pause;
-        public bool AI => _ai;
+        public bool Pause => _Pause_k__BackingField;
+        public bool AI => _AI_k__BackingField;
 
         public StatisticsComponent Statistics
         {
