@@ -1,4 +1,4 @@
-// Replacement of the app framework's binary data-row reader (helper "rows"; the lead reconciles).
+// Replacement of the app framework's binary data-row reader.
 using System;
 using System.IO;
 

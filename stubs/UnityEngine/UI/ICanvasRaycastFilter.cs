@@ -1,4 +1,4 @@
-// Stand-in for the engine's UI raycast filter interface (helper "rows"; the lead reconciles).
+// Stand-in for the engine's UI raycast filter interface.
 namespace UnityEngine
 {
 	public interface ICanvasRaycastFilter
