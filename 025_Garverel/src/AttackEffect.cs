@@ -74,8 +74,8 @@ namespace Garverel
 
         /// <summary>
         /// Every helper is optional, so each call is skipped when its component was not found in
-        /// OnInit. Only the level controller receives the id. The bullet and death-flip helpers are
-        /// just told to refresh.
+        /// OnInit. Only the level controller receives the id. The bullet helper gets the effect's change
+        /// type and the death-flip helper is told to refresh.
         /// </summary>
         public void EffectLvChange(int id)
         {

@@ -155,6 +155,38 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void An_attack_effect_level_change_hands_the_level_to_its_level_controller_and_refreshes_its_death_flip()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			var calls = new List<(IntPtr Method, IntPtr Object)>();
+			Action<IntPtr, IntPtr> trace = (method, obj) => { lock (calls) calls.Add((method, obj)); };
+			try
+			{
+				GameEntry.Entity.AddEntityGroup("Effect");
+				var data = new EffectData().Fill(3, 1, 2u, 40, Vector3.zero, Vector3.zero, Vector3.zero, 0, "Hand", 1f, false);
+				GameEntry.Entity.ShowEntity(22, typeof(AttackEffect), "Assets/GameMain/Entities/AttackEffect.prefab", "Effect", data);
+				EngineLoop.RunFrames(2);
+				var effect = (AttackEffect)GameEntry.Entity.GetEntity(22).Logic;
+				// the helpers the effect found on its prefab in its own OnInit
+				var level = effect.GetComponentInChildren<EffectLevelCtrl>();
+				var flip = effect.GetComponent<DeathEffectFlip>();
+
+				IL2CPP.MethodInvoked += trace;
+				effect.EffectLvChange(4);
+				IL2CPP.MethodInvoked -= trace;
+
+				Assert.Contains((IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr, 100663371), level.Pointer), calls);
+				Assert.Contains((IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DeathEffectFlip>.NativeClassPtr, 100663366), flip.Pointer), calls);
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
 		public void A_card_under_the_mouse_tilts_asks_once_for_the_hover_sound_and_eases_back_when_the_mouse_leaves()
 		{
 			EngineLoop.Reset();
