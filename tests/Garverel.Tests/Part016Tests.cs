@@ -85,6 +85,57 @@ namespace Garverel.Tests
 			Assert.InRange(entered[1].Time, 0.5f, 0.55f);
 		}
 
+		/// <summary>Opens a script form through the entry UI, its prefab carrying the host form as the scene sets it up.</summary>
+		private static T OpenScriptForm<T>(string asset, object userData) where T : UIBaseForm
+		{
+			((GameObject)Resources.Load(asset, typeof(GameObject))).AddComponent<Garverel.HotfixUGuiForm>();
+			int serialId = GameEntry.UI.OpenUIForm(asset, "Default", userData);
+			EngineLoop.RunFrames(2);
+			var host = (Garverel.HotfixUGuiForm)GameEntry.UI.GetUIForm(serialId).Logic;
+			return (T)typeof(Garverel.HotfixUGuiForm).GetField("m_HotfixForm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host);
+		}
+
+		[Fact]
+		public void A_stroke_traced_on_the_word_form_and_confirmed_shows_the_answer_and_a_crooked_one_is_wrong()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo", "GMWordInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				typeof(PlayerService).GetField("userData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Garverel.Hotfix.Singleton<PlayerService>.Instance, new GMUserData { MakeWordLevel = 1 });
+				LineRenderer line = new GameObject("LineRenderer").AddComponent<LineRenderer>();
+				MakeWordForm form = OpenScriptForm<MakeWordForm>("Assets/GameMain/UI/UIForms/MakeWord/MakeWordForm.prefab", null);
+				Transform root = form.transform;
+				var trigger = root.GetComponent<UnityEngine.EventSystems.EventTrigger>();
+				Camera camera = GameEntryBase.UICamera;
+				camera.orthographic = true;
+
+				trigger.OnBeginDrag(new UnityEngine.EventSystems.PointerEventData(null));
+				for (float x = -1f; x <= 1.001f; x += 0.25f)
+					trigger.OnDrag(new UnityEngine.EventSystems.PointerEventData(null) { position = camera.WorldToScreenPoint(new Vector3(x, 0.02f * x, 0f)) });
+				Assert.Equal(9, line.positionCount);
+				root.Find("Btn_Confirm").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+
+				Assert.Equal("yi", root.Find("BG_Word/Text_Spelling").GetComponent<UnityEngine.UI.Text>().text);
+				Assert.True(root.Find("BG_Word/Image_WordAfter").gameObject.activeSelf);
+				Assert.False(root.Find("BG_Word/Image_WordBefore").gameObject.activeSelf);
+				Assert.True(root.Find("Btn_NextLevel").gameObject.activeSelf);
+				Assert.Equal(0, line.positionCount);
+				var crooked = new List<Vector2> { new Vector2(-1f, 0f), new Vector2(0f, 0.4f), new Vector2(1f, 0f) };
+				Garverel.Hotfix.Singleton<CheckWordService>.Instance.CheckWord(crooked, out bool isRight, out string picture, out string spelling);
+				Assert.False(isRight);
+				Assert.Equal("", spelling);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
 		[Fact]
 		public void A_physics_sensor_binds_its_script_through_the_domain_and_hands_it_the_trigger_messages_it_has()
 		{
