@@ -108,7 +108,7 @@ namespace Garverel.Hotfix
         public IEnumerator RedPackFly()
         {
             // Spawns Count envelopes with a random gap of 0 to 0.2 s between them. A Count of 0 or
-            // less spawns none and ends at once.
+            // less spawns none and ends after 0.2 s.
             for (int i = data.Count; i > 0; i--)
             {
                 GenerateRedPack(data.Start, data.End);
@@ -116,6 +116,8 @@ namespace Garverel.Hotfix
                 yield return new WaitForSeconds(time);
             }
 
+            // The last envelope joins the flying ones only when its 0.2 s scale-up ends.
+            yield return new WaitForSeconds(0.2f);
             IsCompleted = true;
         }
         

@@ -137,6 +137,43 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void Red_envelopes_fly_on_curves_inside_the_box_from_start_to_end_and_the_effect_form_then_closes_itself()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				var start = new Vector3(-10f, -5f, 0f);
+				var end = new Vector3(10f, 5f, 0f);
+				RedPackEffectForm form = OpenScriptForm<RedPackEffectForm>("Assets/GameMain/UI/UIForms/Turntable/RedPackEffectForm.prefab", new RedPackEffectData(3, start, end));
+				int serialId = form.UIForm.SerialId;
+				var lastAt = new Dictionary<Transform, Vector3>();
+				bool insideBox = true;
+
+				for (float until = Time.time + 4f; Time.time < until && GameEntry.UI.HasUIForm(serialId); EngineLoop.RunFrame())
+					foreach (Transform child in form.transform)
+						if (child.name.StartsWith("TempGameObject(") && child.gameObject.activeSelf)
+						{
+							Vector3 last = lastAt[child] = child.position;
+							insideBox &= last.x >= start.x - 0.01f && last.x <= end.x + 0.01f && last.y >= start.y - 0.01f && last.y <= end.y + 0.01f;
+						}
+
+				Assert.Equal(3, lastAt.Count);
+				Assert.True(insideBox);
+				Assert.All(lastAt.Values, last => Assert.InRange(Vector3.Distance(end, last), 0f, 2.5f));
+				Assert.False(GameEntry.UI.HasUIForm(serialId));
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
 		public void A_physics_sensor_binds_its_script_through_the_domain_and_hands_it_the_trigger_messages_it_has()
 		{
 			EngineLoop.Reset();
