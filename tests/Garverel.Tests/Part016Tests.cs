@@ -174,6 +174,47 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void A_lucky_draw_spins_the_wheel_for_five_seconds_and_stops_it_within_twenty_degrees_of_a_slot()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				const string asset = "Assets/GameMain/UI/UIForms/Turntable/TurntableForm.prefab";
+				Transform prefab = ((GameObject)Resources.Load(asset, typeof(GameObject))).transform;
+				for (int slot = 0; slot < 6; slot++)
+					prefab.Find("Table/Content/Slot" + slot + "/Text");
+				var pack = new GameObject("Pack", typeof(RectTransform));
+				pack.transform.SetParent(prefab.Find("Slider/Fill Area"), false);
+				for (int i = 0; i < 4; i++)
+					new GameObject("Pack" + i, typeof(RectTransform)).transform.SetParent(pack.transform, false);
+				TurntableForm form = OpenScriptForm<TurntableForm>(asset, null);
+				Transform wheel = form.transform.Find("Table/Content");
+				Assert.Equal("少量货币", wheel.GetChild(0).Find("Text").GetComponent<UnityEngine.UI.Text>().text);
+
+				form.transform.Find("LuckdrawBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				EngineLoop.RunFor(4.5f);
+				float spinning = wheel.localEulerAngles.z;
+				EngineLoop.RunFor(0.6f);
+				float stopped = wheel.localEulerAngles.z;
+				EngineLoop.RunFor(0.5f);
+
+				Assert.NotEqual(spinning, stopped);
+				Assert.Equal(stopped, wheel.localEulerAngles.z);
+				float turned = (360f - stopped) % 360f;
+				Assert.InRange((turned + 20f) % 60f, 0f, 40.01f);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
 		public void A_physics_sensor_binds_its_script_through_the_domain_and_hands_it_the_trigger_messages_it_has()
 		{
 			EngineLoop.Reset();
