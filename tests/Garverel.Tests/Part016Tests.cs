@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.WebSockets;
 using System.Threading;
@@ -206,6 +207,45 @@ namespace Garverel.Tests
 				Assert.Equal(stopped, wheel.localEulerAngles.z);
 				float turned = (360f - stopped) % 360f;
 				Assert.InRange((turned + 20f) % 60f, 0f, 40.01f);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void Each_sign_in_ticks_the_next_day_and_the_close_button_shows_after_three_seconds_and_closes_the_form()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				const string asset = "Assets/GameMain/UI/UIForms/Signin/SigninForm.prefab";
+				Transform prefab = ((GameObject)Resources.Load(asset, typeof(GameObject))).transform;
+				for (int day = 0; day < 9; day++)
+					prefab.Find("Content/SignIn/Viewport/Content/Day" + day + "/Time/Text");
+				SigninForm form = OpenScriptForm<SigninForm>(asset, null);
+				int serialId = form.UIForm.SerialId;
+				Transform days = form.transform.Find("Content/SignIn/Viewport/Content");
+				GameObject close = form.transform.Find("Content/CloseBtn").gameObject;
+
+				form.transform.Find("Content/SignInBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				form.transform.Find("Content/SignInBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				bool shownEarly = close.activeSelf;
+				EngineLoop.RunFor(3.1f);
+
+				Assert.Equal("9", days.GetChild(8).Find("Time/Text").GetComponent<UnityEngine.UI.Text>().text);
+				Assert.Equal(new[] { true, true, false, false, false, false, false, false, false }, Enumerable.Range(0, 9).Select(i => days.GetChild(i).GetComponent<UnityEngine.UI.Toggle>().isOn));
+				Assert.False(shownEarly);
+				Assert.True(close.activeSelf);
+				close.GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				EngineLoop.RunFrame();
+				Assert.False(GameEntry.UI.HasUIForm(serialId));
 			}
 			finally
 			{
