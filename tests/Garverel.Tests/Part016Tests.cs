@@ -255,6 +255,48 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void The_settings_sound_and_music_switches_mute_their_groups_keep_the_choice_and_slide_their_knobs()
+		{
+			PlayerPrefs.DeleteAll();
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string group in new[] { SoundExtension.SoundGroupName, SoundExtension.UISoundGroupName, SoundExtension.MusicGroupName })
+					GameEntryBase.Sound.AddSoundGroup(group);
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				typeof(PlayerService).GetField("userData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Garverel.Hotfix.Singleton<PlayerService>.Instance, new GMUserData());
+				const string asset = "Assets/GameMain/UI/UIForms/Setting/SettingForm.prefab";
+				UnityEngine.Object.DestroyImmediate(((GameObject)Resources.Load(asset, typeof(GameObject))).GetComponent<Garverel.SettingForm>());
+				Garverel.Hotfix.SettingForm form = OpenScriptForm<Garverel.Hotfix.SettingForm>(asset, null);
+				Transform sound = form.transform.Find("BottomImage/SettingItem (1)/OnOffButton");
+				Transform music = form.transform.Find("BottomImage/SettingItem (2)/OnOffButton");
+				EngineLoop.RunFor(0.3f);
+				float soundOn = sound.Find("Image2").localPosition.x;
+
+				sound.GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				music.GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				EngineLoop.RunFor(0.3f);
+
+				Assert.Equal(32.5f, soundOn, 2);
+				Assert.Equal(-32.5f, sound.Find("Image2").localPosition.x, 2);
+				Assert.Equal(-32.5f, music.Find("Image2").localPosition.x, 2);
+				Assert.True(GameEntryBase.Setting.GetBool("Setting.SoundMuted"));
+				Assert.True(GameEntryBase.Setting.GetBool("Setting.MusicMuted"));
+				Assert.True(GameEntryBase.Sound.GetSoundGroup(SoundExtension.UISoundGroupName).Mute);
+				Assert.True(GameEntryBase.Sound.GetSoundGroup(SoundExtension.MusicGroupName).Mute);
+			}
+			finally
+			{
+				PlayerPrefs.DeleteAll();
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
 		public void A_physics_sensor_binds_its_script_through_the_domain_and_hands_it_the_trigger_messages_it_has()
 		{
 			EngineLoop.Reset();
