@@ -86,10 +86,13 @@ namespace Garverel.Tests
 			Assert.InRange(entered[1].Time, 0.5f, 0.55f);
 		}
 
-		/// <summary>Opens a script form through the entry UI, its prefab carrying the host form as the scene sets it up.</summary>
+		/// <summary>Opens a script form through the entry UI, its prefab carrying only the host form as the scene sets it up.</summary>
 		private static T OpenScriptForm<T>(string asset, object userData) where T : UIBaseForm
 		{
-			((GameObject)Resources.Load(asset, typeof(GameObject))).AddComponent<Garverel.HotfixUGuiForm>();
+			var prefab = (GameObject)Resources.Load(asset, typeof(GameObject));
+			foreach (UIFormLogic logic in prefab.GetComponents<UIFormLogic>())
+				UnityEngine.Object.DestroyImmediate(logic);
+			prefab.AddComponent<Garverel.HotfixUGuiForm>();
 			int serialId = GameEntry.UI.OpenUIForm(asset, "Default", userData);
 			EngineLoop.RunFrames(2);
 			var host = (Garverel.HotfixUGuiForm)GameEntry.UI.GetUIForm(serialId).Logic;
@@ -269,7 +272,6 @@ namespace Garverel.Tests
 					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
 				typeof(PlayerService).GetField("userData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Garverel.Hotfix.Singleton<PlayerService>.Instance, new GMUserData());
 				const string asset = "Assets/GameMain/UI/UIForms/Setting/SettingForm.prefab";
-				UnityEngine.Object.DestroyImmediate(((GameObject)Resources.Load(asset, typeof(GameObject))).GetComponent<Garverel.SettingForm>());
 				Garverel.Hotfix.SettingForm form = OpenScriptForm<Garverel.Hotfix.SettingForm>(asset, null);
 				Transform sound = form.transform.Find("BottomImage/SettingItem (1)/OnOffButton");
 				Transform music = form.transform.Find("BottomImage/SettingItem (2)/OnOffButton");
@@ -291,6 +293,39 @@ namespace Garverel.Tests
 			finally
 			{
 				PlayerPrefs.DeleteAll();
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void A_two_button_tip_shows_its_texts_on_the_custom_panel_and_confirming_runs_the_action_then_closes()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				var answers = new List<string>();
+				TipsForm form = OpenScriptForm<TipsForm>("Assets/GameMain/UI/UIForms/Common/TipsForm.prefab", new TipsFormData("Quit", "Leave the game?", () => answers.Add("sure"), () => answers.Add("cancel"), 2));
+				int serialId = form.UIForm.SerialId;
+				Transform panel = form.transform.Find("Custum");
+
+				Assert.False(form.transform.Find("Default").gameObject.activeSelf);
+				Assert.True(panel.gameObject.activeSelf);
+				Assert.True(panel.Find("DefaultButton/ButtonCancal").gameObject.activeSelf);
+				Assert.Equal("Quit", panel.Find("Title").GetComponent<UnityEngine.UI.Text>().text);
+				Assert.Equal("Leave the game?", panel.Find("Content/Text").GetComponent<UnityEngine.UI.Text>().text);
+				panel.Find("DefaultButton/ButtonSure").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				EngineLoop.RunFrame();
+
+				Assert.Equal(new[] { "sure" }, answers);
+				Assert.False(GameEntry.UI.HasUIForm(serialId));
+			}
+			finally
+			{
 				EngineLoop.Reset();
 				UnityGameFramework.Runtime.GameEntry.Shutdown();
 			}
