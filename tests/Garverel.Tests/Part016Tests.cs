@@ -332,6 +332,34 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void The_home_form_posts_on_open_that_no_message_result_is_shown_and_hides_its_label_off_the_first_resource_url()
+		{
+			EngineLoop.Reset();
+			var told = new List<string>();
+			System.EventHandler<HotfixGameEventArgs> handler = (sender, e) => told.Add(((Garverel.Hotfix.UpdateResourceEventArgs)e).EventType + ":" + ((Garverel.Hotfix.UpdateResourceEventArgs)e).UserData);
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMUIFormInfo", "GMUIFormInfo", this);
+				Garverel.Hotfix.GMNotification.SubscribeNotification(Garverel.Hotfix.UpdateResourceEventArgs.EventId, handler);
+				GameEntry.GmConfig.HotfixResourceUrlType = 2;
+
+				HomeForm form = OpenScriptForm<HomeForm>("Assets/GameMain/UI/UIForms/Home/HomeForm.prefab", null);
+				EngineLoop.RunFrame();
+
+				Assert.Equal(new[] { "ShowMsgResult:False" }, told);
+				Assert.False(form.transform.Find("Text").gameObject.activeSelf);
+			}
+			finally
+			{
+				Garverel.Hotfix.GMNotification.UnsubscribeNotification(Garverel.Hotfix.UpdateResourceEventArgs.EventId, handler);
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
 		public void A_physics_sensor_binds_its_script_through_the_domain_and_hands_it_the_trigger_messages_it_has()
 		{
 			EngineLoop.Reset();
