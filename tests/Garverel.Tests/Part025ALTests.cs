@@ -174,5 +174,120 @@ namespace Garverel.Tests
 			Assert.Contains(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<EntityBase>.NativeClassPtr, 100665253), reached);
 			Assert.Contains((System.IntPtr)typeof(Tarot).GetField("NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null), reached);
 		}
+
+		[Fact]
+		public void Big_numbers_normalise_their_sums_and_products_drop_a_far_smaller_operand_and_give_zero_over_zero()
+		{
+			BindBigNum sum = new BindBigNum(5f) + new BindBigNum(7f);
+			BindBigNum product = new BindBigNum(5f, 3) * new BindBigNum(4f, 2);
+			BindBigNum power = BindBigNum.Pow(new BindBigNum(2f), 10);
+
+			Assert.Equal(1, sum.JingDu);
+			Assert.Equal(1.2f, sum.Key, 4);
+			Assert.Equal(new BindBigNum(2f, 6), product);
+			Assert.Equal(3, power.JingDu);
+			Assert.Equal(1.024f, power.Key, 4);
+			Assert.Equal(new BindBigNum(3f, 10), new BindBigNum(3f, 10) - new BindBigNum(9f, 2));
+			Assert.Equal(new BindBigNum(-1f, 9), new BindBigNum(1f, 2) - new BindBigNum(1f, 9));
+			Assert.Equal(BindBigNum.Zero(), new BindBigNum(4f, 3) / BindBigNum.Zero());
+			Assert.True(new BindBigNum(1f, 5) > new BindBigNum(9f, 4));
+			Assert.False(new BindBigNum(-2f, 5) > new BindBigNum(-3f, 4));
+		}
+
+		[Fact]
+		public void Big_numbers_read_from_plain_integers_show_with_their_thousands_suffix()
+		{
+			BindBigNum read = 123456;
+
+			Assert.Equal(5, read.JingDu);
+			Assert.Equal("123.45K", read.Show());
+			Assert.Equal("2M", (new BindBigNum(5f, 3) * new BindBigNum(4f, 2)).Show());
+			Assert.Equal("150", new BindBigNum(1.5f, 2).Show());
+			Assert.Equal(new BindBigNum(1.5f, 20), new BindBigNum("1.5e20"));
+		}
+
+		[Fact]
+		public void Confirm_form_shows_the_single_button_hands_the_choice_to_its_callback_once_and_destroys_itself()
+		{
+			EngineLoop.Reset();
+			var go = new GameObject("ConfirmForm");
+			ConfirmForm form = go.AddComponent<ConfirmForm>();
+			var single = new GameObject("Single");
+			var multi = new GameObject("Multi");
+			Text singleConfirm = new GameObject("SingleConfirm").AddComponent<Text>();
+			Set(form, "SingleNode", single);
+			Set(form, "MultiNode", multi);
+			Set(form, "SingleConfirmText", singleConfirm);
+			var choices = new System.Collections.Generic.List<bool>();
+			single.SetActive(false);
+
+			form.SetText("Quit?", "OK");
+			form.InitForm(true, (f, confirm) => { Assert.Same(form, f); choices.Add(confirm); });
+			form.OnClick(false);
+			EngineLoop.RunFrame();
+
+			Assert.Equal("OK", singleConfirm.text);
+			Assert.True(single.activeSelf);
+			Assert.False(multi.activeSelf);
+			Assert.Equal(new[] { false }, choices);
+			Assert.True(go == null);
+		}
+
+		[Fact]
+		public void Config_component_on_the_entry_reads_the_build_info_lines_and_keeps_them_when_a_line_is_missing()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				new GameObject("Game Framework", typeof(GameEntry), typeof(GMConfigComponent));
+				Set(GameEntry.GmConfig, "m_DeviceModelConfigTextAsset", new TextAsset("Pixel 7\n"));
+				Set(GameEntry.GmConfig, "m_BuildInfoTextAsset", new TextAsset("12\n1.2.0\nhttps://formal\nhttps://test\n"));
+				GameEntry.GmConfig.InitBuildInfo();
+				Set(GameEntry.GmConfig, "m_BuildInfoTextAsset", new TextAsset("13\n1.3.0\nhttps://formal2\n"));
+				GameEntry.GmConfig.InitBuildInfo();
+
+				Assert.Equal(12, GameEntry.GmConfig.VersionCode);
+				Assert.Equal("1.2.0", GameEntry.GmConfig.VersionName);
+				Assert.Equal("https://formal", GameEntry.GmConfig.FormalUrl);
+				Assert.Equal("https://test", GameEntry.GmConfig.TestUrl);
+				Assert.Equal("GameMain 1.2.0 (12)", GFLog.InitStamp);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void Effect_event_fired_through_the_entry_reaches_its_handler_with_its_data_and_is_cleared_after()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				new GameObject("Game Framework", typeof(GameEntry), typeof(EventComponent));
+				EffectEventType handledType = 0;
+				object handledData = null;
+				GameEntry.Event.Subscribe(EffectEventArgs.EventId, (sender, e) =>
+				{
+					handledType = ((EffectEventArgs)e).EventType;
+					handledData = ((EffectEventArgs)e).UserData;
+				});
+				EffectEventArgs args = EffectEventArgs.Create(EffectEventType.LvChange, "lv2");
+
+				GameEntry.Event.Fire(this, args);
+				EngineLoop.RunFrame();
+
+				Assert.Equal(EffectEventType.LvChange, handledType);
+				Assert.Equal("lv2", handledData);
+				Assert.Equal(EffectEventType.AutoClear, args.EventType);
+				Assert.Null(args.UserData);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
 	}
 }
