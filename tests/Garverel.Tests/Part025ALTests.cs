@@ -289,5 +289,20 @@ namespace Garverel.Tests
 				UnityGameFramework.Runtime.GameEntry.Shutdown();
 			}
 		}
+
+		[Fact]
+		public void Light_turns_its_speed_in_degrees_each_frame_of_the_player_loop_the_way_it_is_set()
+		{
+			EngineLoop.Reset();
+			LightRotate left = new GameObject("Left Light").AddComponent<LightRotate>();
+			LightRotate right = new GameObject("Right Light").AddComponent<LightRotate>();
+			left.Speed = 2f;
+			right.DirLeft = false;
+
+			EngineLoop.RunFrames(3);
+
+			Assert.Equal(6f, left.transform.eulerAngles.z, 3);
+			Assert.Equal(357f, right.transform.eulerAngles.z, 3);
+		}
 	}
 }
