@@ -278,5 +278,107 @@ namespace Garverel.Tests
 			Assert.Equal("Hi!", text.text);
 			Assert.True(writer.IsComplete);
 		}
+		[Fact]
+		public void ReconnectForm_opened_with_data_through_the_entry_UI_hands_its_open_to_the_native_form()
+		{
+			var reached = new System.Collections.Generic.List<(System.IntPtr Method, System.IntPtr Obj)>();
+			System.Action<System.IntPtr, System.IntPtr> trace = (method, obj) => reached.Add((method, obj));
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				IL2CPP.MethodInvoked += trace;
+				int serialId = GameEntry.UI.OpenUIForm("Assets/GameMain/UI/UIForms/ReconnectForm.prefab", "Default", new Il2CppSystem.Object());
+				EngineLoop.RunFrame();
+
+				var form = Assert.IsType<ReconnectForm>(GameEntry.UI.GetUIForm(serialId).Logic);
+				var onOpen = (System.IntPtr)typeof(UGuiForm).GetField("NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_Object_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+				Assert.Contains((onOpen, form.Pointer), reached);
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		private sealed class RecordingPlatform : PlatformComponent
+		{
+			public readonly System.Collections.Generic.List<string> Rewards = new System.Collections.Generic.List<string>();
+
+			public override void OnVideoAdReward(string data) => Rewards.Add(data);
+		}
+
+		[Fact]
+		public void TGCenter_reward_video_reports_a_failure_while_no_ad_is_ready_and_a_success_once_only_after_a_reward()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				var entry = new GameObject("Game Framework");
+				entry.AddComponent<Garverel.GameEntry>();
+				RecordingPlatform platform = entry.AddComponent<RecordingPlatform>();
+				var component = entry.AddComponent<TGCenterComponent>();
+				component.TGAdInit();
+
+				component.ShowAd(AdsType.AT_RewardVideo, "revive", 0, 0);
+				component.HandleOnAdClosedByRewardedAd(null, System.EventArgs.Empty);
+				EngineLoop.RunFrame();
+				component.HandleOnRewardedByRewardedAd(null, new TaurusXAdSdk.Api.RewardedEventArgs());
+				component.HandleOnAdClosedByRewardedAd(null, System.EventArgs.Empty);
+				EngineLoop.RunFrames(2);
+
+				Assert.Equal(new[] { "4#1#revive###", "4#1#revive###", "4#0#revive###" }, platform.Rewards);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void Shadow_number_shows_a_pooled_label_at_the_screen_place_of_its_world_point_and_hides_it_after_a_second()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				var entry = new GameObject("Game Framework", typeof(Garverel.GameEntry), typeof(ObjectPoolComponent), typeof(DataNodeComponent), typeof(Camera), typeof(ShadowNumComponent));
+				var root = new GameObject("Num Root");
+				root.AddComponent<Canvas>();
+				var template = new GameObject("ShadowNumItem", typeof(RectTransform));
+				var content = new GameObject("Content", typeof(RectTransform));
+				content.transform.SetParent(template.transform);
+				content.transform.localPosition = Vector3.one;
+				ShadowNumItem templateItem = template.AddComponent<ShadowNumItem>();
+				void Set(object target, string field, object value) => target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(target, value);
+				Set(templateItem, "m_NumText", template.AddComponent<UnityEngine.UI.Text>());
+				Set(templateItem, "m_Content", content);
+				var shadowNum = entry.GetComponent<ShadowNumComponent>();
+				Set(shadowNum, "m_NumInstanceRoot", root.transform);
+				Set(shadowNum, "m_ShadowNumItemTemplate", templateItem);
+				GameEntryBase.DataNode.SetData("BloodNumPos", new VarVector3(new Vector3(0f, 0f, 10f)));
+				EngineLoop.RunFrame();
+
+				shadowNum.ShowShadowNum("-12");
+				ShadowNumItem shown = root.GetComponentInChildren<ShadowNumItem>();
+				Assert.Equal("-12", shown.GetComponent<UnityEngine.UI.Text>().text);
+				Assert.Equal(new Vector3(Screen.width, Screen.height, 0f), ((RectTransform)shown.transform).anchoredPosition3D);
+				Assert.Equal(Vector3.zero, shown.transform.GetChild(0).localPosition);
+				EngineLoop.RunFor(1.1f);
+				Assert.False(shown.gameObject.activeSelf);
+				shadowNum.ShowShadowNum("-3");
+
+				Assert.True(shown.gameObject.activeSelf);
+				Assert.Equal("-3", shown.GetComponent<UnityEngine.UI.Text>().text);
+				Assert.Equal(1, root.transform.childCount);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
 	}
 }
