@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
 using System.Net.WebSockets;
 using System.Threading;
@@ -83,6 +84,279 @@ namespace Garverel.Tests
 			Assert.Equal(nameof(ProcedureHotfixEntry), entered[0].Procedure);
 			Assert.Equal(nameof(ProcedureHotfixPreload), entered[1].Procedure);
 			Assert.InRange(entered[1].Time, 0.5f, 0.55f);
+		}
+
+		/// <summary>Opens a script form through the entry UI, its prefab carrying only the host form as the scene sets it up.</summary>
+		private static T OpenScriptForm<T>(string asset, object userData) where T : UIBaseForm
+		{
+			var prefab = (GameObject)Resources.Load(asset, typeof(GameObject));
+			foreach (UIFormLogic logic in prefab.GetComponents<UIFormLogic>())
+				UnityEngine.Object.DestroyImmediate(logic);
+			prefab.AddComponent<Garverel.HotfixUGuiForm>();
+			int serialId = GameEntry.UI.OpenUIForm(asset, "Default", userData);
+			EngineLoop.RunFrames(2);
+			var host = (Garverel.HotfixUGuiForm)GameEntry.UI.GetUIForm(serialId).Logic;
+			return (T)typeof(Garverel.HotfixUGuiForm).GetField("m_HotfixForm", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(host);
+		}
+
+		[Fact]
+		public void A_stroke_traced_on_the_word_form_and_confirmed_shows_the_answer_and_a_crooked_one_is_wrong()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo", "GMWordInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				typeof(PlayerService).GetField("userData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Garverel.Hotfix.Singleton<PlayerService>.Instance, new GMUserData { MakeWordLevel = 1 });
+				LineRenderer line = new GameObject("LineRenderer").AddComponent<LineRenderer>();
+				MakeWordForm form = OpenScriptForm<MakeWordForm>("Assets/GameMain/UI/UIForms/MakeWord/MakeWordForm.prefab", null);
+				Transform root = form.transform;
+				var trigger = root.GetComponent<UnityEngine.EventSystems.EventTrigger>();
+				Camera camera = GameEntryBase.UICamera;
+				camera.orthographic = true;
+
+				trigger.OnBeginDrag(new UnityEngine.EventSystems.PointerEventData(null));
+				for (float x = -1f; x <= 1.001f; x += 0.25f)
+					trigger.OnDrag(new UnityEngine.EventSystems.PointerEventData(null) { position = camera.WorldToScreenPoint(new Vector3(x, 0.02f * x, 0f)) });
+				Assert.Equal(9, line.positionCount);
+				root.Find("Btn_Confirm").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+
+				Assert.Equal("yi", root.Find("BG_Word/Text_Spelling").GetComponent<UnityEngine.UI.Text>().text);
+				Assert.True(root.Find("BG_Word/Image_WordAfter").gameObject.activeSelf);
+				Assert.False(root.Find("BG_Word/Image_WordBefore").gameObject.activeSelf);
+				Assert.True(root.Find("Btn_NextLevel").gameObject.activeSelf);
+				Assert.Equal(0, line.positionCount);
+				var crooked = new List<Vector2> { new Vector2(-1f, 0f), new Vector2(0f, 0.4f), new Vector2(1f, 0f) };
+				Garverel.Hotfix.Singleton<CheckWordService>.Instance.CheckWord(crooked, out bool isRight, out string picture, out string spelling);
+				Assert.False(isRight);
+				Assert.Equal("", spelling);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void Red_envelopes_fly_on_curves_inside_the_box_from_start_to_end_and_the_effect_form_then_closes_itself()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				var start = new Vector3(-10f, -5f, 0f);
+				var end = new Vector3(10f, 5f, 0f);
+				RedPackEffectForm form = OpenScriptForm<RedPackEffectForm>("Assets/GameMain/UI/UIForms/Turntable/RedPackEffectForm.prefab", new RedPackEffectData(3, start, end));
+				int serialId = form.UIForm.SerialId;
+				var lastAt = new Dictionary<Transform, Vector3>();
+				bool insideBox = true;
+
+				for (float until = Time.time + 4f; Time.time < until && GameEntry.UI.HasUIForm(serialId); EngineLoop.RunFrame())
+					foreach (Transform child in form.transform)
+						if (child.name.StartsWith("TempGameObject(") && child.gameObject.activeSelf)
+						{
+							Vector3 last = lastAt[child] = child.position;
+							insideBox &= last.x >= start.x - 0.01f && last.x <= end.x + 0.01f && last.y >= start.y - 0.01f && last.y <= end.y + 0.01f;
+						}
+
+				Assert.Equal(3, lastAt.Count);
+				Assert.True(insideBox);
+				Assert.All(lastAt.Values, last => Assert.InRange(Vector3.Distance(end, last), 0f, 2.5f));
+				Assert.False(GameEntry.UI.HasUIForm(serialId));
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void A_lucky_draw_spins_the_wheel_for_five_seconds_and_stops_it_within_twenty_degrees_of_a_slot()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				const string asset = "Assets/GameMain/UI/UIForms/Turntable/TurntableForm.prefab";
+				Transform prefab = ((GameObject)Resources.Load(asset, typeof(GameObject))).transform;
+				for (int slot = 0; slot < 6; slot++)
+					prefab.Find("Table/Content/Slot" + slot + "/Text");
+				var pack = new GameObject("Pack", typeof(RectTransform));
+				pack.transform.SetParent(prefab.Find("Slider/Fill Area"), false);
+				for (int i = 0; i < 4; i++)
+					new GameObject("Pack" + i, typeof(RectTransform)).transform.SetParent(pack.transform, false);
+				TurntableForm form = OpenScriptForm<TurntableForm>(asset, null);
+				Transform wheel = form.transform.Find("Table/Content");
+				Assert.Equal("少量货币", wheel.GetChild(0).Find("Text").GetComponent<UnityEngine.UI.Text>().text);
+
+				form.transform.Find("LuckdrawBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				EngineLoop.RunFor(4.5f);
+				float spinning = wheel.localEulerAngles.z;
+				EngineLoop.RunFor(0.6f);
+				float stopped = wheel.localEulerAngles.z;
+				EngineLoop.RunFor(0.5f);
+
+				Assert.NotEqual(spinning, stopped);
+				Assert.Equal(stopped, wheel.localEulerAngles.z);
+				float turned = (360f - stopped) % 360f;
+				Assert.InRange((turned + 20f) % 60f, 0f, 40.01f);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void Each_sign_in_ticks_the_next_day_and_the_close_button_shows_after_three_seconds_and_closes_the_form()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				const string asset = "Assets/GameMain/UI/UIForms/Signin/SigninForm.prefab";
+				Transform prefab = ((GameObject)Resources.Load(asset, typeof(GameObject))).transform;
+				for (int day = 0; day < 9; day++)
+					prefab.Find("Content/SignIn/Viewport/Content/Day" + day + "/Time/Text");
+				SigninForm form = OpenScriptForm<SigninForm>(asset, null);
+				int serialId = form.UIForm.SerialId;
+				Transform days = form.transform.Find("Content/SignIn/Viewport/Content");
+				GameObject close = form.transform.Find("Content/CloseBtn").gameObject;
+
+				form.transform.Find("Content/SignInBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				form.transform.Find("Content/SignInBtn").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				bool shownEarly = close.activeSelf;
+				EngineLoop.RunFor(3.1f);
+
+				Assert.Equal("9", days.GetChild(8).Find("Time/Text").GetComponent<UnityEngine.UI.Text>().text);
+				Assert.Equal(new[] { true, true, false, false, false, false, false, false, false }, Enumerable.Range(0, 9).Select(i => days.GetChild(i).GetComponent<UnityEngine.UI.Toggle>().isOn));
+				Assert.False(shownEarly);
+				Assert.True(close.activeSelf);
+				close.GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				EngineLoop.RunFrame();
+				Assert.False(GameEntry.UI.HasUIForm(serialId));
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void The_settings_sound_and_music_switches_mute_their_groups_keep_the_choice_and_slide_their_knobs()
+		{
+			PlayerPrefs.DeleteAll();
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string group in new[] { SoundExtension.SoundGroupName, SoundExtension.UISoundGroupName, SoundExtension.MusicGroupName })
+					GameEntryBase.Sound.AddSoundGroup(group);
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				typeof(PlayerService).GetField("userData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Garverel.Hotfix.Singleton<PlayerService>.Instance, new GMUserData());
+				const string asset = "Assets/GameMain/UI/UIForms/Setting/SettingForm.prefab";
+				Garverel.Hotfix.SettingForm form = OpenScriptForm<Garverel.Hotfix.SettingForm>(asset, null);
+				Transform sound = form.transform.Find("BottomImage/SettingItem (1)/OnOffButton");
+				Transform music = form.transform.Find("BottomImage/SettingItem (2)/OnOffButton");
+				EngineLoop.RunFor(0.3f);
+				float soundOn = sound.Find("Image2").localPosition.x;
+
+				sound.GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				music.GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				EngineLoop.RunFor(0.3f);
+
+				Assert.Equal(32.5f, soundOn, 2);
+				Assert.Equal(-32.5f, sound.Find("Image2").localPosition.x, 2);
+				Assert.Equal(-32.5f, music.Find("Image2").localPosition.x, 2);
+				Assert.True(GameEntryBase.Setting.GetBool("Setting.SoundMuted"));
+				Assert.True(GameEntryBase.Setting.GetBool("Setting.MusicMuted"));
+				Assert.True(GameEntryBase.Sound.GetSoundGroup(SoundExtension.UISoundGroupName).Mute);
+				Assert.True(GameEntryBase.Sound.GetSoundGroup(SoundExtension.MusicGroupName).Mute);
+			}
+			finally
+			{
+				PlayerPrefs.DeleteAll();
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void A_two_button_tip_shows_its_texts_on_the_custom_panel_and_confirming_runs_the_action_then_closes()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				foreach (string table in new[] { "GMSoundInfo", "GMUIFormInfo" })
+					Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, table, table, this);
+				var answers = new List<string>();
+				TipsForm form = OpenScriptForm<TipsForm>("Assets/GameMain/UI/UIForms/Common/TipsForm.prefab", new TipsFormData("Quit", "Leave the game?", () => answers.Add("sure"), () => answers.Add("cancel"), 2));
+				int serialId = form.UIForm.SerialId;
+				Transform panel = form.transform.Find("Custum");
+
+				Assert.False(form.transform.Find("Default").gameObject.activeSelf);
+				Assert.True(panel.gameObject.activeSelf);
+				Assert.True(panel.Find("DefaultButton/ButtonCancal").gameObject.activeSelf);
+				Assert.Equal("Quit", panel.Find("Title").GetComponent<UnityEngine.UI.Text>().text);
+				Assert.Equal("Leave the game?", panel.Find("Content/Text").GetComponent<UnityEngine.UI.Text>().text);
+				panel.Find("DefaultButton/ButtonSure").GetComponent<UnityEngine.UI.Button>().onClick.Invoke();
+				EngineLoop.RunFrame();
+
+				Assert.Equal(new[] { "sure" }, answers);
+				Assert.False(GameEntry.UI.HasUIForm(serialId));
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void The_home_form_posts_on_open_that_no_message_result_is_shown_and_hides_its_label_off_the_first_resource_url()
+		{
+			EngineLoop.Reset();
+			var told = new List<string>();
+			System.EventHandler<HotfixGameEventArgs> handler = (sender, e) => told.Add(((Garverel.Hotfix.UpdateResourceEventArgs)e).EventType + ":" + ((Garverel.Hotfix.UpdateResourceEventArgs)e).UserData);
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMUIFormInfo", "GMUIFormInfo", this);
+				Garverel.Hotfix.GMNotification.SubscribeNotification(Garverel.Hotfix.UpdateResourceEventArgs.EventId, handler);
+				GameEntry.GmConfig.HotfixResourceUrlType = 2;
+
+				HomeForm form = OpenScriptForm<HomeForm>("Assets/GameMain/UI/UIForms/Home/HomeForm.prefab", null);
+				EngineLoop.RunFrame();
+
+				Assert.Equal(new[] { "ShowMsgResult:False" }, told);
+				Assert.False(form.transform.Find("Text").gameObject.activeSelf);
+			}
+			finally
+			{
+				Garverel.Hotfix.GMNotification.UnsubscribeNotification(Garverel.Hotfix.UpdateResourceEventArgs.EventId, handler);
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
 		}
 
 		[Fact]
