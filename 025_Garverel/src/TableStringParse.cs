@@ -1,6 +1,3 @@
-using System;
-using System.Globalization;
-
 namespace Garverel
 {
 	/// <summary>
@@ -21,7 +18,7 @@ namespace Garverel
 				return false;
 			}
 
-			m_Columns = dataRowString.TrimEnd('\r', '\n').Split('\t');
+			m_Columns = dataRowString.TrimEnd('\r', '\n').Split(DataTableExtension.DataSplitSeparators);
 			return true;
 		}
 
@@ -31,17 +28,7 @@ namespace Garverel
 		public T GetData<T>(int index)
 		{
 			string value = index < m_Columns.Length ? m_Columns[index].Trim() : string.Empty;
-			if (typeof(T) == typeof(string))
-			{
-				return (T)(object)value;
-			}
-
-			if (value.Length == 0)
-			{
-				return default(T);
-			}
-
-			return (T)Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+			return (T)GMModelBase.StringToObject(value, typeof(T));
 		}
 	}
 }

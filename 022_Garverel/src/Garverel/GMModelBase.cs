@@ -121,7 +121,7 @@ namespace Garverel
         /// A column as the given type; with isArray, a '#'-separated list as an array of that type.
         /// An empty column gives the type's default, or an empty array.
         /// </summary>
-        protected object StringToObject(string value, Type type, bool isArray = false)
+        protected internal static object StringToObject(string value, Type type, bool isArray = false)
         {
             if (isArray)
             {
