@@ -1,6 +1,6 @@
 // Replacement of the outside libraries that 025's files only import, with no member used: HighlightPlus and
 // Highlighters (outline effects), Joysticks (whose Joystick classes stand in part 014), I2 Localization, MyBox,
-// SuperScrollView, DuloGames UI and xNode's SPXNode.
+// SuperScrollView, DuloGames UI, xNode's SPXNode and the Mirror add-on MirrorImpl.
 namespace HighlightPlus
 {
 	internal static class HighlightPlusNamespace
@@ -53,6 +53,13 @@ namespace DuloGames.UI
 namespace XNode.SPXNode
 {
 	internal static class SPXNodeNamespace
+	{
+	}
+}
+
+namespace MirrorImpl
+{
+	internal static class MirrorImplNamespace
 	{
 	}
 }
