@@ -74,6 +74,8 @@ namespace Il2CppSystem
 		{
 		}
 
+		public TResult Invoke() => InvokeManaged<TResult>();
+
 		public static implicit operator Func<TResult>(System.Func<TResult> d) => DelegateSupport.ConvertDelegate<Func<TResult>>(d);
 	}
 

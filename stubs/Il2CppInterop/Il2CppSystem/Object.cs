@@ -24,6 +24,9 @@ namespace Il2CppSystem
 
 		public static implicit operator Object(string value) => (String)value;
 
+		/// <summary>A bool boxed into a native object of its class, as the runtime boxes a value handed on as an object.</summary>
+		public static unsafe implicit operator Object(bool value) => new Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<bool>.NativeClassPtr, (IntPtr)(&value)));
+
 		public Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.il2cpp_object_get_class(Pointer)));
 
 		private static readonly System.Collections.Generic.Dictionary<IntPtr, object> States = new System.Collections.Generic.Dictionary<IntPtr, object>();

@@ -42,6 +42,10 @@ namespace DG.Tweening
 		public static Tweener To(DOGetter<float> getter, DOSetter<float> setter, float endValue, float duration) =>
 			new Tweener(() => new Vector4(getter(), 0f), v => setter(v.x), new Vector4(endValue, 0f), duration);
 
+		/// <summary>The same tween with the getter and setter as the runtime's delegate objects.</summary>
+		public static Tweener To(Il2CppSystem.Func<float> getter, Il2CppSystem.Action<float> setter, float endValue, float duration) =>
+			To(() => getter.Invoke(), x => setter.Invoke(x), endValue, duration);
+
 		/// <summary>The pools' sizes: tweens are not pooled here, so there is nothing to size.</summary>
 		public static void SetTweensCapacity(int tweenersCapacity, int sequencesCapacity)
 		{
