@@ -12,15 +12,13 @@ namespace Garverel
 
         /// <summary>
         /// Loads the asset of the type at the priority and gives it back once the resource component has
-        /// answered; a failed load gives null. The resource component answers before LoadAsset returns, so a
+        /// answered; a failed load throws. The resource component answers before LoadAsset returns, so a
         /// load that blocks and one that does not give the asset alike.
         /// </summary>
         public static T LoadAssetAwait<T>(this ResourceComponent resource, string assetName, bool block, Priority priority) where T : UnityEngine.Object
         {
             T asset = null;
-            resource.LoadAsset(assetName, typeof(T), (int)priority, new LoadAssetCallbacks(
-                (name, loaded, duration, userData) => asset = loaded as T,
-                (name, status, errorMessage, userData) => UnityEngine.Debug.LogError(errorMessage)), null);
+            resource.LoadAsset(assetName, typeof(T), (int)priority, new LoadAssetCallbacks((name, loaded, duration, userData) => asset = loaded as T), null);
             return asset;
         }
     }
