@@ -35,7 +35,7 @@ namespace Garverel
             {
                 m_PropertyInfos.Add(new PropertyInfo(item.Id, 0));
             }
-            GMNotification.AddNotification((int)NoticeSystemType.TempPropertyDao, OnTempPropertyHandle);
+            GMNotification.AddNotification(Hotfix.Constant.Notification.EventId_TempProperty, OnTempPropertyHandle);
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Garverel
             // subtracted and added.
             foreach (var item in AllChangeIds)
             {
-                GMNotification.Push(this, EventType.TempProChangeById, item.ToString(), null);
+                GMNotification.Push(this, Hotfix.Constant.Notification.TempPropertyItemUpdate, item.ToString(), null);
             }
         }
 
@@ -137,11 +137,11 @@ namespace Garverel
             if (ge != null)
             {
                 GMEventArgs gm = ge as GMEventArgs;
-                if (gm.EventType.Equals(EventDefine.UpdateTempProperty))
+                if (gm.EventType.Equals(Hotfix.Constant.Notification.UpdateTempProperty))
                 {
-                    var data = (TempPropertyNoticeData)gm.UserData;
+                    var data = (TempPropertyNoticeData)(object)gm.UserData;
                     LoadTempData(data);
-                    GMNotification.Push(this, EventType.TempProChange);
+                    GMNotification.Push(this, Hotfix.Constant.Notification.TempPropertyUpdateCompleted);
                 }
             }
         }
