@@ -51,9 +51,11 @@ namespace Garverel
             {
                 // 实例化Steam回调
                 lobbyCreated = Callback<LobbyCreated_t>.Create(OnLobbyCreated);
+                lobbyJoinRequested = Callback<GameLobbyJoinRequested_t>.Create(param => OnJoinLobby(param.m_steamIDLobby.m_SteamID));
+                lobbyEntered = Callback<LobbyEnter_t>.Create(OnLobbyEntered);
 
-                // Only the first instance registers the creation callback and survives scene
-                // loads; later instances return without doing so.
+                // Only the first instance registers the callbacks and survives scene loads; later
+                // instances return without doing so.
                 Instance = this;
 
                 // 保持在场景切换时不销毁

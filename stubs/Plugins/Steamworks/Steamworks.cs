@@ -48,6 +48,13 @@ namespace Steamworks
 		public override string ToString() => m_SteamID.ToString();
 	}
 
+	public struct AppId_t
+	{
+		public uint m_AppId;
+
+		public override string ToString() => m_AppId.ToString();
+	}
+
 	public struct SteamAPICall_t
 	{
 		public ulong m_SteamAPICall;
@@ -152,9 +159,17 @@ namespace Steamworks
 
 		public static SteamAPICall_t RequestLobbyList() => default;
 
+		public static SteamAPICall_t JoinLobby(CSteamID steamIDLobby) => default;
+
 		public static bool SetLobbyData(CSteamID steamIDLobby, string pchKey, string pchValue) => false;
 
 		public static CSteamID GetLobbyOwner(CSteamID steamIDLobby) => default;
+	}
+
+	/// <summary>With no Steam client, no app is running under Steam: the app id is 0.</summary>
+	public static class SteamUtils
+	{
+		public static AppId_t GetAppID() => default;
 	}
 }
 
