@@ -91,6 +91,7 @@ namespace Garverel.Tests
 			finally
 			{
 				MySteamManger.Instance = null;
+				Mirror.NetworkManager.singleton = null;
 			}
 		}
 	}
