@@ -62,7 +62,7 @@ namespace Garverel {
 		private Vector3 zoomVelocity = Vector3.zero;
 
 		// 目标位置管理
-		[ReadOnly]
+		[Sirenix.OdinInspector.ReadOnly]
 		public Transform Target;
 		public Camera Camera;
 		#endregion

@@ -25,7 +25,7 @@ namespace Garverel
         /// <summary>
         /// 气泡显示类型： 0是普气泡，1是大气泡，2是大居中气泡
         /// </summary>
-        public BubbleType bubbleType = BubbleType.SmallBubble;
+        public BubbleType bubbleType = BubbleType.Type1;
 
         /// <summary>
         /// 自动播放动作，AUTO时可理解为第一句话的动作

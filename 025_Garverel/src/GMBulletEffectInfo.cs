@@ -8,10 +8,8 @@ namespace Garverel
     /// settings, and it links to target, condition, effect, entity, sound, status, summon and
     /// appended bullet-effect rows. The properties are set only while a row is parsed.
     /// </summary>
-    public class GMBulletEffectInfo : GMModelBase
+    public partial class GMBulletEffectInfo : GMModelBase
     {
-        private int m_Id;
-
         public override int Id
         {
             get { return m_Id; }
