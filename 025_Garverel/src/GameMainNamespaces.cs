@@ -1,14 +1,7 @@
-// The game's namespaces that MonumentItem.cs (Garverel.HotFix.Core) and TipsForm.cs (GameMain) import, with no member used.
+// The game's namespace that MonumentItem.cs imports (Garverel.HotFix.Core), with no member used.
 namespace Garverel.HotFix.Core
 {
 	internal static class CoreNamespace
-	{
-	}
-}
-
-namespace GameMain
-{
-	internal static class GameMainNamespace
 	{
 	}
 }

@@ -44,3 +44,12 @@ namespace Il2CppInterop.Runtime.Attributes
 	{
 	}
 }
+
+namespace Il2CppInterop.Runtime.Injection
+{
+	/// <summary>Marks a managed class to be registered with the runtime; no behaviour.</summary>
+	[AttributeUsage(AttributeTargets.Class, Inherited = false)]
+	public sealed class Il2CppRegisterAttribute : Attribute
+	{
+	}
+}

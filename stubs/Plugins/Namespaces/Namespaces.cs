@@ -1,6 +1,7 @@
 // Replacement of the outside libraries that 025's files only import, with no member used: HighlightPlus and
 // Highlighters (outline effects), Joysticks (whose Joystick classes stand in part 014), I2 Localization, MyBox,
-// SuperScrollView, DuloGames UI, xNode's SPXNode and the Mirror add-on MirrorImpl.
+// SuperScrollView, DuloGames UI, xNode's SPXNode, the Mirror add-on MirrorImpl and the app framework's add-ons
+// UGFExtensions.
 namespace HighlightPlus
 {
 	internal static class HighlightPlusNamespace
@@ -60,6 +61,13 @@ namespace XNode.SPXNode
 namespace MirrorImpl
 {
 	internal static class MirrorImplNamespace
+	{
+	}
+}
+
+namespace UGFExtensions
+{
+	internal static class UGFExtensionsNamespace
 	{
 	}
 }
