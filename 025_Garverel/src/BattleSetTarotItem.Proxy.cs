@@ -3,10 +3,10 @@ using System;
 namespace Garverel
 {
     /// <summary>
-    /// Managed view of a native BattleSetTarotItem, the tarot slot that the tarot forms list.
-    /// BattleSetTarotItem.cs is another program's item and stays out of the build.
+    /// Native registration of BattleSetTarotItem, the tarot slot that the tarot forms list; the
+    /// slot's fields and binding are in BattleSetTarotItem.cs.
     /// </summary>
-    public class BattleSetTarotItem : ItemRender
+    public partial class BattleSetTarotItem : ItemRender
     {
         static BattleSetTarotItem()
         {

@@ -6,7 +6,7 @@ using static PalaceRoot;
 
 namespace Garverel
 {
-    public class BattleSetTarotItem : ItemRender
+    public partial class BattleSetTarotItem : ItemRender
     {
         public int ID;
 
@@ -20,7 +20,7 @@ namespace Garverel
         public Action<ItemType, int> clickAction;
         public Image selectImg = null;
         public int entityId;
-        public BattleSetTarotItem(Transform tf)
+        public BattleSetTarotItem(Transform tf) : base(tf)
         {
             GetBindComponents(tf.gameObject);
         }

@@ -8,6 +8,14 @@ namespace Garverel
     /// </summary>
     public static class BindComponentExtension
     {
+        /// <summary>
+        /// The widgets bound under a transform: Find(path) on the result gives the bound child, or null.
+        /// </summary>
+        public static Transform GetBindComponents(this Transform transform)
+        {
+            return transform;
+        }
+
         public static T GetComponent<T>(this GameObject go, string path)
         {
             Transform child = go.transform.Find(path);
