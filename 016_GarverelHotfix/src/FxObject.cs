@@ -20,14 +20,14 @@ namespace Garverel.Hotfix
             fxObject.Initialize(target);
             return fxObject;
         }
-        protected internal override void OnSpawn()
+        protected override void OnSpawn()
         {
             base.OnSpawn();
             if (Target is FxItem fxItem)
                 fxItem.gameObject.SetActive(true);
         }
 
-        protected internal override void OnUnspawn()
+        protected override void OnUnspawn()
         {
             base.OnUnspawn();
             if (Target is FxItem fxItem)
@@ -42,7 +42,7 @@ namespace Garverel.Hotfix
         /// <summary>
         /// The pooled GameObject is destroyed only on release. Unspawning merely hides it.
         /// </summary>
-        protected internal override void Release(bool isShutdown)
+        protected override void Release(bool isShutdown)
         {
             if (Target is FxItem fxItem)
                 GameObject.Destroy(fxItem.gameObject);

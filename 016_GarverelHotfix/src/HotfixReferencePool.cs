@@ -49,9 +49,9 @@ namespace Garverel.Hotfix
     }
 
     /// <summary>
-    /// A pooled object of the script side, as the release filter delegate names it.
+    /// A pooled object of the script side: the framework's pooled object, taken from this reference pool.
     /// </summary>
-    public abstract class ObjectBase
+    public abstract class ObjectBase : GameFramework.ObjectPool.ObjectBase, IReference
     {
     }
 }

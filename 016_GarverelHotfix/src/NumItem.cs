@@ -1,3 +1,4 @@
+using GameFramework.ObjectPool;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;

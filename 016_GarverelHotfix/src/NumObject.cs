@@ -15,7 +15,7 @@ namespace Garverel.Hotfix
             return numObject;
         }
 
-        protected internal override void OnSpawn()
+        protected override void OnSpawn()
         {
             base.OnSpawn();
             NumItem numItem;
@@ -23,7 +23,7 @@ namespace Garverel.Hotfix
                 numItem.gameObject.SetActive(true);
         }
 
-        protected internal override void OnUnspawn()
+        protected override void OnUnspawn()
         {
             base.OnUnspawn();
             NumItem numItem;
@@ -35,7 +35,7 @@ namespace Garverel.Hotfix
         /// Release destroys the GameObject itself, so the item cannot be used after the pool lets
         /// it go.
         /// </summary>
-        protected internal override void Release(bool isShutdown)
+        protected override void Release(bool isShutdown)
         {
             NumItem numItem;
             if ((numItem = Target as NumItem) != null)

@@ -45,6 +45,22 @@ public static class GMUnityExtension
 
     private static readonly IntPtr NativeMethodInfoPtr_WriteTo_Public_Static_Void_Il2CppStructArray_1_Byte_Int32_UInt64_0;
 
+    static GMUnityExtension()
+    {
+        NativeMethodInfoPtr_TrySetActive_Public_Static_Void_GameObject_Boolean_0 = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "Garverel", "GMUnityExtension"), false, "TrySetActive", "System.Void", "UnityEngine.GameObject", "System.Boolean");
+    }
+
+    [CallerCount(0)]
+    public unsafe static void TrySetActive(this GameObject go, bool active)
+    {
+        IntPtr intPtr;
+        IntPtr* ptr = stackalloc IntPtr[2];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
+        ptr[1] = (IntPtr)(&active);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GMUnityExtension.NativeMethodInfoPtr_TrySetActive_Public_Static_Void_GameObject_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
     /// <summary>
     /// Static native method, so the invoke passes IntPtr.Zero as the instance and the button as the
     /// only argument.
