@@ -1,0 +1,44 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using Il2CppInterop.Runtime;
+using UnityEngine;
+using Xunit;
+
+namespace Garverel.Tests
+{
+	public class Part025NetMZTests
+	{
+		[Fact]
+		public void Ui_hero_shown_through_the_entry_skips_the_native_entity_steps_and_its_role_panel_wakes_through_the_runtime()
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			var reached = new List<(IntPtr method, IntPtr obj)>();
+			Action<IntPtr, IntPtr> trace = (method, obj) => { lock (reached) reached.Add((method, obj)); };
+			UIHero hero;
+			PlayerRoleUI panel;
+			IL2CPP.MethodInvoked += trace;
+			try
+			{
+				GameEntry.Entity.AddEntityGroup("UIHero");
+				GameEntry.Entity.ShowEntity(21, typeof(UIHero), "Assets/GameMain/Entities/UIHero.prefab", "UIHero", new UIHeroData());
+				EngineLoop.RunFrames(2);
+				hero = Assert.IsType<UIHero>(GameEntry.Entity.GetEntity(21).Logic);
+				hero.playerRoleUI = panel = hero.gameObject.AddComponent<PlayerRoleUI>();
+				EngineLoop.RunFrame();
+			}
+			finally
+			{
+				IL2CPP.MethodInvoked -= trace;
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+
+			Assert.DoesNotContain((Pointer<EntityBase>("NativeMethodInfoPtr_OnInit_Protected_Virtual_Void_Object_0"), hero.Pointer), reached);
+			Assert.DoesNotContain((Pointer<EntityBase>("NativeMethodInfoPtr_OnShow_Protected_Virtual_Void_Object_0"), hero.Pointer), reached);
+			Assert.Contains((Pointer<PlayerRoleUI>("NativeMethodInfoPtr_Awake_Private_Void_0"), panel.Pointer), reached);
+		}
+
+		private static IntPtr Pointer<T>(string field) => (IntPtr)typeof(T).GetField(field, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+	}
+}
