@@ -35,7 +35,7 @@ namespace Garverel
             {
                 m_PropertyInfos.Add(new PropertyInfo(item.Id, 0));
             }
-            GMNotification.AddNotification(Hotfix.Constant.Notification.EventId_TempProperty, OnTempPropertyHandle);
+            GMNotification.AddNotification((int)NoticeSystemType.TempPropertyDao, OnTempPropertyHandle);
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace Garverel
             // subtracted and added.
             foreach (var item in AllChangeIds)
             {
-                GMNotification.Push(this, Hotfix.Constant.Notification.TempPropertyItemUpdate, item.ToString(), null);
+                GMNotification.Push(this, EventType.TempProChangeById, item.ToString(), null);
             }
         }
 
@@ -137,11 +137,11 @@ namespace Garverel
             if (ge != null)
             {
                 GMEventArgs gm = ge as GMEventArgs;
-                if (gm.EventType.Equals(Hotfix.Constant.Notification.UpdateTempProperty))
+                if (gm.EventType.Equals(EventDefine.UpdateTempProperty))
                 {
-                    var data = (TempPropertyNoticeData)(object)gm.UserData;
+                    var data = (TempPropertyNoticeData)gm.UserData;
                     LoadTempData(data);
-                    GMNotification.Push(this, Hotfix.Constant.Notification.TempPropertyUpdateCompleted);
+                    GMNotification.Push(this, EventType.TempProChange);
                 }
             }
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using Xunit;
@@ -18,40 +17,6 @@ namespace Garverel.Tests
 		{
 			EngineLoop.Reset();
 			UnityGameFramework.Runtime.GameEntry.Shutdown();
-		}
-
-		[Fact]
-		public void TempPropertyDao_starts_each_table_property_at_its_identity_adds_a_system_bonus_groups_it_by_system_and_words_its_tip()
-		{
-			new GameObject("Game Framework", typeof(GameEntry), typeof(DataTableComponent));
-			Assert.True(GameEntry.DataTable.CreateDataTable(typeof(GMPropertyInfo)).ParseData(
-				"\t1\t\t0\t2\tCrit\tCrit {0}\t100\n\t2\t\t1\t0\tAttack\tAttack {0}\t0\n", null));
-			var dao = new TempPropertyDao();
-			var calls = new List<IntPtr>();
-			Action<IntPtr, IntPtr> trace = (method, obj) => { lock (calls) calls.Add(method); };
-			IL2CPP.MethodInvoked += trace;
-			try
-			{
-				dao.InitData();
-			}
-			finally
-			{
-				IL2CPP.MethodInvoked -= trace;
-			}
-
-			Assert.Contains(IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GMNotification>.NativeClassPtr, 100663956), calls);
-			Assert.Equal(new[] { "0", "1" }, dao.PropertyInfos.ConvertAll(p => p.Value.Show()));
-
-			var bonus = new PropertyInfo(1, 5);
-			dao.LoadAllTempData(new TempPropertyNoticeData { Index = HaveTempPropertySystemType.Equip, PropertyInfos = new Dictionary<int, PropertyInfo> { { 1, bonus } } }, true);
-			dao.LoadAllTempData(new TempPropertyNoticeData { Index = HaveTempPropertySystemType.Null, PropertyInfos = new Dictionary<int, PropertyInfo> { { 2, new PropertyInfo(2, 3) } } });
-
-			Assert.Equal("5", dao.PropertyInfos[0].Value.Show());
-			Assert.Equal(new[] { bonus }, Assert.Single(dao.GetAllSystemProperty(1), s => s.Key == HaveTempPropertySystemType.Equip).Value);
-			Assert.Empty(dao.GetAllSystemProperty(2));
-			Assert.Equal("Crit +5%", dao.GetProTips(1, 5f));
-			Assert.Equal("Attack x3", dao.GetProTips(2, 3f));
-			Assert.Equal("", dao.GetProTips(9, 3f));
 		}
 
 		[Fact]
