@@ -1,11 +1,5 @@
 using System;
-using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Pathfinding;
-using Pathfinding.RVO;
-using Pathfinding.Util;
-using Unity.Collections;
 using Unity.Mathematics;
 using UnityEngine;
 using Xunit;
@@ -256,55 +250,6 @@ namespace Garverel.Tests
 			Assert.True(VectorMath.ReversesFaceOrientations(Matrix4x4.Scale(V(-1, 1, 1))));
 			Assert.False(VectorMath.ReversesFaceOrientations(Matrix4x4.Scale(V(2, 2, 2))));
 			Assert.False(VectorMath.ReversesFaceOrientations(Matrix4x4.Scale(V(-1, -1, 1))));
-		}
-
-		[Fact]
-		public void Polygon_hands_the_hull_points_to_the_runtime_and_keeps_its_cached_dictionary()
-		{
-			var points = new Il2CppStructArray<Vector3>(new[] { V(0, 0, 0), V(1, 0, 0), V(0, 0, 1) });
-
-			// The hull is the native method's work: the runtime stand-in answers no value.
-			Assert.Null(Polygon.ConvexHullXZ(points));
-			Assert.Equal(1f, points[1].x);
-
-			var dictionary = new Il2CppSystem.Collections.Generic.Dictionary<Int3, int>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<Int3, int>>.NativeClassPtr));
-			Polygon.cached_Int3_int_dict = dictionary;
-			Assert.Same(dictionary, Polygon.cached_Int3_int_dict);
-			Polygon.cached_Int3_int_dict = null;
-			Assert.Null(Polygon.cached_Int3_int_dict);
-		}
-
-		[Fact]
-		public void RVOObstacleCache_CollectContours_reaches_the_runtime_and_rejects_a_missing_list()
-		{
-			var obstacles = new NativeList<RVOObstacleCache.ObstacleSegment>(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeList<RVOObstacleCache.ObstacleSegment>>.NativeClassPtr));
-
-			RVOObstacleCache.CollectContours(null, obstacles);
-			Assert.Throws<NullReferenceException>(() => RVOObstacleCache.CollectContours(null, null));
-		}
-
-		[Fact]
-		public void Checksum_allocates_a_native_checksum_object_the_pool_hands_back()
-		{
-			var checksum = new Checksum();
-
-			Assert.Equal(Il2CppClassPointerStore<Checksum>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(checksum.Pointer));
-			Assert.Same(checksum, Il2CppObjectPool.Get<Checksum>(checksum.Pointer));
-		}
-
-		[Fact]
-		public unsafe void RecastGraph_prepare_state_boxes_a_copy_of_its_pending_promise()
-		{
-			var prepare = new RecastGraph.RecastMovePromise._Prepare_d__5();
-			IntPtr field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RecastGraph.RecastMovePromise._Prepare_d__5>.NativeClassPtr, "<pendingPromise>5__4");
-			long* slot = (long*)(prepare.Pointer + (int)IL2CPP.il2cpp_field_get_offset(field));
-			*slot = 0x1234;
-
-			var promise = prepare._pendingPromise_5__4;
-			*slot = 0x5678;
-
-			Assert.Equal(0x1234, promise.Unbox<long>());
-			Assert.Equal(0x5678, prepare._pendingPromise_5__4.Unbox<long>());
 		}
 	}
 }

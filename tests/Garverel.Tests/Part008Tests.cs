@@ -1,5 +1,3 @@
-using System;
-using Il2CppInterop.Runtime;
 using Unity.Entities;
 using Xunit;
 
@@ -8,19 +6,14 @@ namespace Garverel.Tests
 	public class Part008Tests
 	{
 		[Fact]
-		public unsafe void Companion_links_read_the_object_reference_held_in_their_own_field()
+		public void CompanionReference_Equals_hands_the_other_reference_to_the_native_method()
 		{
-			var link = new CompanionLink();
-			var linkTransform = new CompanionLinkTransform();
-			*(long*)(link.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompanionLink>.NativeClassPtr, "Companion"))) = 41;
-			*(long*)(linkTransform.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CompanionLinkTransform>.NativeClassPtr, "CompanionTransform"))) = 42;
+			var reference = new CompanionReference();
+			var other = new CompanionReference();
 
-			UnityObjectRef<UnityEngine.GameObject> companion = link.Companion;
-			UnityObjectRef<UnityEngine.Transform> transform = linkTransform.CompanionTransform;
+			var calls = NativeCalls.During(() => reference.Equals(other));
 
-			Assert.Equal(41, *(long*)IL2CPP.il2cpp_object_unbox(companion.Pointer));
-			Assert.Equal(42, *(long*)IL2CPP.il2cpp_object_unbox(transform.Pointer));
-			Assert.NotEqual(link.Pointer, companion.Pointer);
+			Assert.Equal(new[] { (NativeCalls.Method<CompanionReference>(100663391), reference.Pointer) }, calls);
 		}
 	}
 }

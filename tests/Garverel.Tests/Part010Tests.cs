@@ -1,6 +1,5 @@
-using Unity.Entities;
-using Unity.Mathematics;
 using Unity.Scenes;
+using UnityEngine;
 using Xunit;
 
 namespace Garverel.Tests
@@ -8,17 +7,20 @@ namespace Garverel.Tests
 	public class Part010Tests
 	{
 		[Fact]
-		public void SubScene_keeps_its_load_flag_and_scene_ids_in_separate_fields()
+		public void The_engine_enabling_and_disabling_a_sub_scene_reaches_its_native_handlers()
 		{
-			var scene = new SubScene();
-			var guid = new Hash128 { Value = new uint4 { x = 1, y = 2, z = 3, w = 4 } };
+			EngineLoop.Reset();
+			var go = new GameObject("SubScene");
+			SubScene scene = null;
 
-			scene.AutoLoadScene = true;
-			scene._SceneGUID = guid;
+			var calls = NativeCalls.During(() =>
+			{
+				scene = go.AddComponent<SubScene>();
+				go.SetActive(false);
+			});
 
-			Assert.True(scene.AutoLoadScene);
-			Assert.Equal(guid, scene._SceneGUID);
-			Assert.Equal(default(Hash128), scene._AddedSceneGUID);
+			Assert.Contains((NativeCalls.Method<SubScene>(100663444), scene.Pointer), calls);
+			Assert.Contains((NativeCalls.Method<SubScene>(100663445), scene.Pointer), calls);
 		}
 	}
 }

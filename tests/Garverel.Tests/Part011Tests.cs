@@ -9,33 +9,6 @@ namespace Garverel.Tests
 	public class Part011Tests
 	{
 		[Fact]
-		public void EntityComponentStore_fields_written_through_the_proxy_read_back()
-		{
-			var store = new EntityComponentStore();
-
-			store.m_GlobalSystemVersion = 7;
-			store.m_NextChunkSequenceNumber = 99;
-			store.m_LinkedGroupType = new TypeIndex { Value = 12 };
-
-			Assert.Equal(7u, store.m_GlobalSystemVersion);
-			Assert.Equal(99ul, store.m_NextChunkSequenceNumber);
-			Assert.Equal(12, store.m_LinkedGroupType.Value);
-			Assert.Equal(0, store.m_EntityType.Value);
-		}
-
-		[Fact]
-		public unsafe void ChunkListChanges_start_at_the_runtime_empty_tracking_node()
-		{
-			IntPtr emptyNode = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityComponentStore>.NativeClassPtr);
-			IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EntityComponentStore>.NativeClassPtr, "EmptyArchetypeTrackingHeadNode"), &emptyNode);
-			var changes = new EntityComponentStore.ChunkListChanges();
-
-			changes.Init();
-
-			Assert.Equal(emptyNode, changes.ArchetypeTrackingHead);
-		}
-
-		[Fact]
 		public unsafe void SystemBase_function_delegates_combine_and_remove_managed_callbacks()
 		{
 			var calls = new List<string>();

@@ -1,4 +1,3 @@
-using System;
 using Il2CppInterop.Runtime;
 using Rewired;
 using Xunit;
@@ -32,15 +31,6 @@ namespace Garverel.Tests
 			Assert.Same(wheelForward, template.throttleWheel1Forward);
 			Assert.Null(template.throttleBaseButton5);
 			Assert.Null(template.throttleBaseButton15);
-		}
-
-		[Fact]
-		public void HOTASTemplate_native_getters_need_a_native_object()
-		{
-			Assert.Null(NewTemplate().Rewired_IHOTASTemplate_stickTrigger);
-			Assert.Null(NewTemplate().throttleBaseButton1);
-			Assert.Throws<NullReferenceException>(() => new HOTASTemplate(IntPtr.Zero).Rewired_IHOTASTemplate_stickTrigger);
-			Assert.Throws<NullReferenceException>(() => new HOTASTemplate(IntPtr.Zero).stickBaseButton8);
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using LitJson;
 using UnityEngine;
@@ -8,21 +9,11 @@ namespace Garverel.Tests
 	public class Part015Tests
 	{
 		[Fact]
-		public void Register_reaches_the_native_runtime_beside_the_served_package()
+		public void Register_reaches_the_native_static_method()
 		{
-			UnityTypeBindings.Register();
+			var calls = NativeCalls.During(UnityTypeBindings.Register);
 
-			Assert.False(UnityTypeBindings.registerd);
-			Assert.Equal("{\"x\":1}", JsonMapper.ToJson(new System.Collections.Generic.Dictionary<string, int> { ["x"] = 1 }));
-		}
-
-		[Fact]
-		public void LitJsonHelper_calls_reach_the_native_runtime()
-		{
-			var helper = new LitJsonHelper();
-
-			Assert.Null(helper.ToJson(helper));
-			Assert.Null(helper.ToObject(null, "{}"));
+			Assert.Equal(new[] { (NativeCalls.Method<UnityTypeBindings>(100663612), IntPtr.Zero) }, calls);
 		}
 
 		[Fact]

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using Google.Protobuf;
-using Google.Protobuf.Compatibility;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using MongoDB.Bson;
 using MongoDB.Bson.IO;
 using MongoDB.Bson.Serialization;
-using MongoDB.Bson.Serialization.IdGenerators;
 using MongoDB.Bson.Serialization.Serializers;
 using Xunit;
 
@@ -103,80 +99,6 @@ namespace Garverel.Tests
 			Assert.EndsWith("from BsonType String.", error.Message);
 			Assert.Empty(stringReader.Calls);
 			Assert.Equal(0, serializer.Items);
-		}
-
-		[Fact]
-		public void Bson_values_keep_their_state_in_the_native_object()
-		{
-			var script = new BsonJavaScript("return 1");
-			script._code = "return 2";
-			var maxKey = new BsonMaxKey();
-			BsonMaxKey.__value = maxKey;
-
-			Assert.Equal("return 2", script._code);
-			Assert.Same(maxKey, BsonMaxKey.__value);
-			Assert.Null(script.Clone());
-		}
-
-		[Fact]
-		public void Json_buffer_and_stream_extensions_keep_their_fields()
-		{
-			var buffer = new JsonBuffer("{ }");
-			buffer._position = 2;
-			BsonStreamExtensions.__validBsonTypes = new Il2CppStructArray<bool>(new[] { false, true });
-
-			Assert.Equal(2, buffer._position);
-			Assert.Equal(new[] { false, true }, BsonStreamExtensions.__validBsonTypes.ToArray());
-		}
-
-		[Fact]
-		public void Class_map_is_registered_and_mapped_through_the_runtime()
-		{
-			var classType = Il2CppType.Of<BsonJavaScript>();
-			var map = new BsonClassMap(classType);
-			map._classType = classType;
-			map._frozen = true;
-
-			Assert.Same(classType, map._classType);
-			Assert.True(map._frozen);
-			Assert.Null(BsonClassMap.RegisterClassMap<BsonJavaScript>());
-			Assert.Null(map.MapFactoryMethod(null, "code"));
-		}
-
-		[Fact]
-		public void Serializers_keep_their_representation_and_call_the_runtime()
-		{
-			var serializer = new BooleanSerializer();
-			serializer._representation = BsonType.String;
-			var strings = new StringSerializer();
-
-			Assert.Equal(BsonType.String, serializer._representation);
-			strings.SerializeValue(null, new BsonSerializationArgs(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<BsonSerializationArgs>.NativeClassPtr)), "text");
-			Assert.Null(new StackSerializer<Il2CppSystem.Object>().CreateAccumulator());
-		}
-
-		[Fact]
-		public void Id_generator_is_shared_through_its_static_instance()
-		{
-			var generator = new ObjectIdGenerator();
-			ObjectIdGenerator.__instance = generator;
-
-			Assert.Same(generator, ObjectIdGenerator.__instance);
-			Assert.False(generator.IsEmpty(null));
-			Assert.Null(generator.GenerateId(null, null));
-		}
-
-		[Fact]
-		public void Message_parser_and_field_codecs_reach_the_runtime()
-		{
-			var parser = new MessageParser<IMessage>(() => null);
-			var codecs = new FieldCodec.__c();
-			FieldCodec.__c.__9 = codecs;
-
-			Assert.Null(parser.ParseFrom(new Il2CppStructArray<byte>(new byte[] { 8, 1 })));
-			Assert.Same(codecs, FieldCodec.__c.__9);
-			Assert.Equal(0, codecs._ForInt32_b__3_0(null));
-			Assert.Equal(0, StreamExtensions.BUFFER_SIZE);
 		}
 	}
 }

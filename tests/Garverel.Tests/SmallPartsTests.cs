@@ -1,6 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Xunit;
 
 namespace Garverel.Tests
@@ -8,45 +8,43 @@ namespace Garverel.Tests
 	public class SmallPartsTests
 	{
 		[Fact]
-		public void Cinemachine_attribute_allocates_a_native_object_that_the_pool_hands_back()
+		public void Cinemachine_attribute_runs_the_native_constructor_on_its_own_object()
 		{
-			var attribute = new Cinemachine.CinemachineImpulseChannelPropertyAttribute();
+			Cinemachine.CinemachineImpulseChannelPropertyAttribute attribute = null;
 
-			Assert.NotEqual(IntPtr.Zero, attribute.Pointer);
-			Assert.Same(attribute, Il2CppObjectPool.Get<Cinemachine.CinemachineImpulseChannelPropertyAttribute>(attribute.Pointer));
-			Assert.Equal(Il2CppClassPointerStore<Cinemachine.CinemachineImpulseChannelPropertyAttribute>.NativeClassPtr, IL2CPP.il2cpp_object_get_class(attribute.Pointer));
+			var calls = NativeCalls.During(() => attribute = new Cinemachine.CinemachineImpulseChannelPropertyAttribute());
+
+			Assert.Equal(new[] { (NativeCalls.Method<Cinemachine.CinemachineImpulseChannelPropertyAttribute>(100664354), attribute.Pointer) }, calls);
 		}
 
 		[Fact]
-		public void TypeConverter_closes_one_native_class_per_pair_of_type_arguments()
+		public void TypeConverter_binds_the_native_generic_class_closed_over_its_own_type_arguments()
 		{
-			IntPtr intToFloat = Il2CppClassPointerStore<Unity.Properties.TypeConverter<int, float>>.NativeClassPtr;
-			IntPtr intToDouble = Il2CppClassPointerStore<Unity.Properties.TypeConverter<int, double>>.NativeClassPtr;
+			Il2CppSystem.Type open = Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("UnityEngine.PropertiesModule.dll", "Unity.Properties", "TypeConverter`2")));
+			IntPtr Closed<TSource, TDestination>() => IL2CPP.il2cpp_class_from_type(open.MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new[] { Il2CppType.Of<TSource>(), Il2CppType.Of<TDestination>() })).TypeHandle.value);
 
-			Assert.NotEqual(IntPtr.Zero, intToFloat);
-			Assert.NotEqual(intToFloat, intToDouble);
-			Assert.Equal(intToFloat, Il2CppClassPointerStore<Unity.Properties.TypeConverter<int, float>>.NativeClassPtr);
+			Assert.Equal(Closed<int, float>(), Il2CppClassPointerStore<Unity.Properties.TypeConverter<int, float>>.NativeClassPtr);
+			Assert.NotEqual(Closed<float, int>(), Il2CppClassPointerStore<Unity.Properties.TypeConverter<int, float>>.NativeClassPtr);
 		}
 
 		[Fact]
-		public void OrderedDictionary_native_call_returns_no_value_and_raises_nothing()
+		public void OrderedDictionary_GetEnumerator_reaches_the_native_method_of_its_object()
 		{
 			var dictionary = new Il2CppSystem.Collections.Specialized.IOrderedDictionary(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Il2CppSystem.Collections.Specialized.IOrderedDictionary>.NativeClassPtr));
 
-			Assert.Null(dictionary.GetEnumerator());
-			Assert.Throws<NullReferenceException>(() => new Il2CppSystem.Collections.Specialized.IOrderedDictionary(IntPtr.Zero).GetEnumerator());
+			var calls = NativeCalls.During(() => dictionary.GetEnumerator());
+
+			Assert.Equal(new[] { (NativeCalls.Method<Il2CppSystem.Collections.Specialized.IOrderedDictionary>(100667297), dictionary.Pointer) }, calls);
 		}
 
 		[Fact]
-		public void TypeHolder_static_instance_keeps_what_was_written()
+		public void TypeHolder_Check_hands_the_object_to_the_native_method()
 		{
 			var holder = new WELVANO.UWASDK.TypeHolder();
-			WELVANO.UWASDK.TypeHolder.Instance = holder;
 
-			Assert.Same(holder, WELVANO.UWASDK.TypeHolder.Instance);
-			holder.Check(holder);
-			WELVANO.UWASDK.TypeHolder.Instance = null;
-			Assert.Null(WELVANO.UWASDK.TypeHolder.Instance);
+			var calls = NativeCalls.During(() => holder.Check(holder));
+
+			Assert.Equal(new[] { (NativeCalls.Method<WELVANO.UWASDK.TypeHolder>(100663333), holder.Pointer) }, calls);
 		}
 	}
 }
