@@ -80,16 +80,6 @@ namespace Garverel
 
         public static UtilityComponent Utility => Get<UtilityComponent>();
 
-        public static TimerComponent Timer => Get<TimerComponent>();
-
-        public static WorldComponent World => Get<WorldComponent>();
-
-        public static FightDataComponent FightData => Get<FightDataComponent>();
-
-        public static SignInDataMgr signInDataMgr => Get<SignInDataMgr>();
-
-        public static SimpleBroadcastComponent SimpleBroadcast => Get<SimpleBroadcastComponent>();
-
         /// <summary>
         /// A manager that a framework component created (the procedure manager, ...).
         /// </summary>
@@ -110,13 +100,6 @@ namespace Garverel
                 Instance = null;
             }
         }
-    }
-
-    /// <summary>
-    /// The entry under the name some of the game's code uses; its members are the entry's.
-    /// </summary>
-    public class GameEntryMain : GameEntry
-    {
     }
 }
 
