@@ -59,8 +59,6 @@ namespace Garverel
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DataTableNameList>.NativeClassPtr);
             DataTableNameList.NativeFieldInfoPtr_DataTableNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DataTableNameList>.NativeClassPtr, "DataTableNames");
             DataTableNameList.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DataTableNameList>.NativeClassPtr, 100668026);
-            // The names the native class initializer sets (its body is not here): the script side's tables.
-            DataTableNames = new Il2CppStringArray(new[] { "GMSoundInfo", "GMUIFormInfo", "GMWordInfo" });
         }
 
         private static readonly IntPtr NativeFieldInfoPtr_DataTableNames;
