@@ -56,19 +56,6 @@ public class EffectLevelCtrl : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
-    /// <summary>
-    /// Sets the effect's level and colour in one native call; the method has no token here, so its
-    /// handle is found by name and signature.
-    /// </summary>
-    public unsafe void SetParameters(int level, Color color)
-    {
-        IntPtr* args = stackalloc IntPtr[2];
-        args[0] = (IntPtr)(&level);
-        args[1] = (IntPtr)(&color);
-        IL2CPP.il2cpp_runtime_invoke(EffectLevelCtrl.NativeMethodInfoPtr_SetParameters_Public_Void_Int32_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
-        Il2CppException.RaiseExceptionIfNecessary(exc);
-    }
-
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1769322, XrefRangeEnd = 1769365, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe EffectLevelCtrl() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr))
@@ -408,8 +395,6 @@ public class EffectLevelCtrl : MonoBehaviour
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_RunEffectLevel_Public_Void_Int32_0;
 
-    private static readonly nint NativeMethodInfoPtr_SetParameters_Public_Void_Int32_Color_0;
-
     private static readonly nint NativeMethodInfoPtr_ApplyAllState_Private_Void_Int32_0;
 
     private static readonly nint NativeMethodInfoPtr_SetNodeActive_Private_Void_List_1_Transform_Boolean_0;
@@ -451,7 +436,6 @@ public class EffectLevelCtrl : MonoBehaviour
         EffectLevelCtrl.NativeMethodInfoPtr_OnEnable_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr, 100663369);
         EffectLevelCtrl.NativeMethodInfoPtr_LateUpdate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr, 100663370);
         EffectLevelCtrl.NativeMethodInfoPtr_RunEffectLevel_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr, 100663371);
-        EffectLevelCtrl.NativeMethodInfoPtr_SetParameters_Public_Void_Int32_Color_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr, false, "SetParameters", "System.Void", "System.Int32", "UnityEngine.Color");
         EffectLevelCtrl.NativeMethodInfoPtr_ApplyAllState_Private_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr, 100663372);
         EffectLevelCtrl.NativeMethodInfoPtr_SetNodeActive_Private_Void_List_1_Transform_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr, 100663373);
         EffectLevelCtrl.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectLevelCtrl>.NativeClassPtr, 100663374);

@@ -215,7 +215,6 @@ namespace Garverel.Tests
 				flip._flipLeft = true;
 
 				level.EffectID(2);
-				level.SetParameters(2, new Color(100 / 255f, 64 / 255f, 64 / 255f, 1f));
 				flip.DeathEffectNew();
 				EngineLoop.RunFrames(2);
 
