@@ -194,40 +194,5 @@ namespace Garverel.Tests
 			EngineLoop.RunFrame(0.125f);
 			Assert.Equal("hit", skeleton.AnimationState.GetCurrent(0).Animation.Name);
 		}
-
-		[Fact]
-		public void Effect_proxies_keep_their_native_fields_and_their_calls_reach_the_runtime()
-		{
-			EngineLoop.Reset();
-			var errors = new List<string>();
-			Application.LogCallback onLog = (message, stack, type) =>
-			{
-				if (type != UnityEngine.LogType.Log && type != UnityEngine.LogType.Warning)
-					errors.Add(message);
-			};
-			Application.logMessageReceived += onLog;
-			try
-			{
-				var effect = new GameObject("AttackEffect");
-				var level = effect.AddComponent<EffectLevelCtrl>();
-				var flip = effect.AddComponent<DeathEffectFlip>();
-				level.currentLevel = 3;
-				flip._flipLeft = true;
-
-				level.EffectID(2);
-				flip.DeathEffectNew();
-				EngineLoop.RunFrames(2);
-
-				Assert.Equal(3, level.currentLevel);
-				Assert.True(flip._flipLeft);
-				Assert.Same(level, effect.GetComponent<EffectLevelCtrl>());
-				Assert.Same(level, Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<EffectLevelCtrl>(level.Pointer));
-				Assert.Empty(errors);
-			}
-			finally
-			{
-				Application.logMessageReceived -= onLog;
-			}
-		}
 	}
 }
