@@ -1,5 +1,7 @@
+using System;
 using System.Collections.Generic;
 using AlmeRel.Core.Internal.Utils;
+using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
 
@@ -8,31 +10,35 @@ namespace Garverel.Tests
 	public class Part018Tests
 	{
 		[Fact]
-		public void TapLoom_under_the_player_loop_calls_its_lifecycle_and_queue_into_the_runtime_without_an_exception()
+		public void TapLoom_run_by_the_player_loop_hands_its_lifecycle_and_a_queued_action_to_its_native_methods()
 		{
-			var failures = new List<string>();
-			Application.LogCallback onLog = (condition, trace, type) =>
+			var reached = new List<(IntPtr Method, IntPtr Obj)>();
+			Action<IntPtr, IntPtr> trace = (method, obj) =>
 			{
-				if (type == UnityEngine.LogType.Exception && trace.Contains(nameof(TapLoom)))
-					failures.Add(condition);
+				lock (reached)
+					reached.Add((method, obj));
 			};
-			Application.logMessageReceived += onLog;
 			var go = new GameObject("TapLoom");
+			TapLoom loom;
+			IL2CPP.MethodInvoked += trace;
 			try
 			{
-				TapLoom loom = go.AddComponent<TapLoom>();
+				loom = go.AddComponent<TapLoom>();
 				TapLoom.QueueOnMainThread((Il2CppSystem.Action)(System.Action)(() => { }));
-				EngineLoop.RunFrames(3);
+				EngineLoop.RunFrame();
 				go.SetActive(false);
-
-				Assert.Same(loom, go.GetComponent<TapLoom>());
 			}
 			finally
 			{
-				Application.logMessageReceived -= onLog;
-				Object.DestroyImmediate(go);
+				IL2CPP.MethodInvoked -= trace;
+				UnityEngine.Object.DestroyImmediate(go);
 			}
-			Assert.Empty(failures);
+
+			IntPtr klass = Il2CppClassPointerStore<TapLoom>.NativeClassPtr;
+			(IntPtr, IntPtr) Call(int token, IntPtr obj) => (IL2CPP.GetIl2CppMethodByToken(klass, token), obj);
+			IntPtr ctor = IL2CPP.GetIl2CppMethodByToken(klass, 100663688);
+			Assert.Equal(new[] { Call(100663676, loom.Pointer), Call(100663678, IntPtr.Zero), Call(100663684, loom.Pointer), Call(100663685, loom.Pointer), Call(100663683, loom.Pointer) },
+				reached.FindAll(c => (c.Obj == loom.Pointer && c.Method != ctor) || c.Method == IL2CPP.GetIl2CppMethodByToken(klass, 100663678)));
 		}
 	}
 }

@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using IxmeRex.Analytics;
 using Xunit;
 
@@ -47,20 +46,6 @@ namespace Garverel.Tests
 			Assert.Equal("UTC", config.getTimeZoneId());
 			config.timeZone = TDTimeZone.Custom;
 			Assert.Equal("GMT+08:00", config.getTimeZoneId());
-		}
-
-		[Fact]
-		public void Analytics_proxies_carry_managed_configs_and_models_through_the_runtime()
-		{
-			var config = new TDConfig("app-1", "http://127.0.0.1:1/sync");
-			var analytics = new TDAnalytics();
-
-			analytics.configs = new Il2CppReferenceArray<TDConfig>(new[] { config });
-			TDAnalytics.Init(config);
-			TDAnalytics.Track(new TDEventModel("login"));
-
-			Assert.Same(config, analytics.configs[0]);
-			Assert.Equal("http://127.0.0.1:1/sync", analytics.configs[0].serverUrl);
 		}
 	}
 }

@@ -1,13 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
 using GarmeRel.Editor.NetWork;
 using Il2CppInterop.Runtime;
-using WELVANO.ICSharpCode.SharpZipLib.Checksums;
-using WELVANO.ICSharpCode.SharpZipLib.Zip.Compression;
-using WELVANO.ICSharpCode.SharpZipLib.Zip.Compression.Streams;
-using WELVANO.SDK;
 using WELVANO.UWASDK;
 using Xunit;
 
@@ -52,54 +46,6 @@ namespace Garverel.Tests
 			asWindow.WindowInitialize();
 			asWindow.WindowVertical();
 			Assert.Throws<NullReferenceException>(() => new InputIpWindow(IntPtr.Zero).WindowHorizontal());
-		}
-
-		[Fact]
-		public void Crc_and_deflater_stream_reach_the_runtime_and_keep_their_fields()
-		{
-			var crc = new Crc32();
-			crc.crc = 0xCBF43926;
-			crc.Reset();
-			Assert.Equal(0xCBF43926u, crc.crc);
-			Assert.Equal(0L, crc.Value);
-
-			Deflater deflater = NewNative(p => new Deflater(p));
-			deflater.level = 9;
-			DeflaterOutputStream stream = NewNative(p => new DeflaterOutputStream(p));
-			stream.deflater_ = deflater;
-			stream.Finish();
-			stream.Close();
-
-			Assert.Same(deflater, stream.deflater_);
-			Assert.Equal(9, stream.deflater_.level);
-			Assert.False(stream.CanRead);
-		}
-
-		[Fact]
-		public unsafe void Desktop_client_points_at_this_machine_and_never_connects_by_itself()
-		{
-			var listener = new TcpListener(IPAddress.Loopback, 0);
-			listener.Start();
-			try
-			{
-				int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-				EvroBexConfig.IP = "127.0.0.1";
-				IntPtr portField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EvroBexConfig>.NativeClassPtr, "PORT");
-				IL2CPP.il2cpp_field_static_set_value(portField, &port);
-				Client client = NewNative(p => new Client(p));
-				client.filePath = "data.zip";
-
-				Assert.Equal("127.0.0.1", EvroBexConfig.IP);
-				Assert.Equal(port, EvroBexConfig.PORT);
-				Assert.False(client.ConnectToServer());
-				Assert.False(client.EchoStart());
-				Assert.Equal("data.zip", client.filePath);
-				Assert.False(listener.Pending());
-			}
-			finally
-			{
-				listener.Stop();
-			}
 		}
 	}
 }

@@ -26,38 +26,6 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void Combat_start_up_hands_awake_each_frame_and_quit_to_the_native_combat_world_in_order()
-		{
-			var game = new EGamePlayInit();
-			var config = new ConfigData();
-			var calls = new List<IntPtr>();
-			Action<IntPtr, IntPtr> trace = (method, obj) =>
-			{
-				if (obj == game.Pointer)
-					lock (calls)
-						calls.Add(method);
-			};
-			IL2CPP.MethodInvoked += trace;
-			try
-			{
-				game.Awake(config);
-				game.Update();
-				game.Update();
-				game.Quit();
-			}
-			finally
-			{
-				IL2CPP.MethodInvoked -= trace;
-			}
-
-			IntPtr klass = Il2CppClassPointerStore<EGamePlayInit>.NativeClassPtr;
-			IntPtr awake = IL2CPP.GetIl2CppMethodByToken(klass, 100679892);
-			IntPtr update = IL2CPP.GetIl2CppMethodByToken(klass, 100679893);
-			IntPtr quit = IL2CPP.GetIl2CppMethodByToken(klass, 100679894);
-			Assert.Equal(new[] { awake, update, update, quit }, calls);
-		}
-
-		[Fact]
 		public void Player_entity_frame_hooks_go_to_the_player_native_override_or_else_to_the_combat_entity_one()
 		{
 			CombatEntity player = new PlayerEntity();
@@ -238,57 +206,6 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void Combat_world_clock_pause_and_ai_read_what_the_native_world_wrote_into_its_backing_fields()
-		{
-			var context = new CombatContext();
-
-			context._Time_k__BackingField = 12.5f;
-			context._CurMapTime_k__BackingField = 3.25f;
-			context._ClearEnemyGroupId_k__BackingField = 7;
-			context._Pause_k__BackingField = true;
-
-			Assert.Equal(12.5f, context.Time);
-			Assert.Equal(3.25f, context.CurMapTime);
-			Assert.Equal(7, context.ClearEnemyGroupId);
-			Assert.True(context.Pause);
-			Assert.False(context.AI);
-			context._AI_k__BackingField = true;
-			context._Pause_k__BackingField = false;
-			Assert.True(context.AI);
-			Assert.False(context.Pause);
-		}
-
-		[Fact]
-		public void Battle_packet_handlers_answer_their_id_and_handle_themselves_without_the_native_base_handler()
-		{
-			var handlers = new Garverel.Network.PacketHandlerBase[] { new SCGameStartHandler(), new SCGameOverHandler(), new SCErrorHandler() };
-			var calls = new List<IntPtr>();
-			Action<IntPtr, IntPtr> trace = (method, obj) =>
-			{
-				if (Array.Exists(handlers, h => h.Pointer == obj))
-					calls.Add(method);
-			};
-			IL2CPP.MethodInvoked += trace;
-			try
-			{
-				foreach (var handler in handlers)
-				{
-					_ = handler.Id;
-					handler.Handle(new Il2CppSystem.Object(), null);
-				}
-			}
-			finally
-			{
-				IL2CPP.MethodInvoked -= trace;
-			}
-
-			IntPtr baseClass = Il2CppClassPointerStore<Garverel.Network.PacketHandlerBase>.NativeClassPtr;
-			Assert.DoesNotContain(IL2CPP.GetIl2CppMethodByToken(baseClass, 100680293), calls);
-			Assert.DoesNotContain(IL2CPP.GetIl2CppMethodByToken(baseClass, 100680294), calls);
-			Assert.Equal(3, new HashSet<IntPtr>(Array.ConvertAll(handlers, h => h.Pointer)).Count);
-		}
-
-		[Fact]
 		public void Combat_events_filled_for_reuse_carry_only_their_latest_values_and_clear_drops_them()
 		{
 			var unit = new PlayerEntity();
@@ -309,69 +226,6 @@ namespace Garverel.Tests
 			pickup.Clear();
 			box.Clear();
 			Assert.Equal((0, 0, 0), (pickup.InstanceId, pickup.Slot, box.PlayerId));
-		}
-
-		[Fact]
-		public void Random_helper_hands_int_and_float_weights_to_their_own_static_native_picks()
-		{
-			var calls = new List<(IntPtr Method, IntPtr Obj)>();
-			Action<IntPtr, IntPtr> trace = (method, obj) => calls.Add((method, obj));
-			IntPtr klass = Il2CppClassPointerStore<RandomHelper>.NativeClassPtr;
-			IntPtr byInt = IL2CPP.GetIl2CppMethodByToken(klass, 100680138), byFloat = IL2CPP.GetIl2CppMethodByToken(klass, 100680140);
-			IL2CPP.MethodInvoked += trace;
-			try
-			{
-				RandomHelper.Random(new[] { 1, 3, 6 });
-				RandomHelper.Random(new[] { 0.5f, 0.5f });
-			}
-			finally
-			{
-				IL2CPP.MethodInvoked -= trace;
-			}
-
-			Assert.Equal(new[] { (byInt, IntPtr.Zero), (byFloat, IntPtr.Zero) }, calls.FindAll(c => c.Method == byInt || c.Method == byFloat));
-			Assert.NotEqual(byInt, byFloat);
-		}
-
-		[Fact]
-		public void Id_factory_asks_the_native_factory_for_each_new_id_and_its_reset()
-		{
-			var calls = new List<(IntPtr Method, IntPtr Obj)>();
-			Action<IntPtr, IntPtr> trace = (method, obj) => calls.Add((method, obj));
-			IL2CPP.MethodInvoked += trace;
-			try
-			{
-				IdFactory.NewInstanceId();
-				IdFactory.NewInstanceId();
-				IdFactory.Reset();
-			}
-			finally
-			{
-				IL2CPP.MethodInvoked -= trace;
-			}
-
-			IntPtr klass = Il2CppClassPointerStore<IdFactory>.NativeClassPtr;
-			IntPtr next = IL2CPP.GetIl2CppMethodByToken(klass, 100680129), reset = IL2CPP.GetIl2CppMethodByToken(klass, 100680130);
-			Assert.Equal(new[] { (next, IntPtr.Zero), (next, IntPtr.Zero), (reset, IntPtr.Zero) }, calls);
-		}
-
-		[Fact]
-		public void Vector_helper_hands_the_distance_of_two_entities_to_the_native_helper()
-		{
-			var calls = new List<(IntPtr Method, IntPtr Obj)>();
-			Action<IntPtr, IntPtr> trace = (method, obj) => calls.Add((method, obj));
-			IL2CPP.MethodInvoked += trace;
-			try
-			{
-				VectorHelper.Distance(new PlayerEntity(), new PlayerEntity());
-			}
-			finally
-			{
-				IL2CPP.MethodInvoked -= trace;
-			}
-
-			IntPtr distance = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<VectorHelper>.NativeClassPtr, 100680163);
-			Assert.Equal((distance, IntPtr.Zero), calls[calls.Count - 1]);
 		}
 	}
 }

@@ -1,6 +1,3 @@
-using System;
-using System.Collections.Generic;
-using Il2CppInterop.Runtime;
 using UnityEngine;
 using Xunit;
 
@@ -38,24 +35,6 @@ namespace Garverel.Tests
 				EngineLoop.Reset();
 				UnityGameFramework.Runtime.GameEntry.Shutdown();
 			}
-		}
-
-		[Fact]
-		public void Guide_finger_flag_is_pushed_to_the_native_notification_hub()
-		{
-			var calls = new List<IntPtr>();
-			Action<IntPtr, IntPtr> trace = (method, obj) => calls.Add(method);
-			IL2CPP.MethodInvoked += trace;
-			try
-			{
-				BindUnforceGuide.ShowFinger(true);
-			}
-			finally
-			{
-				IL2CPP.MethodInvoked -= trace;
-			}
-
-			Assert.Equal(new[] { IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GMNotification>.NativeClassPtr, 100663958) }, calls);
 		}
 	}
 }

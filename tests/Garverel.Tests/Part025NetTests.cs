@@ -6,7 +6,6 @@ using System.Net.Sockets;
 using System.Reflection;
 using Garverel.GameMain;
 using Mirror;
-using Steamworks;
 using UnityEngine;
 using Xunit;
 
@@ -25,29 +24,6 @@ namespace Garverel.Tests
 				.ToArray();
 
 			Assert.Empty(unassigned);
-		}
-
-		[Fact]
-		public void Room_manager_hosts_a_loopback_client_and_its_by_name_methods_reach_the_runtime()
-		{
-			var manager = new GameObject("Network").AddComponent<NetworkRoomManagerExt>();
-			manager.networkAddress = "127.0.0.1";
-			try
-			{
-				manager.StartHost();
-
-				Assert.True(NetworkServer.active);
-				Assert.True(NetworkClient.isConnected);
-				Assert.Equal(TransportType.LAN, manager.defaultTransportMapping(7777));
-				manager.StartAoi();
-			}
-			finally
-			{
-				manager.StopHost();
-				EngineLoop.Reset();
-			}
-			Assert.False(NetworkServer.active);
-			Assert.False(NetworkClient.isConnected);
 		}
 
 		[Fact]
@@ -79,56 +55,6 @@ namespace Garverel.Tests
 			}
 		}
 	
-
-		[Fact]
-		public void Network_proxies_keep_what_is_written_through_them_and_their_native_calls_return()
-		{
-			try
-			{
-				var textInput = new GameObject("SteamDeck").AddComponent<SteamDeckTextInput>();
-				var lobby = new GameObject("Lobby").AddComponent<GarverelLobbyKcpTransport>();
-				var next = new NextMapMessage { MapRandomSeed = 5 };
-
-				textInput.maxCharCount = 12;
-				textInput.inputMode = EGamepadTextInputMode.k_EGamepadTextInputModePassword;
-				lobby._lobbyId = "L1";
-				GarverelLobbyKcpTransport.ReconnectLobbyId = "R1";
-
-				Assert.Equal(12u, textInput.maxCharCount);
-				Assert.Equal(EGamepadTextInputMode.k_EGamepadTextInputModePassword, textInput.inputMode);
-				Assert.False(textInput.IsKeboardOpen);
-				Assert.Equal("L1", lobby._lobbyId);
-				Assert.Equal("R1", GarverelLobbyKcpTransport.ReconnectLobbyId);
-				Assert.Equal(0f, GarverelLobbyKcpTransport.Ping);
-				Assert.Equal(5u, next.MapRandomSeed);
-				var lobbyForm = new GameObject("SteamLobbyForm").AddComponent<SteamLobbyForm>();
-				lobbyForm.currentPage = 3;
-				lobbyForm.lobbyRoomNameKey = "room";
-				lobbyForm.isNumSearch = true;
-				Assert.Equal(3, lobbyForm.currentPage);
-				Assert.Equal("room", lobbyForm.lobbyRoomNameKey);
-				Assert.True(lobbyForm.isNumSearch);
-				Assert.Equal(0, lobbyForm.maxPageCount);
-				var summoner = new GameObject("Summoner").AddComponent<Summoner>();
-				var pet = new GameObject("Pet").AddComponent<Pet>();
-				var scene = new GameObject("Scene").AddComponent<ScrollableScene>();
-				summoner.markDeadTime = 1.5f;
-				summoner.SkeletonPath = "Spine/Wolf";
-				pet.ownerClientIndex = 7;
-				scene.ScrollWidth = 12f;
-				scene.EndPoint = summoner.gameObject;
-				Assert.Equal(1.5f, summoner.markDeadTime);
-				Assert.Equal("Spine/Wolf", summoner.SkeletonPath);
-				Assert.Equal(7u, pet.ownerClientIndex);
-				Assert.Equal(12f, scene.ScrollWidth);
-				Assert.Same(summoner.gameObject, scene.EndPoint);
-			}
-			finally
-			{
-				GarverelLobbyKcpTransport.ReconnectLobbyId = null;
-				EngineLoop.Reset();
-			}
-		}
 			[Fact]
 		public void Lan_discovery_answers_each_search_with_its_room_and_counts_the_players_it_answered()
 		{

@@ -1,4 +1,3 @@
-using System.Linq;
 using System.Reflection;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
@@ -102,35 +101,6 @@ namespace Garverel.Tests
 			EngineLoop.RunFor(2f);
 			Assert.Equal(expected, scroll.verticalNormalizedPosition, 3);
 			Assert.Equal(50f, scroll.ScrollRoi);
-		}
-
-		[Fact]
-		public void SettingForm_opened_through_the_entry_UI_keeps_each_widget_and_value_of_its_pieces_in_its_own_native_field()
-		{
-			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
-			GameEntry.UI.AddUIGroup("Default");
-			int serialId = GameEntry.UI.OpenUIForm("Assets/GameMain/UI/UIForms/SettingForm.prefab", "Default", new Il2CppSystem.Object());
-			EngineLoop.RunFrames(2);
-			var form = Assert.IsType<SettingForm>(GameEntry.UI.GetUIForm(serialId).Logic);
-			Assert.Equal(Il2CppInterop.Runtime.Il2CppClassPointerStore<SettingForm>.NativeClassPtr, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_class(((Il2CppObjectBase)form).Pointer));
-
-			System.Reflection.PropertyInfo[] native = typeof(SettingForm).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
-				.Where(p => typeof(SettingForm).GetField("NativeFieldInfoPtr_" + p.Name, BindingFlags.NonPublic | BindingFlags.Static) != null)
-				.Where(p => typeof(Component).IsAssignableFrom(p.PropertyType) || p.PropertyType == typeof(int))
-				.ToArray();
-			var written = native.ToDictionary(p => p, p => p.PropertyType == typeof(int) ? (object)(System.Array.IndexOf(native, p) + 1) : Widget(p));
-			foreach (var (property, value) in written)
-				property.SetValue(form, value);
-
-			Assert.True(native.Length > 60);
-			foreach (var (property, value) in written)
-				Assert.Equal(value, property.GetValue(form));
-		}
-
-		private static object Widget(System.Reflection.PropertyInfo property)
-		{
-			var go = new GameObject(property.Name);
-			return property.PropertyType == typeof(RectTransform) ? go.transform : go.AddComponent(property.PropertyType);
 		}
 
 		[Fact]

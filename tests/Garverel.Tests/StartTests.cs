@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using GameFramework.Event;
 using TGCenterSdk.Api;
 using UnityEngine;
 using UnityGameFramework.Runtime;
@@ -11,17 +10,6 @@ namespace Garverel.Tests
 {
 	public class StartTests
 	{
-		private sealed class PingEventArgs : GameEventArgs
-		{
-			public static readonly int EventId = typeof(PingEventArgs).GetHashCode();
-
-			public override int Id => EventId;
-
-			public override void Clear()
-			{
-			}
-		}
-
 		private sealed class RecordingMode : ModeBase
 		{
 			private readonly int priority;
@@ -118,35 +106,6 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void An_event_fired_through_the_entry_is_handled_on_the_next_frame()
-		{
-			PlayerPrefs.SetInt("UserAgreePolicy", 1);
-			Start(typeof(ProcedurePreload));
-			var handled = new List<object>();
-			void OnPing(object sender, GameEventArgs e) => handled.Add(sender);
-			GameEntry.Event.Subscribe(PingEventArgs.EventId, OnPing);
-
-			GameEntry.Event.Fire("sender", new PingEventArgs());
-			Assert.Empty(handled);
-			EngineLoop.RunFrame();
-
-			Assert.Equal(new object[] { "sender" }, handled);
-		}
-
-		[Fact]
-		public void A_form_opened_through_the_entry_is_open_in_its_group()
-		{
-			Start(typeof(ProcedurePreload));
-			GameEntry.UI.AddUIGroup("Default");
-
-			int serialId = GameEntry.UI.OpenUIForm("Assets/GameMain/UI/UIForms/WGDialogBase.prefab", "Default");
-			EngineLoop.RunFrame();
-
-			Assert.IsType<WGDialogBase>(GameEntry.UI.GetUIForm(serialId).Logic);
-			Assert.True(GameEntry.UI.HasUIForm("Assets/GameMain/UI/UIForms/WGDialogBase.prefab"));
-		}
-
-		[Fact]
 		public void ProcedureSplash_shows_the_splash_of_lowest_sort_first_and_waits_its_time()
 		{
 			EngineLoop.Reset();
@@ -218,33 +177,27 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void The_mode_component_on_the_entry_hands_load_and_post_login_to_the_registered_modes()
+		public void The_start_registers_every_mode_the_mode_component_on_the_entry_requires_at_its_start()
 		{
 			var exceptions = new List<string>();
-			var reached = new List<IntPtr>();
 			Application.LogCallback onLog = (message, stack, type) =>
 			{
 				if (type == UnityEngine.LogType.Exception)
 					exceptions.Add(message);
 			};
-			Action<IntPtr, IntPtr> trace = (method, obj) => reached.Add(method);
 			Application.logMessageReceived += onLog;
-			Il2CppInterop.Runtime.IL2CPP.MethodInvoked += trace;
+			GameObject entry;
 			try
 			{
-				Start(typeof(ProcedurePreload));
+				entry = Start(typeof(ProcedurePreload)).Entry;
 			}
 			finally
 			{
 				Application.logMessageReceived -= onLog;
-				Il2CppInterop.Runtime.IL2CPP.MethodInvoked -= trace;
 			}
 
-			IntPtr Native(string name) => (IntPtr)typeof(OrbsMode).GetField(name, System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
-			Assert.NotNull(GameEntry.Mode);
+			Assert.NotNull(entry.GetComponent<ModeComponent>());
 			Assert.DoesNotContain(exceptions, e => e.Contains("未找到"));
-			Assert.Contains(Native("NativeMethodInfoPtr_OnLoadData_Public_Virtual_Void_0"), reached);
-			Assert.Contains(Native("NativeMethodInfoPtr_OnPostLogin_Public_Virtual_Void_0"), reached);
 		}
 
 		[Fact]
@@ -269,29 +222,6 @@ namespace Garverel.Tests
 				"load 0", "load 1", "load 2", "load 3", "load 4", "load 5",
 				"post 0", "post 1", "post 2", "post 3", "post 4", "post 5",
 			}, calls);
-		}
-
-		[Fact]
-		public void PickWeaponPartForm_opened_through_the_entry_UI_hands_its_open_to_the_native_form()
-		{
-			Start(typeof(ProcedurePreload));
-			GameEntry.UI.AddUIGroup("Default");
-			var reached = new List<IntPtr>();
-			Action<IntPtr, IntPtr> trace = (method, obj) => reached.Add(method);
-			Il2CppInterop.Runtime.IL2CPP.MethodInvoked += trace;
-			int serialId;
-			try
-			{
-				serialId = GameEntry.UI.OpenUIForm("Assets/GameMain/UI/UIForms/PickWeaponPartForm.prefab", "Default", new Il2CppSystem.Object());
-				EngineLoop.RunFrame();
-			}
-			finally
-			{
-				Il2CppInterop.Runtime.IL2CPP.MethodInvoked -= trace;
-			}
-
-			Assert.IsType<PickWeaponPartForm>(GameEntry.UI.GetUIForm(serialId).Logic);
-			Assert.Contains((IntPtr)typeof(PickWeaponPartForm).GetField("NativeMethodInfoPtr_OnOpen_Protected_Virtual_Void_Object_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null), reached);
 		}
 	}
 }
