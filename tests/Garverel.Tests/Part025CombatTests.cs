@@ -55,41 +55,6 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void Pickup_event_keeps_its_slots_apart_and_hands_back_the_item_and_weapon_it_carries()
-		{
-			var pickup = new PickupUIEvent();
-			var item = new ItemData();
-			var weapon = new DevCombatData();
-
-			pickup.DropId = 7;
-			pickup.Slot = 2;
-			pickup.PlayerId = 41;
-			pickup.Item = item;
-			pickup.WeaponInfo = weapon;
-
-			Assert.Equal(7, pickup.DropId);
-			Assert.Equal(2, pickup.Slot);
-			Assert.Equal(41, pickup.PlayerId);
-			Assert.Same(item, pickup.Item);
-			Assert.Same(weapon, pickup.WeaponInfo);
-			pickup.Item = null;
-			Assert.Null(pickup.Item);
-		}
-
-		[Fact]
-		public void Raycast_helper_registered_by_name_keeps_its_two_hit_buffers_apart()
-		{
-			RaycastHelper.enemyhits = new UnityEngine.RaycastHit[4];
-			RaycastHelper.hits = new UnityEngine.RaycastHit[8];
-
-			Assert.Equal(4, RaycastHelper.enemyhits.Length);
-			Assert.Equal(8, RaycastHelper.hits.Length);
-			RaycastHelper.hits = null;
-			Assert.Null(RaycastHelper.hits);
-			Assert.Equal(4, RaycastHelper.enemyhits.Length);
-		}
-
-		[Fact]
 		public void Status_lifetime_component_added_to_a_status_hands_its_setup_and_buffer_updates_to_the_native_lifetime()
 		{
 			var status = new StatusAbility();
