@@ -52,9 +52,13 @@ namespace Garverel
         /// </summary>
         public static Camera UICamera => Get<Camera>();
 
+        /// <summary>
+        /// The component on the entry object until that object is gone: the components destroyed after the entry
+        /// still reach the others from their OnDestroy.
+        /// </summary>
         protected static T Get<T>() where T : Component
         {
-            return Instance != null ? Instance.GetComponent<T>() : null;
+            return Instance?.gameObject ? Instance.GetComponent<T>() : null;
         }
     }
 
@@ -101,14 +105,6 @@ namespace Garverel
         private void Awake()
         {
             Instance = this;
-        }
-
-        private void OnDestroy()
-        {
-            if (Instance == this)
-            {
-                Instance = null;
-            }
         }
     }
 

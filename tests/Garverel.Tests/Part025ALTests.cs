@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reflection;
 using GameFramework.Event;
 using Il2CppInterop.Runtime;
@@ -288,6 +289,34 @@ namespace Garverel.Tests
 				EngineLoop.Reset();
 				UnityGameFramework.Runtime.GameEntry.Shutdown();
 			}
+		}
+
+		[Fact]
+		public void The_entry_hands_out_its_components_to_those_destroyed_after_it_and_none_once_its_object_is_gone()
+		{
+			PlayerPrefs.DeleteAll();
+			GameObject entry = Launcher.Program.Run(typeof(ProcedurePlatformSDK), _ => { });
+			Assert.IsType<ProcedurePlatformSDK>(entry.GetComponent<ProcedureComponent>().CurrentProcedure);
+			Assert.IsType<Hotfix.ProcedureHotfixMain>(Hotfix.HotfixGameEntry.Procedure.CurrentProcedure);
+			var exceptions = new List<string>();
+			Application.LogCallback onLog = (message, stack, type) =>
+			{
+				if (type == UnityEngine.LogType.Exception)
+					exceptions.Add(message + stack);
+			};
+			Application.logMessageReceived += onLog;
+			try
+			{
+				UnityEngine.Object.Destroy(entry);
+				EngineLoop.RunFrame();
+			}
+			finally
+			{
+				Application.logMessageReceived -= onLog;
+			}
+
+			Assert.Empty(exceptions);
+			Assert.Null(GameEntry.Event);
 		}
 
 		[Fact]
