@@ -1,10 +1,12 @@
 // The start: plays the engine's part for the game's code and no more. It builds the entry object with the game's
-// entry and the components that the entry hands out, gives the procedure component every procedure of the game,
-// and plays frames until the program settles or quits.
+// entry and the components that the entry hands out, gives the procedure component every procedure of the host
+// (the script side's run in its own procedure manager), and plays frames until the program settles or quits.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using GameFramework.Fsm;
+using GameFramework.Procedure;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityGameFramework.Runtime;
@@ -27,7 +29,7 @@ namespace Launcher
 
 		/// <summary>
 		/// The entry object: the game's entry first (it wakes first), then every component that the entry hands out,
-		/// every other framework component that the game declares, and the procedure component with the game's
+		/// every other framework component that the game declares, and the procedure component with the host's
 		/// procedures and the given entrance, entered on the first frame.
 		/// </summary>
 		public static GameObject CreateEntry(Type entranceProcedure)
@@ -52,10 +54,13 @@ namespace Launcher
 			return entry;
 		}
 
-		/// <summary>One instance of every procedure class of the game; a class that others derive from is their base.</summary>
+		/// <summary>
+		/// One instance of every procedure class of the host; a class that others derive from is their base. The
+		/// script side's procedures (its namespace) are its own procedure manager's.
+		/// </summary>
 		public static ProcedureBase[] Procedures()
 		{
-			return Declared(typeof(ProcedureBase)).Select(t => (ProcedureBase)Activator.CreateInstance(t)).ToArray();
+			return Declared(typeof(ProcedureBase)).Where(t => t.Namespace != typeof(Garverel.Hotfix.HotfixGameEntry).Namespace).Select(t => (ProcedureBase)Activator.CreateInstance(t)).ToArray();
 		}
 
 		/// <summary>The game's classes of the given kind that can be made and that no other class derives from.</summary>
@@ -84,10 +89,6 @@ namespace Launcher
 			var forms = new HashSet<int>();
 			void Report()
 			{
-				string current = procedure ? procedure.CurrentProcedure?.GetType().Name : null;
-				if (current != null && current != last)
-					log("Procedure entered: " + current);
-				last = current;
 				if (Garverel.GameEntry.UI != null)
 					foreach (UIForm form in Garverel.GameEntry.UI.GetAllLoadedUIForms())
 						if (forms.Add(form.SerialId))
@@ -103,6 +104,7 @@ namespace Launcher
 			{
 				entry = CreateEntry(entranceProcedure);
 				procedure = entry.GetComponent<ProcedureComponent>();
+				((Fsm<IProcedureManager>)procedure.ProcedureFsm).StateEntered += state => log("Procedure entered: " + (last = state.GetType().Name));
 				log("Framework started: " + string.Join(", ", entry.GetComponents<Component>().Where(c => !(c is Transform)).Select(c => c.GetType().Name)));
 				log(procedure.ProcedureFsm.FsmStateCount + " procedures, entrance " + entranceProcedure.Name);
 				bool alive = true;

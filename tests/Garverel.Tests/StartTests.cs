@@ -73,6 +73,7 @@ namespace Garverel.Tests
 			Assert.Contains(typeof(ProcedurePlatformSDK), procedures);
 			Assert.Contains(typeof(ProcedureMain), procedures);
 			Assert.DoesNotContain(typeof(ProcedureBase), procedures);
+			Assert.DoesNotContain(typeof(Hotfix.ProcedureHotfixEntry), procedures);
 		}
 
 		[Fact]
@@ -99,7 +100,8 @@ namespace Garverel.Tests
 			PlayerPrefs.SetInt("UserAgreePolicy", 1);
 			(GameObject entry, List<string> log) = Start(typeof(ProcedurePlatformSDK));
 
-			Assert.Contains("Procedure entered: ProcedureCheckVersion", log);
+			Assert.Equal(new[] { "Procedure entered: ProcedurePlatformSDK", "Procedure entered: ProcedureCheckVersion", "Procedure entered: ProcedurePreload" },
+				log.Where(l => l.StartsWith("Procedure")).ToArray());
 			Assert.IsType<ProcedurePreload>(Current(entry));
 		}
 

@@ -115,6 +115,10 @@ namespace GameFramework.Fsm
 
 		public override FsmState<T> CurrentState => currentState;
 
+		/// <summary>Raised with each state as it becomes the current one, before its OnEnter: a host that watches the
+		/// machine sees a state that is left in the frame it is entered.</summary>
+		public event Action<FsmState<T>> StateEntered;
+
 		public override float CurrentStateTime => currentStateTime;
 
 		public override void Start<TState>() => Start(typeof(TState));
@@ -126,6 +130,7 @@ namespace GameFramework.Fsm
 			FsmState<T> state = GetState(stateType) ?? throw new GameFrameworkException("FSM '" + Name + "' can not start state '" + stateType?.FullName + "' which is not exist.");
 			currentStateTime = 0f;
 			currentState = state;
+			StateEntered?.Invoke(state);
 			currentState.OnEnter(this);
 		}
 
@@ -186,6 +191,7 @@ namespace GameFramework.Fsm
 			currentState.OnLeave(this, false);
 			currentStateTime = 0f;
 			currentState = state;
+			StateEntered?.Invoke(state);
 			currentState.OnEnter(this);
 		}
 	}
