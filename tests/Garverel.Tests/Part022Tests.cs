@@ -69,7 +69,7 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void WeightRandom_never_picks_an_entry_of_weight_zero()
+		public void WeightRandom_picks_within_the_list_and_never_an_entry_of_weight_zero()
 		{
 			var weights = new Il2CppSystem.Collections.Generic.List<int>();
 			weights.Add(0);
@@ -77,7 +77,7 @@ namespace Garverel.Tests
 			weights.Add(0);
 
 			for (int i = 0; i < 50; i++)
-				Assert.Contains(WeightRandomUtility.WeightRandom(weights), new[] { 1, 3 });
+				Assert.Equal(1, WeightRandomUtility.WeightRandom(weights));
 		}
 	
 

@@ -21,7 +21,7 @@ namespace Garverel
             // The list is read through Il2CppSystem's ICollection to get its Count.
             var count = list.Cast<ICollection<int>>().Count;
 
-            var sum = 1;
+            var sum = 0;
 
             for (int i = 0; i < count; i++)
             {
@@ -59,7 +59,7 @@ namespace Garverel
 
             var count = list.Cast<ICollection<float>>().Count;
 
-            float sum = 1;
+            float sum = 0;
 
             for (int i = 0; i < count; i++)
             {
@@ -96,7 +96,7 @@ namespace Garverel
 
             var count = list.Cast<ICollection<T>>().Count;
 
-            var sum = 1;
+            var sum = 0;
 
             for (int i = 0; i < count; i++)
             {
@@ -133,7 +133,7 @@ namespace Garverel
 
             var count = list.Cast<ICollection<T>>().Count;
 
-            float sum = 1;
+            float sum = 0;
 
             for (int i = 0; i < count; i++)
             {
