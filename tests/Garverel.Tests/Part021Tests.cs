@@ -43,5 +43,23 @@ namespace Garverel.Tests
 			Assert.Equal("application/json", request.ContentType);
 			Assert.Equal("data_list=" + encoded + "&app_id=app-1&TA-Integration-Type=PC&TA-Integration-Count=1&TA-Integration-Extra=" + encoded, request.Body);
 		}
+
+		[Fact]
+		public void DebugRequest_hands_its_upload_to_its_native_SendData_2()
+		{
+			var reached = new System.Collections.Generic.List<IntPtr>();
+			Action<IntPtr, IntPtr> trace = (method, obj) => reached.Add(method);
+			Il2CppInterop.Runtime.IL2CPP.MethodInvoked += trace;
+			try
+			{
+				new BrideNorDebugRequest("app-1", "http://localhost/sync").SendData_2(null, "[]", 1);
+			}
+			finally
+			{
+				Il2CppInterop.Runtime.IL2CPP.MethodInvoked -= trace;
+			}
+
+			Assert.Contains((IntPtr)typeof(BrideNorDebugRequest).GetField("NativeMethodInfoPtr_SendData_2_Public_Virtual_IEnumerator_ResponseHandle_String_Int32_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null), reached);
+		}
 	}
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -82,6 +83,22 @@ namespace BrideNor.PC.Request
         /// </summary>
         public BrideNorDebugRequest(IntPtr pointer) : base(pointer)
         {
+        }
+
+        /// <summary>
+        /// Hands the upload to the native SendData_2 of the object's class and returns its native coroutine.
+        /// </summary>
+        public unsafe override IEnumerator SendData_2(ResponseHandle responseHandle, string data, int eventCount)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr = default(IntPtr);
+            void** intPtr2 = stackalloc void*[3];
+            intPtr2[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(responseHandle);
+            intPtr2[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(data);
+            intPtr2[2] = &eventCount;
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendData_2_Public_Virtual_IEnumerator_ResponseHandle_String_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return (intPtr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr3);
         }
 
         /// <summary>
