@@ -137,7 +137,7 @@ namespace Garverel
 
         public void StartHost()
         {
-            // Hosting always switches to KCP first, so the manager starts on the right transport.
+            // Hosting always switches to LAN first, so the manager starts on the right transport.
             discoveredServers?.Clear();
             SwitchTransport(TransportType.LAN);
             NetworkManagerExt.StartHost();

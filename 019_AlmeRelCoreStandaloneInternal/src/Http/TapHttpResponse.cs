@@ -170,9 +170,9 @@ namespace AlmeRel.Core.Standalone.Internal.Http
             {
                 var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var __fieldPtr = (IntPtr)((byte*)__this + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Data_k__BackingField));
-                // Writes through the GC write barrier rather than a raw pointer store, so the
-                // collector sees the new reference; a plain store could let the referenced JObject
-                // be collected or missed while still in use.
+                // Writes through the GC write barrier rather than a raw pointer store. A managed
+                // JObject has no native object, so the field is cleared as for null: no reference
+                // to it is stored.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(__this, __fieldPtr, IL2CPP.Il2CppObjectBaseToPtr((object)value as Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase));
             }
         }
