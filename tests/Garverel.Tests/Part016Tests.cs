@@ -65,25 +65,42 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void The_host_script_component_starts_the_hotfix_entry_which_holds_half_a_second_then_preloads()
+		public void The_host_script_component_starts_the_hotfix_entry_which_holds_half_a_second_then_preloads_and_stops_in_the_main_procedure()
 		{
 			PlayerPrefs.DeleteAll();
 			EngineLoop.Reset();
 			Launcher.Program.CreateEntry(typeof(ProcedurePlatformSDK));
 			var entered = new List<(string Procedure, float Time)>();
-
-			while (Time.time < 1f)
+			var exceptions = new List<string>();
+			Application.LogCallback onLog = (message, stack, type) =>
 			{
-				EngineLoop.RunFrame();
-				string current = HotfixGameEntry.Procedure.CurrentProcedure.GetType().Name;
-				if (entered.Count == 0 || entered[^1].Procedure != current)
-					entered.Add((current, Time.time));
+				if (type == UnityEngine.LogType.Exception)
+					exceptions.Add(stack);
+			};
+			Application.logMessageReceived += onLog;
+			try
+			{
+				while (Time.time < 1f)
+				{
+					EngineLoop.RunFrame();
+					string current = HotfixGameEntry.Procedure.CurrentProcedure.GetType().Name;
+					if (entered.Count == 0 || entered[^1].Procedure != current)
+						entered.Add((current, Time.time));
+				}
+			}
+			finally
+			{
+				Application.logMessageReceived -= onLog;
 			}
 
 			Assert.Equal(40, Application.targetFrameRate);
-			Assert.Equal(nameof(ProcedureHotfixEntry), entered[0].Procedure);
-			Assert.Equal(nameof(ProcedureHotfixPreload), entered[1].Procedure);
+			Assert.Equal(new[] { nameof(ProcedureHotfixEntry), nameof(ProcedureHotfixPreload), nameof(ProcedureHotfixMain) }, entered.Select(e => e.Procedure));
 			Assert.InRange(entered[1].Time, 0.5f, 0.55f);
+			// The preload's player data reach the native CommandHandler.Instance (null here), so it loads no table and
+			// moves on; the main procedure's music then finds no sound table: each throws as it is entered.
+			Assert.Collection(exceptions,
+				e => Assert.Contains("PlayerService.InitData", e),
+				e => Assert.Contains("SoundExtension.PlayMusic", e));
 		}
 
 		/// <summary>Opens a script form through the entry UI, its prefab carrying only the host form as the scene sets it up.</summary>
