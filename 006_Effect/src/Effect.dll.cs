@@ -279,6 +279,80 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         }
     }
 }
+namespace Effect
+{
+/// <summary>
+/// Exposes two static native fields by their native names. No native class init is requested before
+/// the field lookups.
+/// </summary>
+[Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>")]
+public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
+{
+    private static readonly nint NativeFieldInfoPtr_B4591A3675BA73A635B0FD5F264B186B2C2503ADFA8C7AC92B37049CFE886403;
+
+    private static readonly nint NativeFieldInfoPtr_FEF775921E0E0093AA350734B29F566D84BBBA55C593785BFFD4EA8996E5D389;
+
+    static _PrivateImplementationDetails_()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Effect.dll", "", "<PrivateImplementationDetails>");
+        _PrivateImplementationDetails_.NativeFieldInfoPtr_B4591A3675BA73A635B0FD5F264B186B2C2503ADFA8C7AC92B37049CFE886403 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "B4591A3675BA73A635B0FD5F264B186B2C2503ADFA8C7AC92B37049CFE886403");
+        _PrivateImplementationDetails_.NativeFieldInfoPtr_FEF775921E0E0093AA350734B29F566D84BBBA55C593785BFFD4EA8996E5D389 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "FEF775921E0E0093AA350734B29F566D84BBBA55C593785BFFD4EA8996E5D389");
+    }
+
+    public _PrivateImplementationDetails_(nint pointer)
+        : base(pointer)
+    {
+    }
+
+    public unsafe static ValueTypeNPrivateSealed1 B4591A3675BA73A635B0FD5F264B186B2C2503ADFA8C7AC92B37049CFE886403
+    {
+        get
+        {
+            ValueTypeNPrivateSealed1 result;
+            // Copies the static field's current value into a local, so the caller gets a snapshot,
+            // not a live view.
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_B4591A3675BA73A635B0FD5F264B186B2C2503ADFA8C7AC92B37049CFE886403, &result);
+            return result;
+        }
+    }
+
+    public unsafe static ValueTypeNPrivateSealed0 FEF775921E0E0093AA350734B29F566D84BBBA55C593785BFFD4EA8996E5D389
+    {
+        get
+        {
+            ValueTypeNPrivateSealed0 result;
+            // Copies the static field's current value into a local, so the caller gets a snapshot,
+            // not a live view.
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(_PrivateImplementationDetails_.NativeFieldInfoPtr_FEF775921E0E0093AA350734B29F566D84BBBA55C593785BFFD4EA8996E5D389, &result);
+            return result;
+        }
+    }
+
+    /// <summary>
+    /// Explicit layout with no managed fields declared, so its contents cannot be read through
+    /// members here.
+    /// </summary>
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1459")]
+    public struct ValueTypeNPrivateSealed0
+    {
+        static ValueTypeNPrivateSealed0()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=1459");
+        }
+    }
+
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=4671")]
+    public struct ValueTypeNPrivateSealed1
+    {
+        static ValueTypeNPrivateSealed1()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_.ValueTypeNPrivateSealed1>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=4671");
+        }
+    }
+}
+}
 /// <summary>
 /// Members are numbered from zero in declaration order, so Normal is 0 and stealth is 8. Reordering
 /// or inserting members changes the stored numbers of every member after that point.

@@ -113,7 +113,7 @@ namespace Unity.Entities
     {
         private unsafe byte* FieldAddress(IntPtr fieldInfo) => (byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(fieldInfo);
 
-        public unsafe EntityDataAccess* m_Access { get => *(EntityDataAccess**) FieldAddress(NativeFieldInfoPtr_m_Access); set => *(EntityDataAccess**) FieldAddress(NativeFieldInfoPtr_m_Access) = value; }
+        public unsafe IntPtr m_Access { get => *(IntPtr*) FieldAddress(NativeFieldInfoPtr_m_Access); set => *(IntPtr*) FieldAddress(NativeFieldInfoPtr_m_Access) = value; }
         /// <summary>
         /// The cache is read and written as a whole struct copy. Changing a member of the returned
         /// value does not touch the stored cache unless it is assigned back.
@@ -196,7 +196,7 @@ namespace Unity.Entities
         /// A pointer to an array of archetype pointers. Neither the array nor its length is held by
         /// this struct, so the element count must come from elsewhere.
         /// </summary>
-        public unsafe MatchingArchetype** MatchingArchetypes { get => *(MatchingArchetype***) FieldAddress(NativeFieldInfoPtr_MatchingArchetypes); set => *(MatchingArchetype***) FieldAddress(NativeFieldInfoPtr_MatchingArchetypes) = value; }
+        public unsafe IntPtr MatchingArchetypes { get => *(IntPtr*) FieldAddress(NativeFieldInfoPtr_MatchingArchetypes); set => *(IntPtr*) FieldAddress(NativeFieldInfoPtr_MatchingArchetypes) = value; }
         /// <summary>
         /// A copied box of the array handle, as with m_IndexArray. These offsets are read, not
         /// written, through this property.

@@ -9,6 +9,8 @@ using UnityEngine.Rendering;
 using UnityEngine.Scripting;
 using UnityEngine.SceneManagement;
  
+namespace Garverel;
+
 /// <summary>
 /// Managed wrapper over a native IL2CPP class; every member reads through field handles looked up
 /// once in the static constructor.

@@ -3,6 +3,8 @@ using Il2CppInterop.Runtime;
 using System;
 using System.Runtime.InteropServices;
 
+namespace WELVANO.UWASDK;
+
 /// <summary>
 /// Proxy for the compiler-generated holder of constant data blocks; each field is a fixed-size blob
 /// whose size is set by its nested struct type.
