@@ -47,19 +47,9 @@ namespace Garverel.Tests
 		[Fact]
 		public void DebugRequest_hands_its_upload_to_its_native_SendData_2()
 		{
-			var reached = new System.Collections.Generic.List<IntPtr>();
-			Action<IntPtr, IntPtr> trace = (method, obj) => reached.Add(method);
-			Il2CppInterop.Runtime.IL2CPP.MethodInvoked += trace;
-			try
-			{
-				new BrideNorDebugRequest("app-1", "http://localhost/sync").SendData_2(null, "[]", 1);
-			}
-			finally
-			{
-				Il2CppInterop.Runtime.IL2CPP.MethodInvoked -= trace;
-			}
+			var calls = NativeCalls.During(() => new BrideNorDebugRequest("app-1", "http://localhost/sync").SendData_2(null, "[]", 1));
 
-			Assert.Contains((IntPtr)typeof(BrideNorDebugRequest).GetField("NativeMethodInfoPtr_SendData_2_Public_Virtual_IEnumerator_ResponseHandle_String_Int32_0", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null), reached);
+			Assert.Contains(NativeCalls.Method<BrideNorDebugRequest>(100663468), calls.ConvertAll(c => c.Method));
 		}
 	}
 }
