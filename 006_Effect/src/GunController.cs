@@ -38,6 +38,15 @@ public class GunController : MonoBehaviour
             isFiring = false;
         }
 
+        if (isFiring)
+        {
+            currentSpread = Mathf.Lerp(currentSpread, maxSpreadAngle, Time.deltaTime / timeBetweenShots);
+        }
+        else
+        {
+            UpdateSpread();
+        }
+
         if (isFiring && Time.time >= nextFireTime)
         {
             Shoot();
@@ -74,7 +83,7 @@ public class GunController : MonoBehaviour
         Rigidbody2D rb = bullet.GetComponent<Rigidbody2D>();
 
         // Launch the bullet
-        rb.AddForce(firePoint.up * bulletSpeed, ForceMode2D.Impulse);
+        rb.AddForce(bullet.transform.up * bulletSpeed, ForceMode2D.Impulse);
 
         // Destroy bullet after a set time
         Destroy(bullet, bulletLifetime);

@@ -46,7 +46,7 @@ namespace Garverel.Tests
 			Assert.Equal(10, bullets.Count);
 			foreach (GameObject bullet in bullets)
 			{
-				Assert.True((bullet.GetComponent<Rigidbody2D>().velocity - Vector2.left * 20f).magnitude < 1e-4f);
+				Assert.True((bullet.GetComponent<Rigidbody2D>().velocity - (Vector2)(bullet.transform.up * 20f)).magnitude < 1e-4f);
 				Assert.InRange(Quaternion.Angle(firePoint.rotation, bullet.transform.rotation), 0f, 14.15f);
 			}
 			Assert.Contains(bullets, b => Quaternion.Angle(firePoint.rotation, b.transform.rotation) > 0.01f);
