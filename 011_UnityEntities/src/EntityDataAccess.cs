@@ -126,9 +126,8 @@ namespace Unity.Entities
             simulateTypes[0] = ComponentType.ReadWrite<Simulate>();
             self->m_EntityAndSimulateOnlyArchetype = self->CreateArchetype(simulateTypes, 1, true);
 
-            // This map is allocated from the world's update allocator, so Dispose does not free
-            // it.
-            var aliveEntityQueries = new UnsafeParallelHashMap<ulong, byte>(16, world.UpdateAllocator.ToAllocator);
+            // This map is allocated persistently and freed in Dispose.
+            var aliveEntityQueries = new UnsafeParallelHashMap<ulong, byte>(16, Unity.Collections.Allocator.Persistent);
             self->m_AliveEntityQueries = UnsafeUtility.As<UnsafeParallelHashMap<ulong, byte>, UntypedUnsafeParallelHashMap>(ref aliveEntityQueries);
         }
 
@@ -145,6 +144,7 @@ namespace Unity.Entities
             ComponentDependencyManager.Destroy(DependencyManager);
             m_EntityComponentStore.Dispose();
             m_ManagedReferenceIndexList.Dispose();
+            UnsafeUtility.As<UntypedUnsafeParallelHashMap, UnsafeParallelHashMap<ulong, byte>>(ref m_AliveEntityQueries).Dispose();
 
             fixed (EntityDataAccess* managedEntityDataAccess = &this)
             {
