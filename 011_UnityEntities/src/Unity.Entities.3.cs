@@ -451,9 +451,9 @@ namespace Unity.Entities
                 NativeFieldInfoPtr_p13 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(thisFields, "p13");
                 NativeFieldInfoPtr_p14 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(thisFields, "p14");
                 NativeFieldInfoPtr_p15 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(thisFields, "p15");
-                // The signature string must match the native registration exactly, including the
-                // by-reference Int32 parameter.
-                NativeMethodInfoPtr_get_Length_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.ResolveICall("Unity.Entities.EntityComponentStore/Ulong256::get_Length(System.Int32&)");
+                // The signature strings must match the native registrations exactly, including
+                // their parameter lists.
+                NativeMethodInfoPtr_get_Length_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.ResolveICall("Unity.Entities.EntityComponentStore/Ulong256::get_Length()");
                 NativeMethodInfoPtr_ElementAt_Public_byref_Int64_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.ResolveICall("Unity.Entities.EntityComponentStore/Ulong256::ElementAt(System.Int32&)");
             }
         }
