@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using GameFramework.DataTable;
 using UnityEngine;
 
@@ -32,8 +33,8 @@ namespace Garverel.Hotfix
             
             for (int i = 0; i < startX.Length; i++)
             {
-                startPoints.Add(new Vector2(float.Parse(startX[i]), float.Parse(startY[i])));
-                endPoints.Add(new Vector2(float.Parse(endX[i]), float.Parse(endY[i])));
+                startPoints.Add(new Vector2(float.Parse(startX[i], CultureInfo.InvariantCulture), float.Parse(startY[i], CultureInfo.InvariantCulture)));
+                endPoints.Add(new Vector2(float.Parse(endX[i], CultureInfo.InvariantCulture), float.Parse(endY[i], CultureInfo.InvariantCulture)));
             }
 
             for (int i = 0; i < startPoints.Count; i++)
@@ -260,7 +261,7 @@ namespace Garverel.Hotfix
             bool isGou = false;//是否出现过勾
 
             //往下
-            if (Mathf.Abs(points[0].x - points[1].x) <= GameEntry.GmConfig.ShuXDis)
+            if (Mathf.Abs(points[0].y - points[1].y) <= GameEntry.GmConfig.HengYDis)
             {
                 for (int i = 0; i < points.Count - 1; i++)
                 {
