@@ -155,7 +155,8 @@ namespace Garverel.Hotfix
 		public void GetPlayerData(Action<bool> action = null)
 		{
 			//即使请求出错也能显示login
-			if (GetAreaInfoByAreaID(LoginData.AreaID).RoleName.IsNullOrEmpty())
+			AreaInfo areaInfo = GetAreaInfoByAreaID(LoginData.AreaID);
+			if (areaInfo == null || areaInfo.RoleName.IsNullOrEmpty())
 			{
 				GMNotification.Push(this, 35001, "CreateRoleStart", null);
 			}
