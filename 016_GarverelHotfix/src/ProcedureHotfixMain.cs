@@ -81,6 +81,7 @@ namespace Garverel.Hotfix
             }
             CurrentGame = m_Games[mode];
             CurrentGame.Shutdown();
+            CurrentGame = null;
         }
         
         protected override void OnLeave(IFsm<IProcedureManager> procedureOwner, bool isShutdown)
