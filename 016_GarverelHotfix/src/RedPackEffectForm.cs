@@ -45,6 +45,7 @@ namespace Garverel.Hotfix
 
         private GameObject TempGameObject;
         private bool IsCompleted;
+        private int PendingCount;
 
         public override void OnInit(Garverel.HotfixUGuiForm uiFormLogic, object userData)
         {
@@ -58,6 +59,7 @@ namespace Garverel.Hotfix
             base.OnOpen(userData);
             data = (RedPackEffectData)userData;
             IsCompleted = false;
+            PendingCount = 0;
             StartCoroutine(RedPackFly());
         }
 
@@ -69,7 +71,7 @@ namespace Garverel.Hotfix
         {
             base.OnUpdate(elapseSeconds, realElapseSeconds);
 
-            if (ListRedPacks.Count <= 0 && IsCompleted)
+            if (ListRedPacks.Count <= 0 && IsCompleted && PendingCount <= 0)
             {
                 Close(true);
                 return;
@@ -166,8 +168,10 @@ namespace Garverel.Hotfix
             item.path = path;
             // The envelope starts moving only once it has grown to full size; until then OnUpdate
             // cannot see it.
+            PendingCount++;
             obj.transform.DOScale(1f, 0.2f).onComplete = () =>
             {
+                PendingCount--;
                 ListRedPacks.Add(item);
             };
         }
