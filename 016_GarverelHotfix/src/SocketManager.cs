@@ -275,7 +275,7 @@ namespace Garverel.Hotfix
             catch (Exception)
             {
                 _onConnect_Fail();
-                webSocket.Close();
+                webSocket?.Close();
             }
         }
 
