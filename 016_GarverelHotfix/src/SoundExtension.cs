@@ -180,12 +180,13 @@ namespace Garverel.Hotfix
         public static void ResumeSound(this SoundComponent soundComponent)
         {
             // sGroups stays null until PauseMusic has run, and then this loop is skipped. Every
-            // group goes back to 1, not to the volume saved by SetVolume.
+            // group goes back to the volume saved by SetVolume, or 1 if none was saved.
             if (sGroups != null)
             {
                 for (int i = 0; i < sGroups.Length; i++)
                 {
-                    sGroups[i].Volume = 1;
+                    sGroups[i].Volume = GameEntryBase.Setting.GetFloat(
+                        string.Format("Setting.{0}Volume", sGroups[i].Name), 1f);
                 }
             }
 
