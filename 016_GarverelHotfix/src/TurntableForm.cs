@@ -111,6 +111,10 @@ namespace Garverel.Hotfix
 
         private void OnLuckdrawClick()
         {
+            if (DOTween.IsTweening(RoundT))
+            {
+                return;
+            }
             // Random.Range with int arguments leaves out the top value, so this picks 1 to 6.
             tartTurnTable(UnityEngine.Random.Range(1, 7));
         }
@@ -137,7 +141,7 @@ namespace Garverel.Hotfix
         /// </summary>
         IEnumerator Slider(float process)
         {
-            while (ProcessSlider.value < process)
+            while (ProcessSlider.value < process && ProcessSlider.value < ProcessSlider.maxValue)
             {
                 ProcessSlider.value += 0.01f;
                 yield return null;

@@ -66,6 +66,17 @@ namespace DG.Tweening
 			return killed;
 		}
 
+		/// <summary>Whether a running tween has the given object as its target or id.</summary>
+		public static bool IsTweening(object targetOrId)
+		{
+			if (targetOrId == null || s_Component == null)
+				return false;
+			foreach (Tween tween in s_Component.Tweens)
+				if (tween.m_Active && (Equals(tween.target, targetOrId) || Equals(tween.id, targetOrId)))
+					return true;
+			return false;
+		}
+
 		private sealed class DOTweenComponent : MonoBehaviour
 		{
 			public readonly List<Tween> Tweens = new List<Tween>();
