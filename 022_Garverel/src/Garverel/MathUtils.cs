@@ -174,7 +174,7 @@ namespace Garverel
 
                 var topDouble = Convert.ToDouble(top);
 
-                var bottom = (int)Math.Pow(10, indexOf.ToString().Length - 2);
+                var bottom = 1;
 
                 var buttomDouble = Convert.ToDouble(bottom);
 
@@ -226,7 +226,7 @@ namespace Garverel
 
             // If the unit index falls outside either unit table, or unitParam is not between 1 and
             // the table length, the last unit index is used instead.
-            if (!(m_showUnit.Length >= indexVal & indexVal >= 0 & m_showUnit1.Length >= indexVal) || unitParam > m_showUnit.Length | unitParam > m_showUnit1.Length || unitParam <= 0)
+            if (!(m_showUnit.Length > indexVal & indexVal >= 0 & m_showUnit1.Length > indexVal) || unitParam > m_showUnit.Length | unitParam > m_showUnit1.Length || unitParam <= 0)
             {
                 indexVal = m_showUnit.Length -1;
 
@@ -353,6 +353,7 @@ namespace Garverel
         public static int DoubleToUnit(double value)
         {
             double dVal = value;
+            int unitIndex = 0;
 
             for (int i = 0; i < m_showUnit.Length; i++)
             {
@@ -379,6 +380,7 @@ namespace Garverel
                             if (int.Parse(valSp) == 0)
                             {
                                 dVal = val;
+                                unitIndex = i;
                             }
                         }
                         else
@@ -386,12 +388,14 @@ namespace Garverel
                             if (int.Parse(valSp) >= 0)
                             {
                                 dVal = val;
+                                unitIndex = i;
                             }
                         }
                     }
                     else
                     {
                         dVal = val;
+                        unitIndex = i;
                     }
                 }
 
@@ -406,7 +410,7 @@ namespace Garverel
                 }
             }
 
-            return 0;
+            return unitIndex;
         }
     }
 
