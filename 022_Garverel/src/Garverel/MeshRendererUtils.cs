@@ -29,6 +29,14 @@ namespace Garverel
         {
         }
 
+        private static GameObject CloneAsset(GameObject source)
+        {
+            GameObject copy = UnityEngine.Object.Instantiate(source).TryCast<GameObject>();
+            copy.SetActive(false);
+            copy.name = source.name;
+            return copy;
+        }
+
         /// <summary>
         /// Tries up to three texture paths in order: the full name, then the part of the name
         /// before the first underscore, then the fixed name "g0001_c0001". For example,
@@ -122,11 +130,11 @@ namespace Garverel
                             // The mesh is cleared before the bones are replaced, so the new bone
                             // array is not checked against the old mesh's bind poses. The mesh is
                             // assigned last, once bones and materials are in place.
-                            component2.sharedMesh = null;
-                            SkinnedMeshRenderer component3 = component2;
-                            component2.bones = allBones;
-                            // The materials come from the caller's renderer, not the target's, so
-                            // the target ends up with the caller's material set.
+                            meshRenderer.sharedMesh = null;
+                            SkinnedMeshRenderer component3 = meshRenderer;
+                            component3.bones = allBones;
+                            // The materials come from the caller's renderer and are written back
+                            // to it.
                             // Renderer.materials returns instanced copies, so the texture change
                             // has to be written back through the materials setter.
                             Il2CppReferenceArray<UnityEngine.Material> array = meshRenderer.materials;
@@ -147,7 +155,7 @@ namespace Garverel
                     else
                     { 
                         List<SkinnedMeshRenderer> skinnedMeshRendererCache = new List<SkinnedMeshRenderer>();
-                        skinnedMeshRendererCache = asset.TryCast<GameObject>().GetComponents<SkinnedMeshRenderer>().ToList();
+                        skinnedMeshRendererCache = CloneAsset(asset.TryCast<GameObject>()).GetComponents<SkinnedMeshRenderer>().ToList();
                         SkinnedMeshRenderer skinnedMeshRenderer = new SkinnedMeshRenderer();
                         // A renderer whose object name equals targetPartName is preferred over any
                         // default choice.
@@ -194,8 +202,8 @@ namespace Garverel
                             {
                                 skinnedMeshRenderer = skinnedMeshRenderer2;
                             }
-                            skinnedMeshRenderer.sharedMesh = null;
-                            SkinnedMeshRenderer component5 = skinnedMeshRenderer;
+                            meshRenderer.sharedMesh = null;
+                            SkinnedMeshRenderer component5 = meshRenderer;
                             component5.bones = allBones;
                             // The materials are taken from the renderer chosen in the first asset.
                             // They were already retextured there, and they get the texture again
@@ -212,8 +220,8 @@ namespace Garverel
                             // frame, so the reference read on this line is still valid.
                             component5.sharedMesh = oldSkinnedMesh.sharedMesh;
 
-                            // This destroys the object belonging to the first loaded asset, not an
-                            // instance, so a later load of the same model sees it gone.
+                            // This destroys the copy made from the first loaded asset; the asset
+                            // itself stays as loaded.
                             UnityEngine.Object.Destroy(oldSkinnedMesh.gameObject);
                             if (callback != null)
                             {
@@ -222,6 +230,7 @@ namespace Garverel
                         },
                         (assetName, status, message, userData) =>
                         {
+                            UnityEngine.Object.Destroy(oldSkinnedMesh.gameObject);
                             Debug.LogError("Load Character Texture Failed: " + assetName + RootDefine._MODEL);
                         }));
                     }
@@ -285,7 +294,7 @@ namespace Garverel
                     {
 
                         List<SkinnedMeshRenderer> skinnedMeshRendererCache = new List<SkinnedMeshRenderer>();
-                        skinnedMeshRendererCache = asset.TryCast<GameObject>().GetComponents<SkinnedMeshRenderer>().ToList();
+                        skinnedMeshRendererCache = CloneAsset(asset.TryCast<GameObject>()).GetComponents<SkinnedMeshRenderer>().ToList();
                         SkinnedMeshRenderer skinnedMeshRenderer = new SkinnedMeshRenderer();
                         SkinnedMeshRenderer skinnedMeshRenderer2 = skinnedMeshRendererCache.Find((SkinnedMeshRenderer x) => x.gameObject.name == targetPartName);
                         if (skinnedMeshRenderer2 == null && skinnedMeshRenderer == null)
@@ -350,7 +359,7 @@ namespace Garverel
                             // takes effect.
                             component5.sharedMesh = oldSkinnedMesh.sharedMesh;
 
-                            // This destroys the first asset's renderer object, not the new
+                            // This destroys the copy made from the first asset, not the new
                             // instance returned to the callback.
                             UnityEngine.Object.Destroy(oldSkinnedMesh.gameObject);
                             if (callback != null)
@@ -360,6 +369,7 @@ namespace Garverel
                         },
                         (assetName, status, message, userData) =>
                         {
+                            UnityEngine.Object.Destroy(oldSkinnedMesh.gameObject);
                             Debug.LogError("Load Character Texture Failed: " + assetName + RootDefine._MODEL);
                         }));
                     }
