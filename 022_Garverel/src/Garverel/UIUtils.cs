@@ -117,14 +117,16 @@ namespace Garverel
         {
             var image = obj;
 
-            // An empty path clears and disables the image. A later call with a valid path does not
-            // re-enable it.
+            // An empty path clears and disables the image. A later call with a valid path
+            // re-enables it.
             if (imagePath.IsNullOrEmpty())
             {
                 image.sprite = null;
                 image.enabled = false;
                 return;
             }
+
+            image.enabled = true;
             
             if (imagePath.Contains(SkinIconAtlas))
             {
