@@ -121,7 +121,6 @@ public class UIHorizontal : MonoBehaviour
 		}
 		
 		
-        m_listCount = _count;
         //控制区域大小
 		int sidex = itemWidth;
 		// Any offset widens each tile's horizontal footprint by |offsetY|, matching the extra x
@@ -162,11 +161,12 @@ public class UIHorizontal : MonoBehaviour
 		}
         m_updateItem = item;
 		Refresh(_count, m_updateItem);
+        m_listCount = _count;
     }
     //刷新Item
     public void Refresh(int _count, UpdateListItemEvent item)
     {
-		if (_count<columnCount){
+		if (_count > 0 && _count<columnCount){
 			_count = columnCount;
 		}
 
@@ -176,16 +176,17 @@ public class UIHorizontal : MonoBehaviour
                 Transform m_item = GetItem(i);
                 m_item.gameObject.SetActive(false);
             }
+            return;
         }
 
         // Reuse path: the list did not grow, so existing tiles are repositioned instead of
         // created.
         if (m_listCount >= _count)
         {
-            // The window starts no lower than columnCount.
-            if (lastStartIndex < columnCount)
+            // The window starts no lower than index 0.
+            if (lastStartIndex < 0)
             {
-                lastStartIndex = columnCount;
+                lastStartIndex = 0;
             }
 
             newIndexList = new List<int>();
@@ -211,9 +212,11 @@ public class UIHorizontal : MonoBehaviour
             }
             // The i-th tile outside the window takes the i-th missing index, so this pairs entries
             // by position in both lists.
-            for (int i = 0; i < changeIndexList.Count; i++)
+            for (int i = 0; i < changeIndexList.Count && i < intList.Count; i++)
             {
                 Transform itembase = dic_itemIndex[changeIndexList[i]];
+                dic_itemIndex.Remove(changeIndexList[i]);
+                dic_itemIndex[intList[i]] = itembase;
                 SetItem(itembase, intList[i]);
             }
             // Tiles already holding an index in the window are moved and refilled in place.
@@ -289,8 +292,8 @@ public class UIHorizontal : MonoBehaviour
     private void SetItem(Transform m_item, int index)
     {
         Vector2 itempos = GetPos(index);
-        // Negative positions are skipped, leaving the tile where it was.
-        if (itempos.x < 0 || itempos.y < 0)
+        // Negative x positions and positive y positions are skipped, leaving the tile where it was.
+        if (itempos.x < 0 || itempos.y > 0)
         {
             return;
         }
@@ -347,7 +350,8 @@ public class UIHorizontal : MonoBehaviour
             m_item = GetItem(index);
         }
         else {
-            // Out of range, this hides the tile last stored in m_item, not the one passed in.
+            // Out of range, this hides the tile passed in.
+            m_item = item;
             if(m_item!=null)
             {
                 m_item.gameObject.SetActive(false);
