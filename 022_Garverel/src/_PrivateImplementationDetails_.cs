@@ -58,7 +58,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object {
     /// Explicit layout with no declared fields; its size must come from the native type named in
     /// the attribute, 3250 bytes here.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 3250)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=3250")]
     public struct ValueTypeNPrivateSealed0 {
         /// <summary>
@@ -70,7 +70,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object {
         }
     }
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=7765")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 7765)]
     public struct ValueTypeNPrivateSealed1 {
         /// <summary>
         /// Same binding for the 7765-byte block; both names must match the nested type names used
