@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace GarmeRel.Editor.NetWork
 {
@@ -46,7 +47,7 @@ namespace GarmeRel.Editor.NetWork
             if (this.IsString())
                 return curIndent + '"' + JSONValue.EncodeString((string) this.data) + '"';
             if (this.IsFloat())
-                return curIndent + ((float) this.data);
+                return curIndent + ((float) this.data).ToString(CultureInfo.InvariantCulture);
             if (this.IsBool())
             {
                 return curIndent + ((bool) this.data? "true" : "false");
@@ -106,6 +107,9 @@ namespace GarmeRel.Editor.NetWork
         //Encode illegal characters in strings
         private static string EncodeString (string str)
         {
+            str = str.Replace ("\\", "\\\\");
+            str = str.Replace ("\"", "\\\"");
+            str = str.Replace ("\r", "\\r");
             str = str.Replace ("\n", "\\n");
             str = str.Replace ("\t", "\\t");
 
