@@ -86,6 +86,7 @@ namespace Garverel
         public override void OnOpen(Il2CppSystem.Object userData)
         {
             base.OnOpen(userData);
+            isCloseForm = false;
             ShowFormContent(userData.Cast<BattleSetFormData>());
         }
 
@@ -102,7 +103,7 @@ namespace Garverel
             InitTarot();
             ResetPos();
             // Event and input hooks are added only while isCloseForm is false. OnClose sets it to
-            // true, and nothing shown here sets it back.
+            // true, and OnOpen sets it back to false.
             if (!isCloseForm)
             {
                 GameEntry.Event.Subscribe(AutoRestoreEvent.EventId, OnRelicHandler);
@@ -539,9 +540,9 @@ namespace Garverel
             formData.weaponData[currentWeaponSlot].isUpBuffWeapon = isUpBuff;
             InitWeaponPanel(2,formData.weaponData[currentWeaponSlot]
                     , formData.weaponData[currentWeaponSlot].magazineBagData);
-            // The slot is unbound, and then ClickItem(-1) plus DoClick rebuild formData and
-            // refresh the slot from it.
-            battleSetWeaponItems[currentWeaponSlot].BindData(null);
+            // The slot is rebound to the updated weapon and its new magazine, and then
+            // ClickItem(-1) plus DoClick rebuild formData and refresh the panel from the slot.
+            battleSetWeaponItems[currentWeaponSlot].BindData(new WeaponData(formData.weaponData[currentWeaponSlot]), temp, true);
             ClickItem(ItemType.Weapon, -1);
             selectItem.GetComponent<Button>().DoClick();
         }
@@ -639,15 +640,16 @@ namespace Garverel
                 rightTipItem.Show(new UIFuncTipsFormData()
                 {
                     inputAction = (int)ButtonInput.RT,
-                    label = $"{GameEntry.Localization.GetString("format_nextRelic")}({GameEntry.Localization.GetString($"gameRelicName_{temp1[1].ItemId}")})",
+                    label = $"{GameEntry.Localization.GetString("format_nextRelic")}({GameEntry.Localization.GetString($"gameRelicName_{temp1[temp1.Count > 1 ? 1 : 0].ItemId}")})",
                     uiGroup = uiGroup,
                     sortOrder = serialId + 1
                 });
                 // The shown relic is entry 0 if it matches the relic in the current slot.
                 // Otherwise entry 1 is shown.
-                RelicInfo newRelic = temp1[0].id == formData.relicData[currentRelicSlot].id
+                RelicInfo slotRelic = currentRelicSlot < formData.relicData.Count ? formData.relicData[currentRelicSlot] : null;
+                RelicInfo newRelic = slotRelic != null && temp1[0].id == slotRelic.id
                     ? temp1[0].Clone<RelicInfo>()
-                    : temp1[1].Clone<RelicInfo>();
+                    : temp1[temp1.Count > 1 ? 1 : 0].Clone<RelicInfo>();
                 // Wrap-around neighbours. With 5 sorted relics, a relic at index 0 gets left = 4,
                 // and one at index 4 gets right = 0. An id that is not found gives FindIndex -1,
                 // so left = last and right = 0.
@@ -657,12 +659,12 @@ namespace Garverel
                 RelicInfo rightRelic = tempSort[index];
                 relicPanelItem.SetData(newRelic,
                     GameEntry.PlayerDataTable.RelicOnlineTable.infoList.Find(a => a.Cast<RelicOnlineData>().ItemId == newRelic.id).Cast<RelicOnlineData>(), false,
-                    formData.relicData[currentRelicSlot].id == newRelic.id);
+                    slotRelic != null && slotRelic.id == newRelic.id);
                 relicPanelItem.BindData(rightRelic, leftRelic);
                 relicPanelItem.LoadList(tempSort);
                 // Type 3 is used when the shown relic is the one already equipped in the slot.
                 // Otherwise type 6 is used.
-                InitRelicPanel(formData.relicData[currentRelicSlot].id == newRelic.id ? 3 : 6, (uint)formData.relicData[currentRelicSlot].id);
+                InitRelicPanel(slotRelic != null && slotRelic.id == newRelic.id ? 3 : 6, slotRelic != null ? (uint)slotRelic.id : 0);
             }
         }
         /// <summary>
@@ -740,7 +742,7 @@ namespace Garverel
             }
 
             if (animComponent && relicAnim)
-                animComponent.StartAnim(formData.relicData[currentRelicSlot].id == id,type ==3);
+                animComponent.StartAnim(currentRelicSlot < formData.relicData.Count && formData.relicData[currentRelicSlot].id == id,type ==3);
         }
 
         /// <summary>
