@@ -28,9 +28,9 @@ namespace Garverel
         public TextMeshProUGUIExt mTMP_Owner = null;
         public RectTransform mTrans_Disable = null;
 
-        public BattleSetRelicItem(Transform tf)
+        public BattleSetRelicItem(Transform tf) : base(tf)
         {
-            GetBindComponents(this.gameObject);
+            GetBindComponents(tf.gameObject);
         }
 
         public void InitUI(int relicID, int slot, int instanceid, uint ownerClientIndex, Action<ItemType, int> enterAction, bool selected, Action<int> clickAction)
@@ -61,6 +61,8 @@ namespace Garverel
             this.mTrans_Disable.gameObject.SetActive(false);
             this.mTMP_Owner.gameObject.SetActive(false);
             this.mImg_Owner.gameObject.SetActive(false);
+            this.mImg_Icon.gameObject.SetActive(true);
+            this.mImg_Star.gameObject.SetActive(true);
         }
 
         /// <summary>
@@ -77,8 +79,7 @@ namespace Garverel
         }
 
         /// <summary>
-        /// Hides the icon and star but never turns them back on; the full InitUI does not re-enable
-        /// them either.
+        /// Hides the icon and star but never turns them back on; the full InitUI re-enables them.
         /// </summary>
         public void SetEmpty()
         {
