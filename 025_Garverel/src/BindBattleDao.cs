@@ -17,9 +17,9 @@ namespace Garverel
         public static string HeroReliveStone(int mapLevel)
         {
             #region 复活石
-            // This base term goes negative when mapLevel is below 60. Example: level 40 gives 1.5
-            // * (-20) = -30.
-            var v20Base = (BindBigNum)(1.5f * (mapLevel - 60));
+            // This base term is held at 0 when mapLevel is below 60. Example: level 40 gives 1.5
+            // * 0 = 0.
+            var v20Base = (BindBigNum)(1.5f * Mathf.Max(mapLevel - 60, 0));
             // The exponent is truncated to int, so the factor only rises at whole steps of
             // mapLevel^0.48.
             var v20Index = 3 * BindBigNum.Pow(1.21f, (int)Math.Pow(mapLevel, 0.48f));
