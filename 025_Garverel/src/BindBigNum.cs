@@ -92,9 +92,8 @@ namespace Garverel
             // Zero takes the negative branch, and both loops leave it unchanged.
             if (Key > 0)
             {
-                // The condition is Key > 10, not >= 10, so Key can be exactly 10 after
-                // normalizing.
-                while (Key > 10)
+                // The condition is Key >= 10, so Key stays below 10 after normalizing.
+                while (Key >= 10)
                 {
                     Key = Key / 10;
                     JingDu++;
@@ -109,7 +108,7 @@ namespace Garverel
             }
             else
             {
-                while (Key < -10)
+                while (Key <= -10)
                 {
                     Key = Key / 10;
                     JingDu++;
@@ -141,9 +140,8 @@ namespace Garverel
             {
                 return double.MinValue;
             }
-            // The power is computed in float, so exponents above about 38 overflow before the
-            // multiply.
-            return (double)a.Key * Mathf.Pow(10, (float)a.JingDu);
+            // The power is computed in double.
+            return (double)a.Key * Math.Pow(10, a.JingDu);
         }
         //减
         public static BindBigNum operator -(BindBigNum a, BindBigNum b)
@@ -342,11 +340,18 @@ namespace Garverel
         public static BindBigNum Pow(BindBigNum num, float p)
         {
             // A negative Key with a fractional p gives NaN.
-            var a = Mathf.Pow(num.Key, p);
+            var a = Math.Pow(num.Key, p);
+            var shift = 0;
+            if (num.Key != 0 && !double.IsNaN(a))
+            {
+                var lg = p * Math.Log10(Math.Abs((double)num.Key));
+                shift = (int)Math.Floor(lg);
+                a = Math.Sign(a) * Math.Pow(10, lg - shift);
+            }
             var index = p * num.JingDu;
             var index1 = Mathf.FloorToInt(index);
             var index2 = index - index1;
-            var result = new BindBigNum(a * Mathf.Pow(10f, index2), index1);
+            var result = new BindBigNum((float)(a * Math.Pow(10, index2)), index1 + shift);
             result.Normalize();
             return result;
         }
