@@ -78,12 +78,12 @@ namespace Garverel
                     // A for loop shares one i across all iterations, so each delayed closure needs
                     // its own copy.
                     var index = i;                    
-                    DestroyImmediate(tilemapColliders[index].gameObject);                    
+                    tilemapColliders[index].gameObject.SetActive(false);
                     Coroutines.Run(DelayFun(6f, () =>
                     {
                         if (tilemapColliders[index] != null && businessTrigger != null)
                         {
-                            Instantiate(tilemapColliders[index].gameObject, tilemapColliders[index].transform);
+                            tilemapColliders[index].gameObject.SetActive(true);
                         }
                     }));
                 }
