@@ -193,17 +193,17 @@ namespace Garverel {
 			}
 
 			// 鼠标按下并且判断是否为拖拽，如果是则进行拖拽，否则交给点击逻辑
-			if (Input.GetMouseButton(0) && IsDrag()) this.down = false;
+			var dragging = Input.GetMouseButton(0) && (isDragging || IsDrag());
 
-			if (Input.GetMouseButton(0) && this.down)
+			if (dragging && this.down)
 			{
                 var pos = GameFrameworkUtility.ScreenCoordinateToMap(Input.mousePosition);
                 var pos1 = GameFrameworkUtility.ScreenCoordinateToMap(dragOrigin);
 
-                // When unlocked, a factor above 1 extrapolates past movementInput away from
-                // Target. With MaxFollowOffset 4, for example, the result is Target + 4 ×
-                // (movementInput − Target).
-                movementInput = locked? Vector3.Lerp(pos1 , pos, movementSeed * Time.deltaTime) : Vector3.LerpUnclamped(Target.position, movementInput, movementType == 0 ? MaxFollowOffset : followOffset);
+                // When unlocked, the drag delta is scaled away from Target. With MaxFollowOffset 4,
+                // for example, the result is Target + 4 ×
+                // (pos − pos1).
+                movementInput = locked? Vector3.Lerp(pos1 , pos, movementSeed * Time.deltaTime) : Vector3.LerpUnclamped(Target.position, Target.position + ((Vector3)pos - (Vector3)pos1), movementType == 0 ? MaxFollowOffset : followOffset);
 
                 // Moves the drag origin toward the cursor a little each frame, so the drag delta
                 // shrinks while the button is held.
@@ -212,7 +212,7 @@ namespace Garverel {
                 isDragging = true;
             }
 
-			if (Input.GetMouseButtonUp(0)) this.down = false;
+			if (Input.GetMouseButtonUp(0)) { this.down = false; isDragging = false; }
 			moveTime = 0;
 		}
 		//滚轮缩放
@@ -255,6 +255,7 @@ namespace Garverel {
 		private void LocateMove()
 		{
 			var seletTime = Time.unscaledDeltaTime;
+			float size = locateZoom;
 			if (!autoZoom)
 			{
 				return;
@@ -270,10 +271,10 @@ namespace Garverel {
 					controlInput = Vector3.zero;
 					controlZoom = true;
 					limitMaxSize = Camera.orthographicSize;
-					locateZoom = Mathf.SmoothDamp(limitMaxSize, locateZoom, ref zoomVelocity.z, zoomSmoothTime, zoomMaxVelocity, seletTime);
 					if (locateZoom < zoomLimit.x) locateZoom = zoomLimit.x;
-					// This overrides both the smoothed value and the lower-limit check.
+					// This overrides the lower-limit check.
 					if (locateZoomAdd) locateZoom = 20;
+					size = Mathf.SmoothDamp(limitMaxSize, locateZoom, ref zoomVelocity.z, zoomSmoothTime, zoomMaxVelocity, seletTime);
 					movementType = 0;
 				}
 				else
@@ -282,7 +283,7 @@ namespace Garverel {
 					controlZoom = false;
 				}
 
-				SetCameraSize(locateZoom);
+				SetCameraSize(size);
 			}
 
 			CameraFollow(movementInput);
@@ -292,7 +293,7 @@ namespace Garverel {
 			var controll = false;
 			// Edge scrolling runs only while either Ctrl key is held.
 			if (!InputTemple.IsPressed1(KeyCode.LeftControl)
-				 && !InputTemple.IsPressed1(KeyCode.RightControl)) return;
+				 && !InputTemple.IsPressed1(KeyCode.RightControl)) { autoZoom = false; return; }
 
 			if (Target == null) return;
 
