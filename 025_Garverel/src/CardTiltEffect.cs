@@ -59,10 +59,14 @@ public class CardTiltEffect : MonoBehaviour
                 playerCurseObject.GetComponent<ParticleSystem>().Play();
             }
             // 计算目标欧拉角度（这里假设倾斜的效果是沿着 Z 轴的）
-            targetLocalEulerAngles.z = Mathf.Clamp(-Input.mousePosition.x, -maxTiltAngle, maxTiltAngle);
+            // Without a main camera the card's position is taken as a screen position, as on an
+            // overlay canvas.
+            Camera mainCamera = Camera.main;
+            Vector3 cardScreenPosition = mainCamera != null ? mainCamera.WorldToScreenPoint(transform.position) : transform.position;
+            targetLocalEulerAngles.z = Mathf.Clamp(-(Input.mousePosition.x - cardScreenPosition.x), -maxTiltAngle, maxTiltAngle);
 
             // 更新旋转时也应用阻尼
-            transform.localEulerAngles = Vector3.SmoothDamp(transform.localEulerAngles, targetLocalEulerAngles, ref currentVelocity, returnDampingTime * Time.deltaTime * returnSpeed);
+            transform.localEulerAngles = SmoothDampEulerAngles(transform.localEulerAngles, targetLocalEulerAngles, returnDampingTime * Time.deltaTime * returnSpeed);
 
         }
         else
@@ -74,7 +78,15 @@ public class CardTiltEffect : MonoBehaviour
     {
         // 使用 Vector3.SmoothDamp 进行平滑过渡，并加入阻尼效果
 
-        transform.localEulerAngles = Vector3.SmoothDamp(transform.localEulerAngles, Vector3.zero, ref currentVelocity, returnDampingTime * Time.deltaTime * returnSpeed);
+        transform.localEulerAngles = SmoothDampEulerAngles(transform.localEulerAngles, Vector3.zero, returnDampingTime * Time.deltaTime * returnSpeed);
+    }
+
+    private Vector3 SmoothDampEulerAngles(Vector3 current, Vector3 target, float smoothTime)
+    {
+        return new Vector3(
+            Mathf.SmoothDampAngle(current.x, target.x, ref currentVelocity.x, smoothTime),
+            Mathf.SmoothDampAngle(current.y, target.y, ref currentVelocity.y, smoothTime),
+            Mathf.SmoothDampAngle(current.z, target.z, ref currentVelocity.z, smoothTime));
     }
     /// <summary>
     /// Unity only calls this when the object has a Collider.
