@@ -122,7 +122,6 @@ namespace Garverel.Combat
                                 {
                                     statusAbility.parent.WillRemoveStatus.Add(instanceId);
                                 }
-                                i--;
                                 bool flag6 = statusConfig.tag_remove_effect != null && statusConfig.tag_remove_effect.Contains((long)num);
                                 if (flag6)
                                 {
