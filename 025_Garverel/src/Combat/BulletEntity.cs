@@ -730,11 +730,11 @@ namespace Garverel.Combat
             // An Index of -1 means pick at random: Random.Range with int bounds excludes the upper
             // bound, so a list of 3 ids gives 0, 1 or 2. Any other Index is used as given, and
             // that index is applied to the list of spawn ids.
-            int GetSpitIndex(BulletAppendData data)
+            int GetSpitIndex(BulletAppendData data, int count)
             {
                 if (data.Index == -1)
                 {
-                    return UnityEngine.Random.Range(0, data.AppendBullet.Id.Length);
+                    return UnityEngine.Random.Range(0, count);
                 }
                 return data.Index;
             }
@@ -766,12 +766,12 @@ namespace Garverel.Combat
                     // Uses the entry at SpawnIndex in the append table, then picks one id from the
                     // spawn list through GetSpitIndex; SpawnIndex must stay inside appendDataArray
                     // and the picked index inside SpawnBulletId, or this throws.
-                    AppendBullet(combat, spawnBullet.SpawnBulletId[GetSpitIndex(appendDataArray[spawnBullet.SpawnIndex])], null, false);
+                    AppendBullet(combat, spawnBullet.SpawnBulletId[GetSpitIndex(appendDataArray[spawnBullet.SpawnIndex], spawnBullet.SpawnBulletId.Length)], null, false);
                 }
             }
             // This second pass is gated on the bounce table being non-empty for every index, so
-            // for index 1 or 2 it reads element 0 of the first-hit or hit table; those tables need
-            // at least one entry whenever the bounce table has one.
+            // for index 1 or 2 it reads element 0 of the first-hit or hit table only when that
+            // table has at least one entry.
             if (VO.OnBounceAppendBullet.Length != 0)
             {
                 switch (index)
@@ -781,18 +781,18 @@ namespace Garverel.Combat
                         appendDataArray = VO.OnBounceAppendBullet;
                         break;
                     case 1:
-                        spawnBullet = VO.FristHitAppendBullet[0].AppendBullet;
+                        spawnBullet = VO.FristHitAppendBullet.Length != 0 ? VO.FristHitAppendBullet[0].AppendBullet : null;
                         appendDataArray = VO.FristHitAppendBullet;
                         break;
                     case 2:
-                        spawnBullet = VO.HitAppendBullet[0].AppendBullet;
+                        spawnBullet = VO.HitAppendBullet.Length != 0 ? VO.HitAppendBullet[0].AppendBullet : null;
                         appendDataArray = VO.HitAppendBullet;
                         break;
                 }
 
                 if (spawnBullet != null && spawnBullet.SpawnBulletId.Length != 0)
                 {
-                    AppendBullet(combat, spawnBullet.SpawnBulletId[GetSpitIndex(appendDataArray[0])], null, false);
+                    AppendBullet(combat, spawnBullet.SpawnBulletId[GetSpitIndex(appendDataArray[0], spawnBullet.SpawnBulletId.Length)], null, false);
                 }
             }
         }
