@@ -947,8 +947,8 @@ namespace Garverel.Combat
                           (attacker.Data.BattleEntityStc / 1000f),
                     B_pcr = target.Data.BattleEntityPcr * 1.0f / 100000,
                     Sfm = new RandomHelper(attacker.Data.service.DataMgr.BattleData.bid).Next(),
-                    Aac = attacker.Data.BattleEntityDts,
-                    Dts = attacker.Data.BattleEntityAac,
+                    Aac = attacker.Data.BattleEntityAac,
+                    Dts = attacker.Data.BattleEntityDts,
                     Ssx = attacker.Data.BattleEntityDts,
                     B_mhp = target.Data.BattleEntityMhp,
                     A_les = attacker.Data.BattleEntityLes,
@@ -1024,9 +1024,9 @@ namespace Garverel.Combat
             _intModifier.Mnut = atkEntity.Data.BattleEntityMnut;
             _intModifier.Itemv2 = atkEntity.Data.ItemValue2 + "";
             _intModifier.Itemv3 = atkEntity.Data.ItemValue3 + "";
-            // The int cast truncates Stc. For example, NCT 2 with Stc 1250 gives 2, not 2.5.
-            _intModifier.Stc = (int) (atkEntity.Data.service.DataMgr.CombatData.BaseConfig.NCT *
-                                      (atkEntity.Data.BattleEntityStc / 1000f));
+            // Stc keeps its fraction. For example, NCT 2 with Stc 1250 gives 2.5.
+            _intModifier.Stc = atkEntity.Data.service.DataMgr.CombatData.BaseConfig.NCT *
+                                      (atkEntity.Data.BattleEntityStc / 1000f);
             _intModifier.Ssx = atkEntity.Data.BattleEntityDts;
             _intModifier.Sdv1 = atkEntity.Data.SromaV1;
             _intModifier.Sdv2 = atkEntity.Data.SromaV2;
@@ -1119,13 +1119,12 @@ namespace Garverel.Combat
             _intModifier.Stk = formula.SkillMethod;
             _intModifier.Val = formula.SkillNum;
             _intModifier.A_pcr = atkEntity.Data.BattleEntityPcr / 100000f;
-            // The target is dereferenced here outside the null block, so a target must be supplied
-            // for this overload.
-            _intModifier.B_pcr = target.Data.BattleEntityPcr / 100000f;
+            // The target values here are read only when a target is supplied.
+            if (target != null) _intModifier.B_pcr = target.Data.BattleEntityPcr / 100000f;
             _intModifier.A_aspd = atkEntity.Data.BattleEntityAspd;
             _intModifier.A_aacr = atkEntity.Data.BattleEntityAacr;
-            _intModifier.B_aspd = target.Data.BattleEntityAspd;
-            _intModifier.B_aacr = target.Data.BattleEntityAacr;
+            if (target != null) _intModifier.B_aspd = target.Data.BattleEntityAspd;
+            if (target != null) _intModifier.B_aacr = target.Data.BattleEntityAacr;
 
 
             // formulaObject values are written last and replace A_hp, A_mhp and B_mhp set above.
@@ -1576,7 +1575,7 @@ namespace Garverel.Combat
             // minus the attacker's max HP over tarMaxHp. Otherwise it is curHp over maxHp. The
             // result is then offset by lastValue and scaled by pi/2.
             var formula =
-                $"({(isMax ? "1-" + atkEntity.Data.DicMhp[atkEntity.Data.BattleEntityUnitId] * 1.0f / tarMaxHp : $"{curHp * 1.0f / maxHp}")}-{lastValue})*3.1415926/2";
+                $"({(isMax ? "1-" + atkEntity.Data.DicMhp[atkEntity.Data.BattleEntityUnitId] * 1.0f / tarMaxHp : $"{curHp * 1.0f / maxHp}")}-{lastValue:D})*3.1415926/2";
 
             // valueMax is only a copy of hpRateMax, used for the log line and the product.
             var valueMax = hpRateMax;
