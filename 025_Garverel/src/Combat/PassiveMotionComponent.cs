@@ -245,7 +245,8 @@ namespace Garverel.Combat
             _hasDest = false;
             // The goal lies _radius away from the target, or the creator when there is no target,
             // along the XZ plane. The 2D y maps to world z.
-            _moveVector = (target != null ? target : creator).FollowerTransform.position + new Vector3(direction.x * info._radius, 0, direction.y * info._radius);
+            Vector3 goal = (target != null ? target : creator).FollowerTransform.position + new Vector3(direction.x * info._radius, 0, direction.y * info._radius);
+            _moveVector = new Vector2(goal.x, goal.z);
 
             // The rigidbody must be non-kinematic so the velocity reset in Stop has an effect.
             _owner.CachedRigidbody.isKinematic = false;
@@ -368,7 +369,7 @@ namespace Garverel.Combat
 
             // Arrival compares squared lengths to avoid a square root. For example, _distance 2
             // and ObstacleUnitDrag 0.5 stop the move once the squared gap is at most 6.25.
-            if (Vector2.SqrMagnitude(_moveVector - (Vector2)_owner.CachedRigidbody.position) <= (_distance + GameConfig.ZOrder.ObstacleUnitDrag) * (_distance + GameConfig.ZOrder.ObstacleUnitDrag))
+            if (MathTools.XZSqrMagnitude(_moveVector, _owner.CachedRigidbody.position) <= (_distance + GameConfig.ZOrder.ObstacleUnitDrag) * (_distance + GameConfig.ZOrder.ObstacleUnitDrag))
             {
                 Stop();
                 return false;
@@ -381,7 +382,7 @@ namespace Garverel.Combat
                 Stop();
                 return false;
             }
-            else if (Vector2.SqrMagnitude(_moveVector - (Vector2)_owner.CachedRigidbody.position) > (_distance + GameConfig.ZOrder.ObstacleUnitDrag) * (_distance + GameConfig.ZOrder.ObstacleUnitDrag))
+            else if (MathTools.XZSqrMagnitude(_moveVector, _owner.CachedRigidbody.position) > (_distance + GameConfig.ZOrder.ObstacleUnitDrag) * (_distance + GameConfig.ZOrder.ObstacleUnitDrag))
             {
                 return true;
             }
