@@ -581,8 +581,9 @@ namespace Garverel.Combat
                 }
                 else
                 {
-                    // With no override, every mapped value is zeroed. This is the only branch that
-                    // dereferences MapSkillValue without a null check.
+                    // With no override, every mapped value is zeroed. If the map is null, the entry
+                    // is skipped.
+                    if (bulletEffectInfo.MapSkillValue == null) continue;
                     foreach (var valueData in bulletEffectInfo.MapSkillValue)
                     {
                         valueData.Value = 0;
@@ -624,7 +625,7 @@ namespace Garverel.Combat
             // Only the flag not already set by the two lines above is cleared, so the first and
             // last configs never both keep a flag they should not have.
             if (bulletData != null) BulletConfigs[BulletConfigs.Count - 1].firstBullet = false;
-            else BulletConfigs[0].lastBullet = false;
+            else if (BulletConfigs.Count > 1) BulletConfigs[0].lastBullet = false;
         }
         
         /// <summary>
@@ -647,11 +648,10 @@ namespace Garverel.Combat
             int ret;
             if (IsLongRangeAtkType())
             {
-                // Integer division runs left to right and truncates at each step. The term (100 -
-                // InjuryResistLongRange) / 100 is 1 only when the resist is 0 and 0 for any resist
-                // from 1 to 100, so the whole result is 0 in that range. Example: with resist 30,
-                // (70 / 100) is 0.
-                ret = baseAtk * num / 10000 * ((100 - Unit.CombatProp.InjuryResistLongRange) / 100) * 100 *
+                // Integer division runs left to right and truncates at each step. The value is
+                // multiplied by (100 - InjuryResistLongRange) before dividing by 100, so the resist
+                // reduces the result proportionally.
+                ret = baseAtk * num / 10000 * (100 - Unit.CombatProp.InjuryResistLongRange) / 100 * 100 *
                       Unit.CombatProp.Crit_Hit_Ratio / 10000 *
                       (atkTmp * 10000 / heroConfig.Atk) /
                       10000;
@@ -659,8 +659,7 @@ namespace Garverel.Combat
             else
             {
                 // Same integer arithmetic as the long-range branch, using InjuryResistCloseRange.
-                // Any close-range resist from 1 to 100 makes the product 0.
-                ret = baseAtk * num / 10000 * ((100 - Unit.CombatProp.InjuryResistCloseRange) / 100) * 100 *
+                ret = baseAtk * num / 10000 * (100 - Unit.CombatProp.InjuryResistCloseRange) / 100 * 100 *
                       Unit.CombatProp.Crit_Hit_Ratio / 10000 *
                       (atkTmp * 10000 / heroConfig.Atk) /
                       10000;
