@@ -111,7 +111,7 @@ namespace Garverel.Combat
                 var timeId = statusBuffEntity.StatusAbilityCachedObjectConfig.StatusTimeCalId;
                 ActionPointManage = new AbilityWithTimeActionPointManager(timeId, statusBuffEntity.StatusAbilityCachedObjectConfig.AbilityStatusTimeConfigObject, this);
 
-                var disappearCondition = statusBuffEntity.StatusAbilityCachedObjectConfig.AbilityStatusTimeConfigObject.DisappearCondition;
+                var disappearCondition = statusBuffEntity.StatusAbilityCachedObjectConfig.AbilityStatusTimeConfigObject?.DisappearCondition;
                 if (!string.IsNullOrEmpty(disappearCondition))
                 {
                     _needCheckDisappearCondition = true;
@@ -182,13 +182,13 @@ namespace Garverel.Combat
 
                 if (this.FixNumericModifier != null)
                 {
-                    int value = this.GetBuffLevel() * this.FixNumericModifier.Value;
+                    int value = this.FixNumericModifier.Value / (toLv - changeNum) * this.GetBuffLevel();
                     this.FixNumericModifier.SetValue(value);
                 }
 
                 if (this.PercentNumericModifier != null)
                 {
-                    int value = this.GetBuffLevel() * this.PercentNumericModifier.Value;
+                    int value = this.PercentNumericModifier.Value / (toLv - changeNum) * this.GetBuffLevel();
                     this.PercentNumericModifier.SetValue(value);
                 }
             }
