@@ -45,6 +45,7 @@ namespace Garverel.Combat
         public override void Clear()
         {
             UnityEngine.Debug.Log($"调用Clear");
+            Event.Ast2RuntimeEvent.CastSkill.RemoveListener(OnCastSkill);
             var skill = GetComponent<SkillComponent>();
             skill.SetBase(SkillRow.Get(5));
             skill.SetSkillSwitch(true);
