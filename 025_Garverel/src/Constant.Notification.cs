@@ -768,7 +768,7 @@ namespace Garverel
             /// <summary>
             /// 相机抖动
             /// </summary>
-            public static readonly int Player2_Shake = 900001;
+            public static readonly int Player2_Shake = 900109;
             #endregion
 
             #region EventId_Player
@@ -926,7 +926,7 @@ namespace Garverel
             /// <summary>
             /// Identifiers in this block follow the pattern group base times 1000 plus a running
             /// index, so 900 times 1000 plus 30 gives 900030. A new Player event takes the next
-            /// free index after the highest one in the block, here 900108 plus one, giving 900109.
+            /// free index after the highest one in use, here 900109 plus one, giving 900110.
             /// Renumbering an existing entry changes which handlers receive it, because senders and
             /// listeners match on the integer value, not on the field name. These fields are static
             /// readonly rather than const, so they cannot appear as case labels in a switch
