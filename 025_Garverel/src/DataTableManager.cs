@@ -57,6 +57,7 @@ namespace Garverel
                    (assetName, status, errorMessage, userData) =>
                    {
                        Log.Error("Can not load atlas '{0}' from '{1}' with error message '{2}'.", assetName, assetName, errorMessage);
+                       m_LoadedFlag[name] = true;
                    }));
         }
 
