@@ -64,8 +64,8 @@ namespace Garverel
         }
 
         /// <summary>
-        /// Same as the overload above, but a newly instantiated item is parented under TextNode; a
-        /// reused pooled item keeps the parent it already had.
+        /// Same as the overload above, but the item, whether newly instantiated or reused from the
+        /// pool, is parented under TextNode.
         /// </summary>
         public void ShowDoubleHitNum(int num, Transform TextNode)
         {
@@ -114,6 +114,9 @@ namespace Garverel
             if (doubleHitNumItemObject != null)
             {
                 doubleHitNumItem = (DoubleHitNumItem)doubleHitNumItemObject.Target;
+                Transform reusedTransform = doubleHitNumItem.GetComponent<Transform>();
+                reusedTransform.SetParent(TxtNode);
+                reusedTransform.localScale = Vector3.one;
             }
             else
             {
