@@ -74,8 +74,8 @@ namespace Garverel
         public void OnClickSure(UnityEngine.InputSystem.InputAction.CallbackContext context)
         {
             UIActionEventArgs e = context.ReadValue<UIActionEventArgs>();
-            // Returns on the Performed phase, so the form closes on every other phase.
-            if (e.CurrActionPhaseType == ActionPhaseType.Performed) return;
+            // Returns on every phase but Performed, so the form closes only on the Performed phase.
+            if (e.CurrActionPhaseType != ActionPhaseType.Performed) return;
             Close();
         }
     }
