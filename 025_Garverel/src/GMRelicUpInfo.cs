@@ -50,19 +50,20 @@ namespace Garverel
 		{
 			ParsePropertyArray(dataRowString);
 
-			// Column 0 is not read here, so m_Id keeps its initial 0 and Id returns 0 for every
-			// row.
-			RelicInfo_Up_ID = (int)StringToObject(strSingleValue[1], typeof(int));
-			EffectInfo_Up_ID = (int)StringToObject(strSingleValue[2], typeof(int));
+			// Column 0 is the table's empty mark column; the row's own id is column 1 and the
+			// values follow it, as in the other data tables.
+			m_Id = (int)StringToObject(strSingleValue[1], typeof(int));
+			RelicInfo_Up_ID = (int)StringToObject(strSingleValue[2], typeof(int));
+			EffectInfo_Up_ID = (int)StringToObject(strSingleValue[3], typeof(int));
 			// The true argument parses the cell as a list of ints, returned as int[].
-			ItemInfo_Up_IDs = (int[])StringToObject(strSingleValue[3], typeof(int), true);
-			Num = (int)StringToObject(strSingleValue[4], typeof(int));
-			AttributesID = (int)StringToObject(strSingleValue[5], typeof(int));
-			AttributesNum = (int)StringToObject(strSingleValue[6], typeof(int));
-			BagDown = (bool)StringToObject(strSingleValue[7], typeof(bool));
-			DiscardDown = (bool)StringToObject(strSingleValue[8], typeof(bool));
+			ItemInfo_Up_IDs = (int[])StringToObject(strSingleValue[4], typeof(int), true);
+			Num = (int)StringToObject(strSingleValue[5], typeof(int));
+			AttributesID = (int)StringToObject(strSingleValue[6], typeof(int));
+			AttributesNum = (int)StringToObject(strSingleValue[7], typeof(int));
+			BagDown = (bool)StringToObject(strSingleValue[8], typeof(bool));
+			DiscardDown = (bool)StringToObject(strSingleValue[9], typeof(bool));
 
-			RelicInfo_Down_ID = (int)StringToObject(strSingleValue[9], typeof(int));
+			RelicInfo_Down_ID = (int)StringToObject(strSingleValue[10], typeof(int));
 
 
 			// Always returns true; a bad cell surfaces as an exception from the cast, not as

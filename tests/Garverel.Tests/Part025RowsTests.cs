@@ -63,9 +63,9 @@ namespace Garverel.Tests
 		{
 			EngineLoop.Reset();
 			new GameObject("Game Framework", typeof(GameEntry), typeof(DataTableComponent));
-			Assert.True(GameEntry.DataTable.CreateDataTable(typeof(GMRelicUpInfo)).ParseData("\t31\t40\t7#8\t2\t1003\t4\tTrue\tfalse\t0\n", null));
+			Assert.True(GameEntry.DataTable.CreateDataTable(typeof(GMRelicUpInfo)).ParseData("\t5\t31\t40\t7#8\t2\t1003\t4\tTrue\tfalse\t0\n", null));
 
-			GMRelicUpInfo row = GameEntry.DataTable.GetDataTable<GMRelicUpInfo>().GetDataRow(0);
+			GMRelicUpInfo row = GameEntry.DataTable.GetDataTable<GMRelicUpInfo>().GetDataRow(5);
 
 			Assert.Equal(31, row.RelicInfo_Up_ID);
 			Assert.Equal(new[] { 7, 8 }, row.ItemInfo_Up_IDs);
