@@ -251,7 +251,9 @@ namespace Garverel
         /// </summary>
         private void OpenOnlineForm()
         {
-            this.GetButton(this.gameObject.transform.Find("Bg"), "BtnHide").gameObject.SetActive(false);
+            var btnHide = this.GetButton(this.gameObject.transform.Find("Bg"), "BtnHide");
+            if (btnHide != null)
+                btnHide.gameObject.SetActive(false);
             this.GameInputField.gameObject.SetActive(false);
             this.NodeBtnGM.gameObject.SetActive(false);
             this.OpenUIForm(Runtime.EnumUIForm.StartAnimForm);
