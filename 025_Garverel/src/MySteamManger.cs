@@ -44,6 +44,9 @@ namespace Garverel
 
         // 要加入的大厅Steam ID
         public ulong joinSteamLobbyId;
+
+        // 大厅搜索结果回调
+        private Callback<LobbyMatchList_t> lobbyMatchList;
         private void Awake()
         {
             // 确保只有一个实例
@@ -75,6 +78,10 @@ namespace Garverel
         public void HostLobby()
         {
             // 创建公开大厅，最大4人（1房主+3客户端）
+            if (lobbyCreated != null)
+            {
+                lobbyCreated.Unregister();
+            }
             lobbyCreated = Callback<LobbyCreated_t>.Create(OnLobbyCreated);
 
             // Four slots: one host and three clients.
@@ -201,10 +208,15 @@ namespace Garverel
 
                 inLobby = false;
 
+                searchLobby = true;
+
                 NetworkManager.singleton.StopClient();
 
                 // 监听大厅搜索结果
-                var lobbyMatchList = Callback<LobbyMatchList_t>.Create(OnLobbySearchResult);
+                if (lobbyMatchList == null)
+                {
+                    lobbyMatchList = Callback<LobbyMatchList_t>.Create(OnLobbySearchResult);
+                }
 
                 // 请求筛选大厅：按游戏AppID过滤
                 SteamMatchmaking.AddRequestLobbyListStringFilter("Game", Seting.GetGameAppIdSteam(),
@@ -283,10 +295,9 @@ namespace Garverel
 
                     if (tip.Length != 2) break;
 
-                    // Characters are read back from each field's placeholder, cast to Text, not
-                    // from the typed text, in row-major order: row i, field j fills tips[i * 2 +
-                    // j].
-                    tips[i * 2 + j] = ((Text)tip[j].gameObject.GetComponent<TMP_InputField>().placeholder).text;
+                    // Characters are read back from each field's typed text, in row-major order:
+                    // row i, field j fills tips[i * 2 + j].
+                    tips[i * 2 + j] = tip[j].gameObject.GetComponent<TMP_InputField>().text;
 
                     yield return new WaitForSecondsRealtime(0.1f);
                 }
@@ -367,10 +378,8 @@ namespace Garverel
         private void OnLobbySearchResult(LobbyMatchList_t result)
         {
 
-            // Each result registers a new listener and sends another filtered request, so
-            // searching continues until searchLobby handling elsewhere stops the coroutine.
-            Callback<LobbyMatchList_t> lobbyMatchList = Callback<LobbyMatchList_t>.Create(OnLobbySearchResult);
-
+            // Each result sends another filtered request; the one listener that WaitJoinLobby
+            // registers brings its result back here.
             SteamMatchmaking.AddRequestLobbyListStringFilter("Game", Seting.GetGameAppIdSteam(),
                   ELobbyComparison.k_ELobbyComparisonEqual);
 

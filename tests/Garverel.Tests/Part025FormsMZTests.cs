@@ -20,7 +20,7 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void MySteamManger_types_a_forced_lobby_code_into_the_code_fields_and_joins_the_lobby_their_placeholders_decode_to()
+		public void MySteamManger_types_a_forced_lobby_code_into_the_code_fields_and_joins_the_lobby_the_typed_code_decodes_to()
 		{
 			new GameObject("Network", typeof(Mirror.NetworkManager));
 			var editor = new GameObject("Lobby", typeof(OUIEditor)).GetComponent<OUIEditor>();
@@ -49,7 +49,7 @@ namespace Garverel.Tests
 				EngineLoop.RunFor(2f);
 
 				Assert.Equal(new[] { "A", "B", "1", "2", "C", "D" }, fields.ConvertAll(f => f.text));
-				Assert.Equal(1350007ul, steam.joinSteamLobbyId);
+				Assert.Equal(1011121213ul, steam.joinSteamLobbyId);
 				Assert.True(steam.startJoin);
 				Assert.False(steam.inLobby);
 			}
