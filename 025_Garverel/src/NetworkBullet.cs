@@ -119,8 +119,9 @@ namespace Garverel
         {
             Start();
             
-            // NetId is only assigned in OnStartServer, so on a client that is not also the server
-            // it is still 0 at this point.
+            // NetId is taken from the network identity here as well, so a client that is not also
+            // the server registers under the bullet's own id.
+            NetId = base.netId;
             var pack = new ModifyBulletEffectPack()
             {
                 BulletNetId = NetId,
@@ -360,11 +361,6 @@ namespace Garverel
                 bullet.transform.position = targetPos;
                 bullet.transform.localScale =
                     new Vector3(LocalScale / 100f, bullet.transform.localScale.y, bullet.transform.localScale.z);
-                // PosY is added a second time here, after it was already used to build pos above,
-                // so the final height is raised by PosY once more.
-                bullet.transform.position = new Vector3(bullet.transform.position.x,
-                    bullet.transform.position.y + PosY / (float)NetworkViewKit.GetPrecisionScale(),
-                    bullet.transform.position.z);
                 // A drift of more than 200 correction steps is logged, and a marker prefab is
                 // spawned at the server position to show where the bullet should have been.
                 if (distance > moveDis * 200)
