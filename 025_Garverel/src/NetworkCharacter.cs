@@ -127,9 +127,8 @@ namespace Garverel
                 {
                     // 持续时间 结束
                     if (updateStateTime &&
-                        Mathf.Abs(_stateNormalizedTime -
-                                  _stateSwitch.NormalizedEndTime) <
-                        0.01f)
+                        _stateNormalizedTime >=
+                        _stateSwitch.NormalizedEndTime - 0.01f)
                     {
                         updateStateTime = false;
                         _networkCharacterController.CombatEntityForward.SetCanMove(_moveAfterSkill);
