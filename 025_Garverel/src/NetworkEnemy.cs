@@ -58,11 +58,11 @@ namespace Garverel
         [ClientRpc]
         public void RpcPolymorph(int id)
         {
-            // Only the server side, or a host-mode instance with no active client, applies the
-            // change here.
+            // The server side, every client, and a host-mode instance with no active client apply
+            // the change here.
             if(isServer){
                 DoPolymorph(id);
-            }else if(!isServer && !NetworkClient.active && hostMode){
+            }else if(NetworkClient.active || hostMode){
                 DoPolymorph(id);
             }
         }
