@@ -201,7 +201,7 @@ namespace Garverel
                 var data = pair.Value;
                 // Only connections that are ready receive the battle end message. The others are
                 // cleared later without being told.
-                if (data.conn.isReady)
+                if (data != null && data.conn.isReady)
                     data.conn.Send(new BattleEndMessage());
             }
 
@@ -235,7 +235,7 @@ namespace Garverel
                         var values = addPlayers.Values;
                         foreach (var data in values)
                         {
-                            if (data.heroName == string.Empty)
+                            if (data != null && data.heroName == string.Empty)
                             {
                                 ready = false;
                                 break;
