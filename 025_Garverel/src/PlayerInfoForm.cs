@@ -39,6 +39,8 @@ namespace Garverel
         {
             base.OnDepthChanged(depthCountInGroup,uiGroupDepth);
             base.OnOpen(userData);
+            formData = (BattleSetFormData)userData;
+            GameEntry.Event.Subscribe(PointerMoveEventArgs.EventId,OnBattleHandler);
         }
         
         /// <summary>
