@@ -34,12 +34,14 @@ namespace Garverel
         }
 
         /// <summary>
-        /// Init only turns a frame on and never off; Quality.None returns after setting the sprite
-        /// and leaves both frames as they were.
+        /// Init turns both frames off, then turns on the one matching the quality; Quality.None returns
+        /// after setting the sprite and leaves both frames off.
         /// </summary>
         public void Init(string url, Quality quality = Quality.None)
         {
             mImg_Icon.sprite = Garverel.Helper.LoadSprite(url);//通过Url加载显示的图片
+            mImg_Rare1.enabled = false;
+            mImg_Rare2.enabled = false;
             if (quality == Quality.None)
             {
                 return;
