@@ -163,13 +163,13 @@ namespace Garverel
                 ownRelicInfoItem.RectTransform.anchoredPosition = mTrans_OriginPos.anchoredPosition;
             });
 
+            // The picked relic if any, else index 1 in the equipped-first order from OnOpen, read
+            // now before InitSubTips re-sorts relicInfos. Null if fewer than 2 relics are owned.
+            RelicInfo candidate = newGetRelic != null ? newGetRelic : (relicInfos.Count > 1 ? relicInfos[1] : null);
             MyGameTools.InstantiateAsync(mTrans_Relic.transform, CoreEntry.AssetMgr.GetPrefabPath("BattleSetRelicPanelItem"), (item) =>
             {
                 newRelicInfoItem = item.GetComponent<BattleSetRelicPanelItem>();
-                // Index 1 assumes the equipped-first order from OnOpen, but InitSubTips later
-                // re-sorts relicInfos by rarity, so on a refresh this may be a different relic,
-                // possibly the equipped one. Throws if fewer than 2 relics are owned.
-                newRelicInfoItem.InitLocalData(relicInfos[1], EnumRelicPanelItemType.Own, 1);
+                newRelicInfoItem.InitLocalData(candidate, EnumRelicPanelItemType.Own, 1);
                 newRelicInfoItem._OnClickCell = (obj, index) => { OnClickRelic(index); };
                 newRelicInfoItem.RectTransform.anchoredPosition = mTrans_NewPos.anchoredPosition;
                 // Re-run after load because the first RefreshNewPoint in OnOpen can run before the
