@@ -34,6 +34,7 @@ namespace Garverel
         protected override void OnInit(object userData)
         {
             base.OnInit(userData);
+            mUnityAnimation = GetComponentInChildren<IAnimationComponent>();
         }
 
         protected override void OnShow(object userData)
