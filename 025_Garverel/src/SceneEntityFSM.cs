@@ -28,9 +28,9 @@ namespace Garverel
 
         private void Update()
         {
-            // Awake sets no starting state, so one of the Entry methods must run before the first
-            // frame; until then CurrentState is null.
-            _StateMachine.CurrentState.Update();
+            // Awake sets no starting state, so until one of the Entry methods runs CurrentState
+            // is null and no state is updated.
+            _StateMachine.CurrentState?.Update();
         }
 
 
