@@ -43,7 +43,7 @@ public partial class ScrollRectExt : ScrollRect
 
     public override void OnEndDrag(PointerEventData eventData)
     {
-        this.MouseScroll = true;
+        this.MouseScroll = false;
 
         // Ratio of cross-axis to scroll-axis motion in the last drag frame; a zero denominator
         // gives infinity or NaN, and NaN fails both bounds, so it takes the else branch.
