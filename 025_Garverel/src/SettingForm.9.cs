@@ -139,7 +139,7 @@ namespace Garverel
 
             if (root.GetComponent<ButtonExt>() is { } control)
             {
-                action = control.GotoAction().Clone();
+                action = control.GotoAction();
                 var bindingId = control.descriptor.ParseAsGuid();
                 // IndexOf returns -1 when no binding has this id, and indexing with it would
                 // throw.
@@ -155,9 +155,6 @@ namespace Garverel
 
         private void ModifyAction(InputAction action, InputBinding binding)
         {
-            // Clones the action so the rebind works on a copy rather than the shared asset action.
-            action = action.Clone();
-
             void ControlGroupKeySet(Text text)
             {
                 if (action.type == InputActionType.Button && text.transform.GetChild(0).GetComponent<Text>() is { } groupKey)
@@ -218,6 +215,10 @@ namespace Garverel
                 case ControlTagType.按键:
                     Text text = null;
                     FindActionAndBingding(_path, ref action, ref binding, ref text);
+                    if (text == null)
+                    {
+                        break;
+                    }
 
                     PerformInteractiveRebind(action, binding, () =>
                     {
