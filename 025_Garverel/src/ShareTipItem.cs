@@ -87,8 +87,8 @@ namespace Garverel
             }
             // Amount shown with an X prefix, e.g. Num 3 gives "X3".
             mTMP_Interaction0Des.text = $"X{dropData.Num}";
-            // Runs after the texts are set. It leaves the amount visible and hides both the button
-            // group and the normal interaction panel.
+            // Runs after the texts are set. It leaves the amount and the button group visible and
+            // hides the normal interaction panel.
             RefreshState();
         }
 
@@ -116,7 +116,7 @@ namespace Garverel
         private void RefreshState()
         {
             mTMP_Interaction0Des.gameObject.SetActive(true);
-            mTrans_BtnGroup.gameObject.SetActive(false);
+            mTrans_BtnGroup.gameObject.SetActive(true);
             mTrans_NormalInteraction.gameObject.SetActive(false);
         }
 
