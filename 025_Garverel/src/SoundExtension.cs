@@ -152,7 +152,7 @@ namespace Garverel
         public static void PlaySoundById(this SoundComponent soundComponent, int soundId, AudioSource audioSource = null, bool stopLast = false, bool isUI = false, object userData = null)
         {
 
-            var soundData = config[soundId];
+            var soundData = Config[soundId];
             // The settlement sound goes through the music path, so the current music is stopped
             // first and this one takes its place.
             if (soundId == GMSoundId.Sound_jubenjiesuan_jiesuan)
