@@ -132,8 +132,8 @@ namespace SpineCtrl
         /// <returns></returns>
         public string GetCurAniName()
         {
-            // Throws when track 0 has no current entry, for example after Clear.
-            return GetAnimation().AnimationState.GetCurrent(0).Animation.Name;
+            // Null when track 0 has no current entry, for example after Clear.
+            return GetAnimation().AnimationState.GetCurrent(0)?.Animation.Name;
         }
         /// <summary>
         /// 清理当前换肤
@@ -178,8 +178,7 @@ namespace SpineCtrl
         public void ChangeSlotTexture(Il2CppItem slotInfos)
         {
             // Reads track 0 before the skin is swapped so the same animation can be restarted
-            // afterwards; this throws if track 0 is empty, because GetCurAniName dereferences the
-            // current entry.
+            // afterwards; an empty track 0 leaves nothing to restart.
             var ani = GetCurAniName();
             var skeletonAnimation = GetAnimation();
 
@@ -192,7 +191,8 @@ namespace SpineCtrl
             skeletonAnimation.skeleton.SetSlotsToSetupPose();
             // Restarting on track 0 with loop set to true reapplies the animation's attachments
             // over the setup pose, and it plays from its start.
-            skeletonAnimation.AnimationState.SetAnimation(0, ani, true);
+            if (ani != null)
+                skeletonAnimation.AnimationState.SetAnimation(0, ani, true);
         }
         public SkeletonAnimation GetAnimation()
         {
@@ -205,9 +205,9 @@ namespace SpineCtrl
         /// <returns></returns>
         public bool HasAnim(string animName)
         {
-            // Compares only against the animation currently named on the component, not against
-            // the skeleton data, so a loaded but unplaying animation gives false.
-            return GetAnimation().AnimationName == animName;
+            // Looks the name up in the skeleton data, so an animation that is not playing still
+            // counts.
+            return GetAnimation().Skeleton.Data.FindAnimation(animName) != null;
         }
         #endregion
 
