@@ -197,11 +197,12 @@ namespace SpineCtrl
         {            
             if (_animation.Skeleton != null)
             {
-                _animation.Skeleton.SetSkin(skinName);
                 _animation.enabled = true;
-                // Initialize(true) rebuilds the skeleton from its data asset, so the skin set just
-                // above may not survive it.
+                // Initialize(true) rebuilds the skeleton from its data asset, so the skin is set
+                // after it.
                 _animation.Initialize(true);
+                _animation.Skeleton.SetSkin(skinName);
+                _animation.Skeleton.SetSlotsToSetupPose();
             }
         }
 
