@@ -349,6 +349,8 @@ namespace Garverel
                         }
                     }
                 }
+            }
+            {
                 if (nextMotionIDs != null)
                 {
                     if (nextMotionIDs.Count > 0)
