@@ -143,6 +143,8 @@ namespace Garverel
         public void TGAdInit()
         {
             RequestInterstitial();
+            RequestBanner();
+            RequestMixViewAd();
             if(mIsTaurusXAdLoader)
             {
                 RequestTaurusXAdLoaderRewardedVideo();
@@ -656,6 +658,10 @@ namespace Garverel
 
         public void AppStart()
         {
+            if (splashAd == null)
+            {
+                RequestSplashAd();
+            }
             splashAd.Show(SplashOrientation.PORTRAIT);
         }
 
