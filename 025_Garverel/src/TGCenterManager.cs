@@ -52,10 +52,11 @@ namespace Garverel
             // A response with no registered callback is dropped silently.
             if (mSDKCallBacks.ContainsKey(retData.callBackName))
             {
-                mSDKCallBacks[retData.callBackName]?.Invoke(retData.IsValid, retData);
-                // Each callback runs at most once and is removed after it is called, so every
+                Action<bool, SDKStatusBaseData> callBack = mSDKCallBacks[retData.callBackName];
+                // Each callback runs at most once and is removed before it is called, so every
                 // request must register again.
                 mSDKCallBacks.Remove(retData.callBackName);
+                callBack?.Invoke(retData.IsValid, retData);
             }
         }
 
