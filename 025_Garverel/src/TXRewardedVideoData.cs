@@ -60,6 +60,7 @@ namespace Garverel
             // Showing resets the success flag, so a reward from an earlier playback cannot carry
             // over into this one.
             mRewardedVideoSuccessful = false;
+            mCloseAD = false;
         }
         /// <summary>
         /// 广告点击
@@ -72,8 +73,7 @@ namespace Garverel
         /// </summary>
         public void OnAdClosed()
         {
-            // Nothing in this class clears this flag again, so once one ad has closed, CloseAD
-            // stays true for the life of this instance.
+            // OnAdShown clears this flag again, so CloseAD reflects only the current playback.
             mCloseAD = true;
         }
         /// <summary>
