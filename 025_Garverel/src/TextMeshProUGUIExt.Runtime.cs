@@ -33,14 +33,14 @@ namespace Garverel
 
         public void ChangeLanguage()
         {
-            // When not localized, the fixed LocalizationValue is shown. Otherwise the raw key is
-            // assigned as the text and no lookup is done here.
+            // When not localized, the fixed LocalizationValue is shown. Otherwise the key is
+            // looked up for the current language and the translated string is shown.
             if (IsLocalization == false)
             {
                 text = LocalizationValue;
                 return;
             }
-            text = LocalizationKey;
+            text = UnityGameFramework.Runtime.GameEntry.GetComponent<LocalizationComponent>().GetString(LocalizationKey);
         }
     }
 }

@@ -61,8 +61,9 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
-		public void TextMeshProUGUIExt_shows_its_fixed_value_or_its_localization_key_when_it_wakes()
+		public void TextMeshProUGUIExt_shows_its_fixed_value_or_the_translation_of_its_localization_key_when_it_wakes()
 		{
+			new GameObject("Game Framework", typeof(LocalizationComponent)).GetComponent<LocalizationComponent>().AddRawString("UI.Title", "Titel");
 			var plain = new GameObject("Plain");
 			var localized = new GameObject("Localized");
 			plain.SetActive(false);
@@ -78,7 +79,7 @@ namespace Garverel.Tests
 			EngineLoop.RunFrame();
 
 			Assert.Equal("Title", plainText.text);
-			Assert.Equal("UI.Title", localizedText.text);
+			Assert.Equal("Titel", localizedText.text);
 		}
 
 		[Fact]
