@@ -22,6 +22,7 @@ namespace Garverel
 
 		private Action _enterCallback;
 		private Action _cancleCallback;
+		private bool _isClosing;
 
 		private UIFuncTipItem enter1Item;
 		private UIFuncTipItem enter2Item;
@@ -46,16 +47,18 @@ namespace Garverel
 			// Init, so no extra bindings pile up across reopenings.
 			enter1Item = UIFuncItem<UIFuncTipItem>.BindComponents(mTrans_Enter1.gameObject, null);
 			enter2Item = UIFuncItem<UIFuncTipItem>.BindComponents(mTrans_Enter2.gameObject, null);
-
-			// Input callbacks are registered once at init but removed in OnClose, so a form that
-			// is reopened without a fresh OnInit no longer answers Submit or Cancel input.
-			GameEntry.Base.AddInputActionCallback(GameEntry.Base.uiActions.Submit, SureClick);
-			GameEntry.Base.AddInputActionCallback(GameEntry.Base.uiActions.Cancel, CancelClick);
 		}
 
         protected override void OnOpen(object userData)
         {
             base.OnOpen(userData);
+
+			_isClosing = false;
+
+			// Input callbacks are registered on each open and removed in OnClose, so a form
+			// reopened from the pool still answers Submit or Cancel input.
+			GameEntry.Base.AddInputActionCallback(GameEntry.Base.uiActions.Submit, SureClick);
+			GameEntry.Base.AddInputActionCallback(GameEntry.Base.uiActions.Cancel, CancelClick);
 
 			// Without TipsData, the title, content, callbacks and buttons keep whatever the
 			// previous open left, and no enter animation plays.
@@ -128,6 +131,12 @@ namespace Garverel
 		/// </summary>
 		private void OnEnterClick()
 		{
+			if (_isClosing)
+			{
+				return;
+			}
+			_isClosing = true;
+
 			if (_enterCallback != null)
 			{
 				_enterCallback();
@@ -142,6 +151,12 @@ namespace Garverel
 
         private void OnCancleClick()
         {
+			if (_isClosing)
+			{
+				return;
+			}
+			_isClosing = true;
+
             if (_cancleCallback != null)
             {
 				_cancleCallback();
@@ -155,7 +170,7 @@ namespace Garverel
 		}
 
         /// <summary>
-        /// Unhooks the handlers passed to AddInputActionCallback in OnInit, using the same method
+        /// Unhooks the handlers passed to AddInputActionCallback in OnOpen, using the same method
         /// groups.
         /// </summary>
         protected override void OnClose(bool isShutdown, object userData)
