@@ -93,6 +93,8 @@ public class TrendsText : MonoBehaviour
     public void Stop()
     {
         StopAllCoroutines();
+        if (suspend && m_AudioSource.pitch == 0)
+            m_AudioSource.pitch = currentSpeed;
         suspend = false;
     }
     public bool suspend = false;
@@ -103,6 +105,8 @@ public class TrendsText : MonoBehaviour
         m_Text_Char = m_Text.ToCharArray();
         this.ClickOver = false;
         this.Playing = true;
+        if (suspend && m_AudioSource.pitch == 0)
+            m_AudioSource.pitch = currentSpeed;
         suspend = false;
         if (Assert.raiseExceptions)
             Assert.IsNotNull(m_Conetnt, name);
