@@ -54,16 +54,17 @@ namespace Garverel
 		/// </summary>
 		private void InitBagWeapon()
 		{
-			// count is never reset inside the loop, so once any earlier entry matched, later
-			// entries with no matching bag weapon are not skipped by the count check below.
+			// count is reset for each entry, so entries with no matching bag weapon are
+			// skipped by the count check below.
 			int count = 0;
+			battleSetWeaponItems = new List<BattleSetWeaponItem>();
+			ownbagItems = new List<WeaponData>();
 			for (int i = 0; i < WeaponAssemble.csmWeapons.Count; i++)
 			{
 				var weapon = WeaponAssemble.csmWeapons[i];
 				weapon.index = i.ToString();
+				count = 0;
 				// 1.拿到所有武器背包
-				battleSetWeaponItems = new List<BattleSetWeaponItem>();
-				ownbagItems = new List<WeaponData>();
 				var bag = Game.Player.Package.bag;
 
 				foreach (var keyValuePair in bag)
@@ -93,7 +94,7 @@ namespace Garverel
 				battleSetWeaponItem.slot = 0;
 				battleSetWeaponItems.Add(battleSetWeaponItem);
 				battleSetWeaponItem.weaponItem = weapon;
-				battleSetWeaponItem.Initialize(ownbagItems, OnClickWeapon, onChange, this);
+				battleSetWeaponItem.Initialize(ownbagItems.FindAll(x => x.index == weapon.index), OnClickWeapon, onChange, this);
 
 				// A second pass over the same bag sorts weapons by slot. Slot 0 becomes weapon and
 				// weaponBig, and any other slot becomes weaponSmall. If several weapons share a
@@ -118,11 +119,12 @@ namespace Garverel
 						}
 					}
 				}
-				// When no bag weapon of this group is in slot 1, an empty Weapon is put in
-				// weaponSmall. The part search and the Find path below read weaponSmall.group.
+				// When no bag weapon of this group is in slot 1, a Weapon carrying only the group
+				// is put in weaponSmall. The part search and the Find path below read weaponSmall.group.
 				if (!list.Contains(1))
 				{
 					Weapon weapon3 = new Weapon();
+					weapon3.group = (battleSetWeaponItem.weaponSmall ?? battleSetWeaponItem.weaponBig).group;
 					battleSetWeaponItem.weaponSmall = weapon3;
 				}
 				battleSetWeaponItem.partItems = new List<WeaponParts>();
@@ -320,13 +322,13 @@ namespace Garverel
 			
 			for (int i = 0; i < Game.Player.Package.equipGunPartTable.Length; i++)
 			{
-				var weapon = Game.Player.Package.equipGunTable[currentSlot];
+				var weapon = Game.Player.Package.equipGunTable[i < 2 ? 0 : 1];
 				Garverel.Player.Package.Item weaponPart;
 				Game.Player.Package.equipGunPartTable[i].TryGetValue(weapon.uid, out weaponPart);
 				if (weaponPart != null)
 				{
 					// Part-table index 0 to 3 maps to main part, main grip, sub part and sub grip.
-					// Each takes slot[0] of the part found for the weapon in currentSlot.
+					// Each takes slot[0] of the part found for the main or sub weapon.
 					switch (i)
 					{
 						case 0:
@@ -541,6 +543,14 @@ namespace Garverel
 		
 		private void InitTipItemUI()
 		{
+			if (ownWeaponData == null)
+			{
+				if (tipsItem != null)
+				{
+					tipsItem.isUseKeyDown = false;
+				}
+				return;
+			}
 			if (InputExtension.isMouseOrKeyboard)
 			{
 				// isChange == 1 marks a weapon that can be swapped. Any other value shows the
