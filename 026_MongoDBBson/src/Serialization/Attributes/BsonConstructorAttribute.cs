@@ -82,9 +82,8 @@ public partial class BsonConstructorAttribute : global::Il2CppSystem.Attribute
 	}
 
 	/// <summary>
-	/// Converts the managed strings into a native string array and then runs the pointer-taking
-	/// constructor below instead of the parameterless one, so the native constructor that stores
-	/// argument names is never invoked from here.
+	/// Converts the managed strings into a native string array and hands it to the constructor
+	/// below, which runs the native constructor that stores argument names on a new native object.
 	/// </summary>
 	public unsafe BsonConstructorAttribute(params string[] argumentNames) : this(new Il2CppStringArray(argumentNames))
 	{
