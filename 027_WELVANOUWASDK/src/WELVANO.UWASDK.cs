@@ -123,7 +123,7 @@ namespace WELVANO.UWASDK
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 112)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=112")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -135,7 +135,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 41)]
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=41")]
     public struct ValueTypeNPrivateSealed0
     {
