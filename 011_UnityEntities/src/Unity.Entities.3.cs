@@ -454,7 +454,7 @@ namespace Unity.Entities
                 // The signature strings must match the native registrations exactly, including
                 // their parameter lists.
                 NativeMethodInfoPtr_get_Length_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.ResolveICall("Unity.Entities.EntityComponentStore/Ulong256::get_Length()");
-                NativeMethodInfoPtr_ElementAt_Public_byref_Int64_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.ResolveICall("Unity.Entities.EntityComponentStore/Ulong256::ElementAt(System.Int32&)");
+                NativeMethodInfoPtr_ElementAt_Public_byref_Int64_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.ResolveICall("Unity.Entities.EntityComponentStore/Ulong256::ElementAt(System.Int32)");
             }
         }
     }
