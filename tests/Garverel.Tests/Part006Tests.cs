@@ -64,6 +64,29 @@ namespace Garverel.Tests
 			Assert.True(bullets[0] == null);
 		}
 
+		[Fact]
+		public void GunController_widens_its_spread_to_the_maximum_while_firing_and_narrows_it_after()
+		{
+			var gunObject = new GameObject("Gun");
+			gunObject.SetActive(false);
+			var gun = gunObject.AddComponent<GunController>();
+			gun.bulletPrefab = new GameObject("Bullet", typeof(Rigidbody2D));
+			gun.muzzleFlashPrefab = new GameObject("Flash");
+			gun.firePoint = new GameObject("FirePoint").transform;
+			gunObject.SetActive(true);
+
+			Input.SetMouseButton(0, true);
+			EngineLoop.RunFrames(10, 0.03f);
+			// The spread comes from zero: each bullet within the 2 degrees on both axes, some off the line.
+			Assert.All(Bullets(), b => Assert.InRange(Quaternion.Angle(gun.firePoint.rotation, b.transform.rotation), 0f, 2.83f));
+			Assert.Contains(Bullets(), b => Quaternion.Angle(gun.firePoint.rotation, b.transform.rotation) > 0.01f);
+			Assert.InRange(gun.currentSpread, 1.9f, 2f);
+
+			Input.SetMouseButton(0, false);
+			EngineLoop.RunFrames(10, 0.03f);
+			Assert.InRange(gun.currentSpread, 0f, 0.1f);
+		}
+
 		private static (GrassShakeTrigger Grass, Material Material) Grass(bool resetAfterFinish)
 		{
 			var grassObject = new GameObject("Grass");
