@@ -157,6 +157,52 @@ namespace Garverel.Tests
 			}
 		}
 
+		/// <summary>Checks a stroke against a one-row word table (columns from the start position on), at level 1.</summary>
+		private bool CheckStroke(string row, params Vector2[] stroke)
+		{
+			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+			HotfixGameEntry.DataTable.CreateDataTable(typeof(GMWordInfo), "GMWordInfo").ParseData("\t1\tLevel_1\tWord_1_1\t" + row + "\n", this);
+			typeof(PlayerService).GetField("userData", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Garverel.Hotfix.Singleton<PlayerService>.Instance, new GMUserData { MakeWordLevel = 1 });
+			GameEntry.GmConfig.StartEndDis = 0.1f;
+			GameEntry.GmConfig.HengYDis = 0.05f;
+			Garverel.Hotfix.Singleton<CheckWordService>.Instance.CheckWord(new List<Vector2>(stroke), out bool isRight, out _, out _);
+			return isRight;
+		}
+
+		[Fact]
+		public void A_horizontal_hook_drawn_left_to_right_then_down_left_is_right()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Assert.True(CheckStroke("-1\t0\t0.8\t-0.4\t7\theng",
+					new Vector2(-1f, 0f), new Vector2(0f, 0f), new Vector2(1f, 0f), new Vector2(0.9f, -0.2f), new Vector2(0.8f, -0.4f)));
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void Stroke_positions_with_decimals_are_read_the_same_under_a_comma_decimal_culture()
+		{
+			EngineLoop.Reset();
+			System.Globalization.CultureInfo culture = System.Globalization.CultureInfo.CurrentCulture;
+			System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try
+			{
+				Assert.True(CheckStroke("-0.5\t0\t0.5\t0\t2\theng", new Vector2(-0.5f, 0f), new Vector2(0f, 0f), new Vector2(0.5f, 0f)));
+			}
+			finally
+			{
+				System.Globalization.CultureInfo.CurrentCulture = culture;
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
 		[Fact]
 		public void Red_envelopes_fly_on_curves_inside_the_box_from_start_to_end_and_the_effect_form_then_closes_itself()
 		{
@@ -227,6 +273,41 @@ namespace Garverel.Tests
 				Assert.Equal(stopped, wheel.localEulerAngles.z);
 				float turned = (360f - stopped) % 360f;
 				Assert.InRange((turned + 20f) % 60f, 0f, 40.01f);
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void A_second_draw_while_the_wheel_spins_is_ignored_and_the_wheel_rests_five_seconds_after_the_first()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
+				GameEntry.UI.AddUIGroup("Default");
+				Garverel.Hotfix.DataTableExtension.LoadDataTable(HotfixGameEntry.DataTable, "GMUIFormInfo", "GMUIFormInfo", this);
+				const string asset = "Assets/GameMain/UI/UIForms/Turntable/TurntableForm.prefab";
+				Transform prefab = ((GameObject)Resources.Load(asset, typeof(GameObject))).transform;
+				for (int slot = 0; slot < 6; slot++)
+					prefab.Find("Table/Content/Slot" + slot + "/Text");
+				for (int i = 0; i < 4; i++)
+					prefab.Find("Slider/Fill Area/Pack/Pack" + i).gameObject.AddComponent<RectTransform>();
+				TurntableForm form = OpenScriptForm<TurntableForm>(asset, null);
+				Transform wheel = form.transform.Find("Table/Content");
+				UnityEngine.UI.Button draw = form.transform.Find("LuckdrawBtn").GetComponent<UnityEngine.UI.Button>();
+
+				draw.onClick.Invoke();
+				EngineLoop.RunFor(0.5f);
+				draw.onClick.Invoke();
+				EngineLoop.RunFor(4.6f);
+				float at = wheel.localEulerAngles.z;
+				EngineLoop.RunFor(0.5f);
+
+				Assert.Equal(at, wheel.localEulerAngles.z);
 			}
 			finally
 			{
@@ -489,6 +570,23 @@ namespace Garverel.Tests
 				socket.Close();
 				socket.Clean();
 				socket.OnResetNetRequest();
+				EngineLoop.Reset();
+			}
+		}
+
+		[Fact]
+		public void Connecting_before_the_socket_is_made_fails_without_throwing()
+		{
+			CreateNetworkEntry();
+			SocketManager socket = SocketManager.Instance;
+			try
+			{
+				socket.Clean();
+				socket.Connect();
+				Assert.False(socket.IsConnceted);
+			}
+			finally
+			{
 				EngineLoop.Reset();
 			}
 		}
