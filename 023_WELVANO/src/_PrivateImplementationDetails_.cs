@@ -172,7 +172,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Each nested struct stands for one blob size, so all blobs of one size share a struct. The
     /// size is in the native name: 12 bytes here.
     /// </summary>
-    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12"), StructLayout(LayoutKind.Explicit)]
+    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=12"), StructLayout(LayoutKind.Explicit, Size = 12)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
@@ -186,7 +186,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Type for the 16-byte blobs.
     /// </summary>
-    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16"), StructLayout(LayoutKind.Explicit)]
+    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=16"), StructLayout(LayoutKind.Explicit, Size = 16)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
@@ -198,7 +198,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Type for the 40-byte blobs; five fields above use it.
     /// </summary>
-    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=40"), StructLayout(LayoutKind.Explicit)]
+    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=40"), StructLayout(LayoutKind.Explicit, Size = 40)]
     public struct ValueTypeNPrivateSealed2
     {
         static ValueTypeNPrivateSealed2()
@@ -210,7 +210,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Type for the 76-byte blobs.
     /// </summary>
-    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=76"), StructLayout(LayoutKind.Explicit)]
+    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=76"), StructLayout(LayoutKind.Explicit, Size = 76)]
     public struct ValueTypeNPrivateSealed3
     {
         static ValueTypeNPrivateSealed3()
@@ -222,7 +222,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Type for the 1024-byte blobs.
     /// </summary>
-    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1024"), StructLayout(LayoutKind.Explicit)]
+    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1024"), StructLayout(LayoutKind.Explicit, Size = 1024)]
     public struct ValueTypeNPrivateSealed4
     {
         static ValueTypeNPrivateSealed4()
@@ -234,7 +234,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Type for the 1729-byte blobs.
     /// </summary>
-    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1729"), StructLayout(LayoutKind.Explicit)]
+    [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1729"), StructLayout(LayoutKind.Explicit, Size = 1729)]
     public struct ValueTypeNPrivateSealed5
     {
         static ValueTypeNPrivateSealed5()

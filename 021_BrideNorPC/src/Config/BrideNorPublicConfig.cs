@@ -271,7 +271,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
     // Nested types
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1741")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1741)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
@@ -284,7 +284,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
     // Nested types
     [ObfuscatedName("<PrivateImplementationDetails>+__StaticArrayInitTypeSize=1831")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1831)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
