@@ -266,16 +266,15 @@ namespace Garverel
                         }
                         if (component2 != null)
                         {
-                            // This clears the mesh on the loaded asset's own renderer before it is
-                            // cloned, so the clone starts with no mesh and with the asset's bind
-                            // state. The asset itself is left without a mesh afterwards.
-                            component2.sharedMesh = null;
                             // The clone is made as a child of parent. The source's local rotation
                             // is then copied so the part keeps the orientation it had under its
                             // own parent.
                             GameObject gameObject = UnityEngine.Object.Instantiate(targetObject.gameObject, parent).TryCast<UnityEngine.GameObject>();
                             gameObject.transform.localRotation = targetObject.localRotation;
                             SkinnedMeshRenderer component3 = gameObject.GetComponent<SkinnedMeshRenderer>();
+                            // The clone's mesh is cleared before its bones are replaced; the
+                            // loaded asset keeps its own.
+                            component3.sharedMesh = null;
                             component3.bones = allBones;
                             // Renderer.material instances and textures only the first material
                             // slot, unlike the full materials loop in the other branch.
@@ -339,16 +338,16 @@ namespace Garverel
                             {
                                 skinnedMeshRenderer = skinnedMeshRenderer2;
                             }
-                            skinnedMeshRenderer.sharedMesh = null;
 
-                            // The clone is taken from the second asset's renderer after its mesh
-                            // was cleared, then given the first asset's mesh.
+                            // The clone is taken from the second asset's renderer, its mesh is
+                            // cleared, then it is given the first asset's mesh.
                             GameObject gameObject = UnityEngine.Object.Instantiate(skinnedMeshRenderer.gameObject, parent).TryCast<UnityEngine.GameObject>();
                             gameObject.transform.localRotation = skinnedMeshRenderer.transform.localRotation;
                             SkinnedMeshRenderer component5 = gameObject.GetComponent<SkinnedMeshRenderer>();
+                            component5.sharedMesh = null;
                             component5.bones = allBones;
 
-                            Il2CppReferenceArray<UnityEngine.Material> array = skinnedMeshRenderer.materials;
+                            Il2CppReferenceArray<UnityEngine.Material> array = component5.materials;
                             for (int i = 0; i < array.Length; i++)
                             {
                                 array[i].mainTexture = texture;
