@@ -37,6 +37,14 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void MathUtils_scales_a_value_into_its_unit_and_keeps_the_mantissa_of_a_large_number()
+		{
+			Assert.Equal("1.5million", MathUtils.StringToUnit("1500000", 1));
+			Assert.Equal("1.5E+20", MathUtils.ScientificNotation(1.5e20));
+			Assert.Null(Record.Exception(() => MathUtils.StringToUnit("1234567", 1)));
+		}
+
+		[Fact]
 		public void MathUtils_pads_or_cuts_to_the_width_and_turns_cents_into_dollars()
 		{
 			Assert.Equal("00042", MathUtils.GetFormattedData("42", 5));
@@ -134,6 +142,22 @@ namespace Garverel.Tests
 			Assert.Equal(content.GetChild(0).localPosition.y, content.GetChild(2).localPosition.y);
 		}
 	
+
+		[Fact]
+		public void UIHorizontal_fills_every_slot_of_a_list_longer_than_a_row()
+		{
+			var list = new GameObject("List").AddComponent<UIHorizontal>();
+			var content = (RectTransform)new GameObject("Content").transform;
+			content.sizeDelta = new Vector2(400f, 60f);
+			list.itemParent = content;
+			list.itemObj = new GameObject("Item");
+			list.Init(100, 50, 3, 1);
+			var updated = new List<int>();
+
+			list.InitList(5, (item, index) => updated.Add(index));
+
+			Assert.Equal(new[] { 0, 1, 2, 3, 4 }, updated);
+		}
 
 		[Fact]
 		public void UIHorizontal_shows_the_slots_again_when_its_scroll_area_comes_back_to_the_start()
