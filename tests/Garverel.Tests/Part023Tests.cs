@@ -23,6 +23,7 @@ namespace Garverel.Tests
 			Assert.Equal("null", new JSONValue { data = 3 }.ToString());
 			Assert.Equal("null", new JSONValue().ToString());
 			Assert.Equal("\"a\\nb\\tc\"", new JSONValue { data = "a\nb\tc" }.ToString());
+			Assert.Equal("\"say \\\"hi\\\" C:\\\\x\"", new JSONValue { data = "say \"hi\" C:\\x" }.ToString());
 		}
 	}
 }
