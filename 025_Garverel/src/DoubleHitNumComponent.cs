@@ -91,6 +91,8 @@ namespace Garverel
             if (doubleHitNumItemObject != null)
             {
                 doubleHitNumItem = (DoubleHitNumItem)doubleHitNumItemObject.Target;
+                // An item last shown under a TextNode goes back under the instance root.
+                doubleHitNumItem.GetComponent<Transform>().SetParent(m_NumInstanceRoot);
             }
             else
             {
