@@ -169,7 +169,9 @@ namespace Garverel
             {
                 if (isopen == "open")
                 {
-                    this.GetButton(this.gameObject.transform.Find("Bg"), "BtnHide").gameObject.SetActive(true);
+                    var btnHide = this.GetButton(this.gameObject.transform.Find("Bg"), "BtnHide");
+                    if (btnHide != null)
+                        btnHide.gameObject.SetActive(true);
                     this.GameInputField.gameObject.SetActive(true);
                     this.NodeBtnGM.gameObject.SetActive(true);
                 }
@@ -293,7 +295,9 @@ namespace Garverel
 
         private void OnGMHide()
         {
-            this.GetButton(this.gameObject.transform.Find("Bg"), "BtnHide").gameObject.SetActive(false);
+            var btnHide = this.GetButton(this.gameObject.transform.Find("Bg"), "BtnHide");
+            if (btnHide != null)
+                btnHide.gameObject.SetActive(false);
             this.GameInputField.gameObject.SetActive(false);
             this.NodeBtnGM.gameObject.SetActive(false);
         }
