@@ -80,6 +80,50 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void Combo_label_taken_again_from_the_pool_moves_under_the_node_it_is_shown_at_and_back_to_the_root()
+		{
+			EngineLoop.Reset();
+			new GameObject("Game Framework", typeof(GameEntry), typeof(ObjectPoolComponent), typeof(DataNodeComponent), typeof(Camera), typeof(DoubleHitNumComponent));
+			var root = new GameObject("Num Root");
+			root.AddComponent<Canvas>();
+			var template = new GameObject("DoubleHitNumItem", typeof(RectTransform), typeof(CanvasGroup));
+			var content = new GameObject("Content", typeof(RectTransform));
+			content.transform.SetParent(template.transform);
+			DoubleHitNumItem templateItem = template.AddComponent<DoubleHitNumItem>();
+			Set(templateItem, "m_NumText", template.AddComponent<Text>());
+			Set(templateItem, "m_Content", content);
+			Set(GameEntry.DoubleHitNum, "m_NumInstanceRoot", root.transform);
+			Set(GameEntry.DoubleHitNum, "m_DoubleHitNumItemTemplate", templateItem);
+			GameEntry.DataNode.SetData("DoubleHitPos", new VarVector3());
+			Transform node = new GameObject("Text Node").transform;
+			EngineLoop.RunFrame();
+
+			GameEntry.DoubleHitNum.ShowDoubleHitNum(5);
+			EngineLoop.RunFor(1.1f);
+			GameEntry.DoubleHitNum.ShowDoubleHitNum(6, node);
+			Assert.Equal((1, 0), (node.childCount, root.transform.childCount));
+			EngineLoop.RunFor(1.1f);
+			GameEntry.DoubleHitNum.ShowDoubleHitNum(7);
+
+			Assert.Equal((0, 1), (node.childCount, root.transform.childCount));
+		}
+
+		[Fact]
+		public void Revive_stones_given_for_a_hero_lost_below_map_level_sixty_are_more_than_none()
+		{
+			Assert.True(new BindBigNum(BindBattleDao.HeroReliveStone(40)) > BindBigNum.Zero());
+		}
+
+		[Fact]
+		public void Big_number_sum_that_reaches_ten_equals_ten_and_is_not_smaller_than_it()
+		{
+			BindBigNum ten = new BindBigNum(5f) + new BindBigNum(5f);
+
+			Assert.Equal((BindBigNum)10, ten);
+			Assert.False(ten < (BindBigNum)10);
+		}
+
+		[Fact]
 		public void Bound_float_writes_each_change_into_its_text_and_slider_until_they_are_unbound()
 		{
 			var value = new BindFloat(1f);

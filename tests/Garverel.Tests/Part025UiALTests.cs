@@ -110,6 +110,31 @@ namespace Garverel.Tests
 			Assert.Contains((Pointer<AutoDialogItem>("NativeMethodInfoPtr_NextDialog_Private_Void_GMBusinessSpeakInfo_0"), dialog.Pointer), reached);
 		}
 
+		[Fact]
+		public void Card_under_the_mouse_leans_towards_a_mouse_left_of_it_as_the_main_camera_sees_it()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				var eye = new GameObject("Main Camera") { tag = "MainCamera" };
+				eye.AddComponent<Camera>().orthographic = true;
+				eye.transform.position = new Vector3(0f, 0f, -10f);
+				CardTiltEffect tilt = new GameObject("Card").AddComponent<CardTiltEffect>();
+				tilt.CheckMouse = true;
+				tilt.isMouseOver = true;
+				Input.mousePosition = new Vector3(10f, 0f, 0f);
+
+				EngineLoop.RunFrames(5);
+
+				Assert.True(Mathf.DeltaAngle(0f, tilt.transform.localEulerAngles.z) > 1f);
+			}
+			finally
+			{
+				Input.mousePosition = Vector3.zero;
+				EngineLoop.Reset();
+			}
+		}
+
 		private static IntPtr Pointer<T>(string field) => (IntPtr)typeof(T).GetField(field, BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
 	}
 }
