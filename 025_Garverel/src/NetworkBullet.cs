@@ -376,9 +376,6 @@ namespace Garverel
                     gameObject.transform.position = pos;
                     gameObject.transform.localScale =
                         new Vector3(LocalScale / 100f, bullet.transform.localScale.y, bullet.transform.localScale.z);
-                    gameObject.transform.position = new Vector3(gameObject.transform.position.x,
-                        gameObject.transform.position.y + PosY / (float)NetworkViewKit.GetPrecisionScale(),
-                        gameObject.transform.position.z);
                 }
                 else
                 {
