@@ -173,6 +173,31 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void Scene_entity_state_machine_runs_its_frames_quietly_before_any_state_is_asked()
+		{
+			EngineLoop.Reset();
+			var exceptions = new System.Collections.Generic.List<string>();
+			Application.LogCallback onLog = (message, stack, type) =>
+			{
+				if (type == UnityEngine.LogType.Exception)
+					exceptions.Add(message);
+			};
+			Application.logMessageReceived += onLog;
+			try
+			{
+				new GameObject("Crow").AddComponent<SceneEntityFSM>();
+				EngineLoop.RunFrame();
+			}
+			finally
+			{
+				Application.logMessageReceived -= onLog;
+				EngineLoop.Reset();
+			}
+
+			Assert.Empty(exceptions);
+		}
+
+		[Fact]
 		public void Scene_entity_state_machine_enters_the_asked_state_once()
 		{
 			EngineLoop.Reset();
