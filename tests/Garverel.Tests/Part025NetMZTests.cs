@@ -10,6 +10,35 @@ namespace Garverel.Tests
 	public class Part025NetMZTests
 	{
 		[Fact]
+		public void MySteamManger_searches_for_a_lobby_fifteen_times_before_it_tells_the_player_none_was_found()
+		{
+			EngineLoop.Reset();
+			new GameObject("Network", typeof(Mirror.NetworkManager));
+			var panel = new GameObject("Tip", typeof(TanKPanel)).GetComponent<TanKPanel>();
+			panel.Tip = panel.gameObject.AddComponent<UnityEngine.UI.Text>();
+			panel.gameObject.SetActive(false);
+			var steam = new GameObject("Steam", typeof(MySteamManger)).GetComponent<MySteamManger>();
+			try
+			{
+				EngineLoop.RunFrame();
+				steam.StartCoroutine(steam.WaitJoinLobby());
+				EngineLoop.RunFor(72f, 0.25f);
+				Assert.True(steam.searchLobby);
+				Assert.False(panel.gameObject.activeSelf);
+
+				EngineLoop.RunFor(10f, 0.25f);
+				Assert.False(steam.searchLobby);
+				Assert.True(panel.gameObject.activeSelf);
+			}
+			finally
+			{
+				MySteamManger.Instance = null;
+				Mirror.NetworkManager.singleton = null;
+				EngineLoop.Reset();
+			}
+		}
+
+		[Fact]
 		public void Ui_hero_shown_through_the_entry_skips_the_native_entity_steps_and_its_role_panel_wakes_through_the_runtime()
 		{
 			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
