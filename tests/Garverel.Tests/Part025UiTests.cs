@@ -122,5 +122,19 @@ namespace Garverel.Tests
 			Assert.Same(first, itemPool.CreateItem("Tip"));
 			Assert.Throws<System.Collections.Generic.KeyNotFoundException>(() => itemPool.CreateItem("Missing"));
 		}
+
+		[Fact]
+		public void Spine_UI_controller_keeps_the_skin_it_is_given()
+		{
+			var asset = new Spine.Unity.SkeletonDataAsset();
+			asset.GetSkeletonData(true).Skins.Add(new Spine.Skin("gold"));
+			var controller = new SpineCtrl.SpineUIController();
+			controller.Assemble(new GameObject("Weapon"));
+			controller.GetAnimation().skeletonDataAsset = asset;
+
+			controller.SetSkin("gold");
+
+			Assert.Equal("gold", controller.GetAnimation().Skeleton.Skin?.Name);
+		}
 	}
 }
