@@ -136,5 +136,24 @@ namespace Garverel.Tests
 
 			Assert.Equal("gold", controller.GetAnimation().Skeleton.Skin?.Name);
 		}
+
+		[Fact]
+		public void Spine_controller_changes_the_skin_of_a_skeleton_that_plays_nothing_and_finds_its_animations()
+		{
+			var asset = new Spine.Unity.SkeletonDataAsset();
+			asset.GetSkeletonData(true).Skins.Add(new Spine.Skin("iron"));
+			asset.GetSkeletonData(true).Animations.Add(new Spine.Animation("walk", 1f));
+			var spine = new GameObject("Hero");
+			var animation = Spine.Unity.SkeletonAnimation.AddToGameObject(spine, asset);
+			var controller = new SpineCtrl.SpineController();
+			controller.Assemble(spine);
+			var slots = new Il2CppSystem.Collections.Generic.List<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>();
+			slots.Add(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray(new[] { "body", "iron" }));
+
+			controller.ChangeSlotTexture(slots);
+
+			Assert.Equal("iron", animation.Skeleton.Skin.Name);
+			Assert.True(controller.HasAnim("walk"));
+		}
 	}
 }
