@@ -155,5 +155,43 @@ namespace Garverel.Tests
 			Assert.Equal("iron", animation.Skeleton.Skin.Name);
 			Assert.True(controller.HasAnim("walk"));
 		}
+
+		[Fact]
+		public void Trends_text_played_anew_while_paused_plays_its_new_clip_at_the_pitch_it_had()
+		{
+			var scroll = new GameObject("Scroll").AddComponent<ScrollRect>();
+			scroll.viewport = (RectTransform)new GameObject("Viewport").transform;
+			new GameObject("Lines").transform.SetParent(scroll.viewport, false);
+			var trends = new GameObject("Trends").AddComponent<TrendsText>();
+			trends.m_Conetnt = new GameObject("Content").AddComponent<Text>();
+			trends.m_ScrollRect = scroll;
+			trends.Play("Hello", new AudioClip());
+			trends.Pause();
+
+			trends.Play("World", new AudioClip());
+
+			Assert.Equal(1f, trends.GetComponent<AudioSource>().pitch);
+		}
+
+		private sealed class AdReports : PlatformComponent
+		{
+			public readonly System.Collections.Generic.List<string> Reports = new System.Collections.Generic.List<string>();
+
+			public override void OnVideoAdReward(string data) => Reports.Add(data);
+		}
+
+		[Fact]
+		public void TGCenter_banner_and_native_ads_report_a_failure_while_no_ad_is_ready()
+		{
+			var entry = new GameObject("Game Framework", typeof(Garverel.GameEntry));
+			AdReports platform = entry.AddComponent<AdReports>();
+			var component = entry.AddComponent<TGCenterComponent>();
+			component.TGAdInit();
+
+			component.ShowAd(AdsType.AT_Banner_Bottom, "home", 0, 0);
+			component.ShowAd(AdsType.AT_Native, "shop", 0, 0);
+
+			Assert.Equal(new[] { "2#1#home###", "5#1#shop###" }, platform.Reports);
+		}
 	}
 }
