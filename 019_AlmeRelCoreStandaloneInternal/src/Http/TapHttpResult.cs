@@ -10,7 +10,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http;
 /// <summary>
 /// Managed view of a native result object. All state lives in the native instance, and every member
 /// below reads it or calls into it, but for Data set from managed code, which stays managed like the
-/// members in TapHttpResult.2.cs.
+/// members in TapHttpResult.Managed.cs.
 /// </summary>
 public partial class TapHttpResult<T> : Il2CppSystem.Object
 {
