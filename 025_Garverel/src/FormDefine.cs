@@ -1,4 +1,4 @@
-// The game's namespace of form definitions that SteamLobbyForm.2.cs imports, with no member used.
+// The game's namespace of form definitions that SteamLobbyForm.ContentFields.cs imports, with no member used.
 namespace Garverel.FormDefine
 {
 	internal static class FormDefineNamespace
