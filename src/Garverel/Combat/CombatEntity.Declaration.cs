@@ -1,8 +1,0 @@
-using UnityGameFramework.Runtime;
-
-namespace Garverel.Combat
-{
-    public partial class CombatEntity : Entity
-    {
-    }
-}
