@@ -442,7 +442,7 @@ namespace UnityEngine
 				if (orthographic)
 					return Matrix4x4.Ortho(-orthographicSize * aspect, orthographicSize * aspect, -orthographicSize, orthographicSize, nearClipPlane, farClipPlane);
 				float f = 1f / Mathf.Tan(fieldOfView * Mathf.Deg2Rad * 0.5f);
-				var m = new Matrix4x4
+				return new Matrix4x4
 				{
 					m00 = f / aspect,
 					m11 = f,
@@ -450,7 +450,6 @@ namespace UnityEngine
 					m23 = -2f * farClipPlane * nearClipPlane / (farClipPlane - nearClipPlane),
 					m32 = -1f
 				};
-				return m;
 			}
 		}
 

@@ -297,8 +297,7 @@ namespace UnityEngine.Networking
 
 		public static UnityWebRequest PostWwwForm(string uri, string form)
 		{
-			var request = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(form ?? "")) { contentType = "application/x-www-form-urlencoded" });
-			return request;
+			return new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(form ?? "")) { contentType = "application/x-www-form-urlencoded" });
 		}
 
 		public static UnityWebRequest Post(string uri, WWWForm formData)
@@ -310,8 +309,7 @@ namespace UnityEngine.Networking
 
 		public static UnityWebRequest Post(string uri, string postData, string contentType)
 		{
-			var request = new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData ?? "")) { contentType = contentType });
-			return request;
+			return new UnityWebRequest(uri, kHttpVerbPOST, new DownloadHandlerBuffer(), new UploadHandlerRaw(Encoding.UTF8.GetBytes(postData ?? "")) { contentType = contentType });
 		}
 
 		public static UnityWebRequest Post(string uri, Dictionary<string, string> formFields)
