@@ -551,7 +551,7 @@ namespace UnityEngine.InputSystem
 		{
 		}
 
-		public InputActionMap() : this((string)null)
+		public InputActionMap() : this(null)
 		{
 		}
 
