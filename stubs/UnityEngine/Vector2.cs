@@ -105,7 +105,7 @@ namespace UnityEngine
 		public static float Angle(Vector2 from, Vector2 to)
 		{
 			float denominator = (float)Math.Sqrt(from.sqrMagnitude * to.sqrMagnitude);
-			if (denominator < 1E-15f)
+			if (denominator < Vector3.kEpsilonNormalSqrt)
 				return 0f;
 			return (float)Math.Acos(Mathf.Clamp(Dot(from, to) / denominator, -1f, 1f)) * Mathf.Rad2Deg;
 		}

@@ -50,7 +50,7 @@ namespace UnityEngine
 		public static Vector4 one => new Vector4(1f, 1f, 1f, 1f);
 		public float magnitude => (float)Math.Sqrt(Dot(this, this));
 		public float sqrMagnitude => Dot(this, this);
-		public Vector4 normalized => magnitude > 1E-05f ? this / magnitude : zero;
+		public Vector4 normalized => magnitude > Vector3.kEpsilon ? this / magnitude : zero;
 
 		public void Set(float newX, float newY, float newZ, float newW)
 		{

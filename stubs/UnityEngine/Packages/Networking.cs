@@ -79,7 +79,7 @@ namespace UnityEngine
 
 		public WWW(string url, byte[] postData)
 		{
-			m_Request = new Networking.UnityWebRequest(url, "POST", new Networking.DownloadHandlerBuffer(), new Networking.UploadHandlerRaw(postData));
+			m_Request = new Networking.UnityWebRequest(url, Networking.UnityWebRequest.kHttpVerbPOST, new Networking.DownloadHandlerBuffer(), new Networking.UploadHandlerRaw(postData));
 			m_Operation = m_Request.SendWebRequest();
 		}
 
