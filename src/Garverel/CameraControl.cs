@@ -203,7 +203,7 @@ namespace Garverel {
                 // When unlocked, the drag delta is scaled away from Target. With MaxFollowOffset 4,
                 // for example, the result is Target + 4 ×
                 // (pos − pos1).
-                movementInput = locked? Vector3.Lerp(pos1 , pos, movementSeed * Time.deltaTime) : Vector3.LerpUnclamped(Target.position, Target.position + ((Vector3)pos - (Vector3)pos1), movementType == 0 ? MaxFollowOffset : followOffset);
+                movementInput = locked? Vector3.Lerp(pos1 , pos, movementSeed * Time.deltaTime) : Vector3.LerpUnclamped(Target.position, Target.position + (pos - pos1), movementType == 0 ? MaxFollowOffset : followOffset);
 
                 // Moves the drag origin toward the cursor a little each frame, so the drag delta
                 // shrinks while the button is held.
