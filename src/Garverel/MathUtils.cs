@@ -174,13 +174,7 @@ namespace Garverel
 
                 var topDouble = Convert.ToDouble(top);
 
-                var bottom = 1;
-
-                var buttomDouble = Convert.ToDouble(bottom);
-
-                var ret = topDouble * buttomDouble;
-
-                return ret.ToString() + str.Substring(indexOf, str.Length - indexOf);
+                return topDouble.ToString() + str.Substring(indexOf, str.Length - indexOf);
             }
             else
             {
