@@ -40,7 +40,7 @@ namespace Garverel
                 text = LocalizationValue;
                 return;
             }
-            text = UnityGameFramework.Runtime.GameEntry.GetComponent<LocalizationComponent>().GetString(LocalizationKey);
+            text = GameEntry.Localization.GetString(LocalizationKey);
         }
     }
 }

@@ -63,7 +63,7 @@ namespace Garverel.Tests
 		[Fact]
 		public void TextMeshProUGUIExt_shows_its_fixed_value_or_the_translation_of_its_localization_key_when_it_wakes()
 		{
-			new GameObject("Game Framework", typeof(LocalizationComponent)).GetComponent<LocalizationComponent>().AddRawString("UI.Title", "Titel");
+			new GameObject("Game Framework", typeof(Garverel.GameEntry), typeof(LocalizationComponent)).GetComponent<LocalizationComponent>().AddRawString("UI.Title", "Titel");
 			var plain = new GameObject("Plain");
 			var localized = new GameObject("Localized");
 			plain.SetActive(false);
