@@ -76,7 +76,7 @@ namespace Garverel
             {
                 RoomName = RoomName,
                 
-                PlayerNum = PlayerNum++,
+                PlayerNum = PlayerNum,
                 
                 PlayerMax = PlayerMax,
                 // Server battle type

@@ -56,7 +56,7 @@ namespace Garverel.Tests
 		}
 	
 			[Fact]
-		public void Lan_discovery_answers_each_search_with_its_room_and_counts_the_players_it_answered()
+		public void Lan_discovery_answers_each_search_with_its_room_and_player_count_and_a_search_adds_no_player()
 		{
 			var manager = new GameObject("Network").AddComponent<NetworkRoomManagerExt>();
 			manager.networkAddress = "127.0.0.1";
@@ -67,6 +67,7 @@ namespace Garverel.Tests
 			{
 				var server = new GameObject("Server").AddComponent<LANNetworkDiscovery>();
 				server.RoomName = "Room 1";
+				server.PlayerNum = 1;
 				server.PlayerMax = 4;
 				server.AdvertiseServer();
 				var client = new GameObject("Client").AddComponent<LANNetworkDiscovery>();
@@ -75,7 +76,7 @@ namespace Garverel.Tests
 				client.StartDiscovery();
 				client.StartDiscovery();
 
-				Assert.Equal(new[] { ("Room 1", 0, 4, "127.0.0.1"), ("Room 1", 1, 4, "127.0.0.1") }, found);
+				Assert.Equal(new[] { ("Room 1", 1, 4, "127.0.0.1"), ("Room 1", 1, 4, "127.0.0.1") }, found);
 				Assert.Equal("Room 1", Assert.Single(client.discoveredServers).Value.RoomName);
 			}
 			finally
