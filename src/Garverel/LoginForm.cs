@@ -275,8 +275,8 @@ namespace Garverel
 
 		private void OnReconnect()
 		{
-			OpenForm(UIFormId.OnlineForm);
 			SetReconnectStatus();
+			OpenForm(UIFormId.OnlineForm);
 
 			Game.MultiScene.Multi.Connect();
 		}
