@@ -28,17 +28,17 @@ namespace Garverel
         }
 
         /// <summary>
-        /// The world starts before the seed is set and before selection is initialised.
+        /// The world starts after the seed is set and selection is initialised.
         /// </summary>
         private void GameInitialize()
         {
             // Cutoff.Seed takes a new Guid hash, so it differs on each entry and is not
             // reproducible.
-            WorldMgr.Instance.StartGame();
             // 设置随机种子
             Cutoff.Seed = Guid.NewGuid().GetHashCode();
             // 初始化点选系统
             PointGameManager.Instance.Init();
+            WorldMgr.Instance.StartGame();
         }
     }
 }
