@@ -26,6 +26,21 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void AI_pieces_report_their_end_once_removed_from_their_enemy_or_destroyed_with_it()
+		{
+			var enemy = new EnemyEntity();
+			var ai = enemy.AddComponent<AIBaseComponent>();
+			var away = enemy.AddComponent<AwayMoveAIComponent>();
+			Assert.False(ai.IsEnd() || away.IsEnd());
+
+			enemy.RemoveComponent<AIBaseComponent>();
+			Assert.True(ai.IsEnd());
+			Assert.False(away.IsEnd());
+			Garverel.Combat.Entity.Destroy(enemy);
+			Assert.True(away.IsEnd());
+		}
+
+		[Fact]
 		public void Player_entity_frame_hooks_go_to_the_player_native_override_or_else_to_the_combat_entity_one()
 		{
 			CombatEntity player = new PlayerEntity();

@@ -51,8 +51,9 @@ namespace Garverel.Combat
 		public override void OnDestroy()
 		{
 			// Keeps the Component teardown in the chain, so subclasses that call base still
-			// release what the framework set up.
+			// release what the framework set up. The piece ends here, which IsEnd reports.
 			base.OnDestroy();
+			_isEnd = true;
 		}
 
 		public override void Setup(Il2CppSystem.Object obj)

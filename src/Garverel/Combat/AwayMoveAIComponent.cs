@@ -7,6 +7,7 @@ namespace Garverel.Combat
     {
         public override void OnDestroy()
         {
+            base.OnDestroy();
         }
 
 		public override void Setup(Il2CppSystem.Object obj)
