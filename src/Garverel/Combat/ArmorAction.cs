@@ -27,11 +27,11 @@ namespace Garverel.Combat
             {
                 return;
             }
-            // The same amount PreProcess added is subtracted, so 8 returns to 5 as long as Armor
-            // has not changed in between.
-            status.ADD_ARMOR = status.ADD_ARMOR - base.parent.Armor;
             if (base.parent != null)
             {
+                // The same amount PreProcess added is subtracted, so 8 returns to 5 as long as Armor
+                // has not changed in between.
+                status.ADD_ARMOR = status.ADD_ARMOR - base.parent.Armor;
                 if (base.parent.LinkAttachIEffects != null)
                 {
                     // Only the first static effect tied to this status id is resumed.
