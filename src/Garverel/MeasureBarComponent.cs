@@ -89,11 +89,10 @@ namespace Garverel
             if (measureBarItem == null)
             {
                 measureBarItem = CreateMeasureBarItem(entity);
+                m_ActiveMeasureBarItems.Add(measureBarItem);
             }
 
             measureBarItem.Init(entity, worldPosition);
-
-            m_ActiveMeasureBarItems.Add(measureBarItem);
         }
 
         private void HideMeasureBar(MeasureBarItem measureBarItem)
