@@ -68,9 +68,10 @@ public class EventTriggerAdapter : CrossBindingAdaptor
         public ILTypeInstance ILInstance { get { return instance; } }
 
         /// <summary>
-        /// Resolves the script method once per callback, caching it in the caller's field pair.
+        /// Resolves the script method once per callback, caching it in the caller's field pair, and
+        /// hands it the event data; false when the script lacks the method.
         /// </summary>
-        public void InvokeMethod(ref bool got, ref IMethod method, string name, int paramCount) {
+        public bool InvokeMethod(ref bool got, ref IMethod method, string name, int paramCount, object eventData) {
             if (!got) {
                 // Matches by name and parameter count only, so any one-parameter method with this
                 // name is taken.
@@ -78,10 +79,12 @@ public class EventTriggerAdapter : CrossBindingAdaptor
                 // Set even when the lookup fails, so a missing method is searched for only once.
                 got = true;
             }
-            // A script that lacks the method simply does not receive that callback.
+            // A script that lacks the method does not receive that callback; the trigger's own
+            // handling runs instead.
             if (method != null) {
-                appdomain.Invoke(method, instance, null);
+                appdomain.Invoke(method, instance, eventData);
             }
+            return method != null;
         }
         /// <summary>
         /// Each field pair caches one lookup; the Got flag separates "not searched yet" from
@@ -90,137 +93,154 @@ public class EventTriggerAdapter : CrossBindingAdaptor
         IMethod m_onBeginDragMethod;
         bool m_onBeginDragMethodGot;
 
-        public void OnBeginDrag()
+        public override void OnBeginDrag(PointerEventData eventData)
         {
-            InvokeMethod(ref m_onBeginDragMethodGot, ref m_onBeginDragMethod, "OnBeginDrag", 1);
+            if (!InvokeMethod(ref m_onBeginDragMethodGot, ref m_onBeginDragMethod, "OnBeginDrag", 1, eventData))
+                base.OnBeginDrag(eventData);
         }
 
         IMethod OnCancelMethod;
         bool OnCancelMethodGot;
 
-        public void OnCancel()
+        public override void OnCancel(BaseEventData eventData)
         {
-            InvokeMethod(ref OnCancelMethodGot, ref OnCancelMethod, "OnCancel", 1);
+            if (!InvokeMethod(ref OnCancelMethodGot, ref OnCancelMethod, "OnCancel", 1, eventData))
+                base.OnCancel(eventData);
         }
 
         IMethod OnDeselectMethod;
         bool OnDeselectMethodGot;
 
-        public void OnDeselect()
+        public override void OnDeselect(BaseEventData eventData)
         {
-            InvokeMethod(ref OnDeselectMethodGot, ref OnDeselectMethod, "OnDeselect", 1);
+            if (!InvokeMethod(ref OnDeselectMethodGot, ref OnDeselectMethod, "OnDeselect", 1, eventData))
+                base.OnDeselect(eventData);
         }
 
         IMethod m_OnDragMethod;
         bool m_OnDragMethodGot;
 
-        public void OnDrag()
+        public override void OnDrag(PointerEventData eventData)
         {
-            InvokeMethod(ref m_OnDragMethodGot, ref m_OnDragMethod, "OnDrag", 1);
+            if (!InvokeMethod(ref m_OnDragMethodGot, ref m_OnDragMethod, "OnDrag", 1, eventData))
+                base.OnDrag(eventData);
         }
 
         IMethod OnDropMethod;
         bool OnDropMethodGot;
 
-        public void OnDrop()
+        public override void OnDrop(PointerEventData eventData)
         {
-            InvokeMethod(ref OnDropMethodGot, ref OnDropMethod, "OnDrop", 1);
+            if (!InvokeMethod(ref OnDropMethodGot, ref OnDropMethod, "OnDrop", 1, eventData))
+                base.OnDrop(eventData);
         }
 
         IMethod OnEndDragMethod;
         bool OnEndDragMethodGot;
 
-        public void OnEndDrag()
+        public override void OnEndDrag(PointerEventData eventData)
         {
-            InvokeMethod(ref OnEndDragMethodGot, ref OnEndDragMethod, "OnEndDrag", 1);
+            if (!InvokeMethod(ref OnEndDragMethodGot, ref OnEndDragMethod, "OnEndDrag", 1, eventData))
+                base.OnEndDrag(eventData);
         }
 
         IMethod OnInitializePotentialDragMethod;
         bool OnInitializePotentialDragMethodGot;
 
-        public void OnInitializePotentialDrag()
+        public override void OnInitializePotentialDrag(PointerEventData eventData)
         {
-            InvokeMethod(ref OnInitializePotentialDragMethodGot, ref OnInitializePotentialDragMethod, "OnInitializePotentialDrag", 1);
+            if (!InvokeMethod(ref OnInitializePotentialDragMethodGot, ref OnInitializePotentialDragMethod, "OnInitializePotentialDrag", 1, eventData))
+                base.OnInitializePotentialDrag(eventData);
         }
 
         IMethod OnMoveMethod;
         bool OnMoveMethodGot;
 
-        public void OnMove()
+        public override void OnMove(AxisEventData eventData)
         {
-            InvokeMethod(ref OnMoveMethodGot, ref OnMoveMethod, "OnMove", 1);
+            if (!InvokeMethod(ref OnMoveMethodGot, ref OnMoveMethod, "OnMove", 1, eventData))
+                base.OnMove(eventData);
         }
 
         IMethod OnPointerClickMethod;
         bool OnPointerClickMethodGot;
 
-        public void OnPointerClick()
+        public override void OnPointerClick(PointerEventData eventData)
         {
-            InvokeMethod(ref OnPointerClickMethodGot, ref OnPointerClickMethod, "OnPointerClick", 1);
+            if (!InvokeMethod(ref OnPointerClickMethodGot, ref OnPointerClickMethod, "OnPointerClick", 1, eventData))
+                base.OnPointerClick(eventData);
         }
 
         IMethod OnPointerDownMethod;
         bool OnPointerDownMethodGot;
 
-        public void OnPointerDown()
+        public override void OnPointerDown(PointerEventData eventData)
         {
-            InvokeMethod(ref OnPointerDownMethodGot, ref OnPointerDownMethod, "OnPointerDown", 1);
+            if (!InvokeMethod(ref OnPointerDownMethodGot, ref OnPointerDownMethod, "OnPointerDown", 1, eventData))
+                base.OnPointerDown(eventData);
         }
 
         IMethod OnPointerEnterMethod;
         bool OnPointerEnterMethodGot;
 
-        public void OnPointerEnter()
+        public override void OnPointerEnter(PointerEventData eventData)
         {
-            InvokeMethod(ref OnPointerEnterMethodGot, ref OnPointerEnterMethod, "OnPointerEnter", 1);
+            if (!InvokeMethod(ref OnPointerEnterMethodGot, ref OnPointerEnterMethod, "OnPointerEnter", 1, eventData))
+                base.OnPointerEnter(eventData);
         }
 
         IMethod OnPointerExitMethod;
         bool OnPointerExitMethodGot;
 
-        public void OnPointerExit()
+        public override void OnPointerExit(PointerEventData eventData)
         {
-            InvokeMethod(ref OnPointerExitMethodGot, ref OnPointerExitMethod, "OnPointerExit", 1);
+            if (!InvokeMethod(ref OnPointerExitMethodGot, ref OnPointerExitMethod, "OnPointerExit", 1, eventData))
+                base.OnPointerExit(eventData);
         }
 
         IMethod OnPointerUpMethod;
         bool OnPointerUpMethodGot;
 
-        public void OnPointerUp()
+        public override void OnPointerUp(PointerEventData eventData)
         {
-            InvokeMethod(ref OnPointerUpMethodGot, ref OnPointerUpMethod, "OnPointerUp", 1);
+            if (!InvokeMethod(ref OnPointerUpMethodGot, ref OnPointerUpMethod, "OnPointerUp", 1, eventData))
+                base.OnPointerUp(eventData);
         }
 
         IMethod OnScrollMethod;
         bool OnScrollMethodGot;
 
-        public void OnScroll()
+        public override void OnScroll(PointerEventData eventData)
         {
-            InvokeMethod(ref OnScrollMethodGot, ref OnScrollMethod, "OnScroll", 1);
+            if (!InvokeMethod(ref OnScrollMethodGot, ref OnScrollMethod, "OnScroll", 1, eventData))
+                base.OnScroll(eventData);
         }
 
         IMethod OnSelectMethod;
         bool OnSelectMethodGot;
 
-        public void OnSelect()
+        public override void OnSelect(BaseEventData eventData)
         {
-            InvokeMethod(ref OnSelectMethodGot, ref OnSelectMethod, "OnSelect", 1);
+            if (!InvokeMethod(ref OnSelectMethodGot, ref OnSelectMethod, "OnSelect", 1, eventData))
+                base.OnSelect(eventData);
         }
 
         IMethod OnSubmitMethod;
         bool OnSubmitMethodGot;
 
-        public void OnSubmit()
+        public override void OnSubmit(BaseEventData eventData)
         {
-            InvokeMethod(ref OnSubmitMethodGot, ref OnSubmitMethod, "OnSubmit", 1);
+            if (!InvokeMethod(ref OnSubmitMethodGot, ref OnSubmitMethod, "OnSubmit", 1, eventData))
+                base.OnSubmit(eventData);
         }
 
         IMethod OnUpdateSelectedMethod;
         bool OnUpdateSelectedMethodGot;
 
-        public void OnUpdateSelected()
+        public override void OnUpdateSelected(BaseEventData eventData)
         {
-            InvokeMethod(ref OnUpdateSelectedMethodGot, ref OnUpdateSelectedMethod, "OnUpdateSelected", 1);
+            if (!InvokeMethod(ref OnUpdateSelectedMethodGot, ref OnUpdateSelectedMethod, "OnUpdateSelected", 1, eventData))
+                base.OnUpdateSelected(eventData);
         }
    }
 }

@@ -377,5 +377,32 @@ namespace Garverel.Tests
 			Assert.Equal(6f, left.transform.eulerAngles.z, 3);
 			Assert.Equal(357f, right.transform.eulerAngles.z, 3);
 		}
+
+		public class ClickScript
+		{
+			public readonly List<UnityEngine.EventSystems.BaseEventData> Clicks = new List<UnityEngine.EventSystems.BaseEventData>();
+
+			public void OnPointerClick(UnityEngine.EventSystems.PointerEventData eventData) => Clicks.Add(eventData);
+		}
+
+		[Fact]
+		public void Event_trigger_adaptor_hands_an_event_with_its_data_to_the_script_method_and_one_the_script_lacks_to_the_trigger()
+		{
+			var domain = new ILRuntime.Runtime.Enviorment.AppDomain();
+			var script = new ILRuntime.CLR.TypeSystem.ILType(typeof(ClickScript), domain).Instantiate();
+			var trigger = (UnityEngine.EventSystems.EventTrigger)new EventTriggerAdapter().CreateCLRInstance(domain, script);
+			var entered = new List<UnityEngine.EventSystems.BaseEventData>();
+			var entry = new UnityEngine.EventSystems.EventTrigger.Entry { eventID = UnityEngine.EventSystems.EventTriggerType.PointerEnter };
+			entry.callback.AddListener(entered.Add);
+			trigger.triggers.Add(entry);
+			var click = new UnityEngine.EventSystems.PointerEventData(null);
+			var enter = new UnityEngine.EventSystems.PointerEventData(null);
+
+			UnityEngine.EventSystems.ExecuteEvents.pointerClickHandler(trigger, click);
+			UnityEngine.EventSystems.ExecuteEvents.pointerEnterHandler(trigger, enter);
+
+			Assert.Same(click, Assert.Single(((ClickScript)script.CLRInstance).Clicks));
+			Assert.Same(enter, Assert.Single(entered));
+		}
 	}
 }
