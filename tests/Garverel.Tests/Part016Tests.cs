@@ -520,6 +520,26 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void A_server_address_passed_while_the_config_selects_the_online_server_keeps_the_online_server()
+		{
+			CreateNetworkEntry();
+			try
+			{
+				GameEntry.GmConfig.ServerUrl = "http://online/";
+				GameEntry.GmConfig.IsOnlineUrl = true;
+				HotfixHttpManager.Instance.SetServerUrl("http://passed/");
+				Assert.Equal("http://online/", HotfixHttpManager.Instance.GetServerUrl());
+				GameEntry.GmConfig.IsOnlineUrl = false;
+				HotfixHttpManager.Instance.SetServerUrl("http://passed/");
+				Assert.Equal("http://passed/", HotfixHttpManager.Instance.GetServerUrl());
+			}
+			finally
+			{
+				EngineLoop.Reset();
+			}
+		}
+
+		[Fact]
 		public void A_command_goes_out_over_a_loopback_websocket_none_while_forced_offline_and_the_queued_one_is_resent_on_reconnect()
 		{
 			CreateNetworkEntry();

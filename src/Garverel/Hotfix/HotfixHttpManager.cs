@@ -60,8 +60,6 @@ namespace Garverel.Hotfix
             else
             {
                 mServerUrl = GameEntryBase.GmConfig.IsOnlineUrl ? GameEntryBase.GmConfig.ServerUrl : url;
-
-                mServerUrl = url;
             }
 
             GMDebug.Log("=[" + mServerUrl + "]=", "FFCC00");
