@@ -102,23 +102,23 @@ namespace Garverel
             /// <summary>
             /// 钻石数量1
             /// </summary>
-            public static int NormalDiamondNum1 { get; }
+            public static int NormalDiamondNum1 { get; } = 1;
             /// <summary>
             /// 钻石数量2
             /// </summary>
-            public static int NormalDiamondNum2 { get; }
+            public static int NormalDiamondNum2 { get; } = 2;
             /// <summary>
             /// 视频钻石倍数
             /// </summary>
-            public static int VideoDiamondMultiple { get; }
+            public static int VideoDiamondMultiple { get; } = 5;
             /// <summary>
             /// 视频钻石数量
             /// </summary>
-            public static int VideoDiamondNum { get; }
+            public static int VideoDiamondNum { get; } = 20;
             /// <summary>
             /// 视频倒计时
             /// </summary>
-            public static float VideoCountDown { get; }
+            public static float VideoCountDown { get; } = 10f;
             /// <summary>
             /// UFO技能_结束时间
             /// </summary>
@@ -136,31 +136,31 @@ namespace Garverel
             /// <summary>
             /// 老虎机-开始时间
             /// </summary>
-            public static float SlotsStartTime { get;  }
+            public static float SlotsStartTime { get;  } = 2f;
             /// <summary>
             /// 老虎机-开始间隔时间
             /// </summary>
-            public static float SlotsStartIntervalTime { get;  }
+            public static float SlotsStartIntervalTime { get;  } = 0.8f;
             /// <summary>
             /// 老虎机-结束时间
             /// </summary>
-            public static float SlotsFinishTime { get; }
+            public static float SlotsFinishTime { get; } = 0.8f;
             /// <summary>
             /// 夺宝速度
             /// </summary>
-            public static int SnatchTreasureSpeed { get; }
+            public static int SnatchTreasureSpeed { get; } = 4;
             /// <summary>
             /// 夺宝最大速度
             /// </summary>
-            public static float SnatchTreasureMaxSpeed { get; }
+            public static float SnatchTreasureMaxSpeed { get; } = 0.1f;
             /// <summary>
             /// 夺宝最小速度
             /// </summary>
-            public static float SnatchTreasureMinSpeed { get; }
+            public static float SnatchTreasureMinSpeed { get; } = 0.02f;
             /// <summary>
             /// 夺宝圈数
             /// </summary>
-            public static int SnatchTreasureRegularlyLaps { get; }
+            public static int SnatchTreasureRegularlyLaps { get; } = 1;
         }
     }
 }
