@@ -87,12 +87,12 @@ public class EmojiItem : ItemRender
         // Each named field is copied from the BindComponent on this object before the base class
         // binds its own parts.
         var bind = go.transform.GetComponent<BindComponent>();
-        bind.Copy(mTrans_Enter, nameof(mTrans_Enter));
-        bind.Copy(mTrans_Select, nameof(mTrans_Select));
-        bind.Copy(mImg_Bg, nameof(mImg_Bg));
-        bind.Copy(mBtn_Item, nameof(mBtn_Item));
-        bind.Copy(mTrans_Content, nameof(mTrans_Content));
-        bind.Copy(mTMP_Name, nameof(mTMP_Name));
+        bind.Copy(out mTrans_Enter, nameof(mTrans_Enter));
+        bind.Copy(out mTrans_Select, nameof(mTrans_Select));
+        bind.Copy(out mImg_Bg, nameof(mImg_Bg));
+        bind.Copy(out mBtn_Item, nameof(mBtn_Item));
+        bind.Copy(out mTrans_Content, nameof(mTrans_Content));
+        bind.Copy(out mTMP_Name, nameof(mTMP_Name));
 #nullable enable
         base.GetBindComponents(go);
     }
