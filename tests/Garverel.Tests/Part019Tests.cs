@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using AlmeRel.Core.Internal.Error;
+using AlmeRel.Core.Internal.Http;
 using AlmeRel.Core.Standalone.Internal;
 using AlmeRel.Core.Standalone.Internal.Http;
 using Newtonsoft.Json.Linq;
@@ -140,6 +141,22 @@ namespace Garverel.Tests
 			Assert.Equal(2, server.Requests.Count);
 			Assert.All(server.Requests, request => Assert.Equal("application/x-www-form-urlencoded", request.ContentType));
 			Assert.All(server.Requests, request => Assert.Equal("grant_type=device+code&client_id=c1", request.Body));
+		}
+
+		[Fact]
+		public async Task PostForm_calls_on_success_with_the_data_and_on_failure_after_an_error()
+		{
+			using var server = new LoopbackServer((200, "{\"code\":0,\"data\":{\"id\":3}}"), (500, "{\"code\":500,\"data\":null}"));
+			var form = new Il2CppSystem.Collections.Generic.Dictionary<string, string>();
+			JObject data = null;
+			int failures = 0;
+
+			for (int i = 0; i < 2; i++)
+				await new TapHttp().PostForm<JObject>(server.Url + "token", null, null, form, enableAuthorization: false,
+					onSuccess: (Action<JObject>)(d => data = d), onFailure: (Action<AbsTapHttpException>)(e => failures++));
+
+			Assert.Equal(3, data["id"].Value<int>());
+			Assert.Equal(1, failures);
 		}
 
 		[Fact]

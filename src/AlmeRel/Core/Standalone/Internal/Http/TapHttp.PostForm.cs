@@ -22,8 +22,17 @@ namespace AlmeRel.Core.Standalone.Internal.Http
         {
             // Passed by name so the optional authorization and retry settings bind to the right
             // parameters whatever their position in PostFormAsync.
-            return await PostFormAsync<T>(url, headers, queryParams, form,
+            var result = await PostFormAsync<T>(url, headers, queryParams, form,
                 enableAuthorization: enableAuthorization, retryStrategy: retryStrategy);
+            if (result.httpResultType == TapHttpResultType.TapHttpResultSuccess)
+            {
+                onSuccess?.Invoke(result.Data);
+            }
+            else
+            {
+                onFailure?.Invoke(result.HttpException);
+            }
+            return result;
         }
     }
 }
