@@ -183,5 +183,26 @@ namespace Garverel.Tests
 				CredentialsProvider.Secret = null;
 			}
 		}
+
+		[Fact]
+		public void Default_sign_signs_a_request_without_tap_headers_with_an_empty_header_line()
+		{
+			ClientTokenGenerator.Token = "token-1";
+			CredentialsProvider.Secret = "secret-1";
+			try
+			{
+				var request = new HttpRequestMessage(HttpMethod.Get, "http://127.0.0.1/v1/config");
+
+				TapHttpSign.CreateDefaultSign().Sign(request);
+
+				string signature = Convert.ToBase64String(new HMACSHA1(Encoding.UTF8.GetBytes("secret-1")).ComputeHash(Encoding.UTF8.GetBytes("GET\n/v1/config\n\ntoken-1")));
+				Assert.Equal("TAP1-HMAC-SHA1 token-1:" + signature, request.Headers.GetValues("authorization").Single());
+			}
+			finally
+			{
+				ClientTokenGenerator.Token = null;
+				CredentialsProvider.Secret = null;
+			}
+		}
 	}
 }

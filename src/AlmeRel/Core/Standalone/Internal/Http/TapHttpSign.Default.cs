@@ -32,6 +32,7 @@ namespace AlmeRel.Core.Standalone.Internal.Http
                 var headersPart = requestMessage.Headers.Where(h => h.Key.ToLower().StartsWith("x-tap-"))
                     .OrderBy(h => h.Key)
                     .Select(h => $"{h.Key}:{string.Join(",", h.Value)}")
+                    .DefaultIfEmpty("")
                     .Aggregate((p, n) => $"{p}\n{n}");
                 var urlPathAndQueryPart = requestMessage.RequestUri.PathAndQuery;
                 // The string to sign is method, path with query, signed headers and client token,
