@@ -48,8 +48,8 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Returns a copy of a 1024-byte block. The proxy struct declares no fields, so the managed
-    /// copy does not reserve room for the bytes.
+    /// Returns a copy of a 1024-byte block. The proxy struct declares no fields; its layout size
+    /// gives the managed copy room for the bytes.
     /// </summary>
     public static unsafe _PrivateImplementationDetails_.ValueTypeNPrivateSealed4 _12F3E0576D447EB37B36D82BA0C1C5481B8F0D12FDC70347CE4A076B229D4C86
     {
