@@ -25,6 +25,20 @@ public static class ListShuffler
 
     private static readonly IntPtr NativeMethodInfoPtr_Pull_Public_Static_T_List_1_T_Int32_0;
 
+    static ListShuffler()
+    {
+        IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "", "ListShuffler");
+        IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+        NativeFieldInfoPtr_internalRng = IL2CPP.GetIl2CppField(nativeClassPtr, "internalRng");
+        NativeMethodInfoPtr_Duplicate_Public_Static_List_1_T_List_1_T_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Duplicate", "System.Collections.Generic.List<T>", "System.Collections.Generic.List<T>");
+        NativeMethodInfoPtr_HasIndex_Public_Static_Boolean_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "HasIndex", "System.Boolean", "System.Collections.Generic.IEnumerable<T>", "System.Int32");
+        NativeMethodInfoPtr_Shuffle_Public_Static_List_1_T_List_1_T_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Shuffle", "System.Collections.Generic.List<T>", "System.Collections.Generic.List<T>", "System.Random");
+        NativeMethodInfoPtr_ShuffleToNew_Public_Static_List_1_T_List_1_T_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "ShuffleToNew", "System.Collections.Generic.List<T>", "System.Collections.Generic.List<T>", "System.Random");
+        NativeMethodInfoPtr_RandomElement_Public_Static_T_List_1_T_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "RandomElement", "T", "System.Collections.Generic.List<T>", "System.Random");
+        NativeMethodInfoPtr_RandomIndex_Public_Static_Int32_IList_1_T_Random_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "RandomIndex", "System.Int32", "System.Collections.Generic.IList<T>", "System.Random");
+        NativeMethodInfoPtr_Pull_Public_Static_T_List_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "Pull", "T", "System.Collections.Generic.List<T>", "System.Int32");
+    }
+
     /// <summary>
     /// Reads and writes the native static field directly, so a value set here is the one every
     /// native call sees, and a native null comes back as a managed null.
@@ -133,36 +147,36 @@ public static class ListShuffler
     /// </summary>
     private sealed class MethodInfoStoreGeneric_Duplicate_Public_Static_List_1_T_List_1_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Duplicate_Public_Static_List_1_T_List_1_T_0, IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "", "ListShuffler"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_HasIndex_Public_Static_Boolean_IEnumerable_1_T_Int32_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_HasIndex_Public_Static_Boolean_IEnumerable_1_T_Int32_0, IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "", "ListShuffler"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_Shuffle_Public_Static_List_1_T_List_1_T_Random_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Shuffle_Public_Static_List_1_T_List_1_T_Random_0, IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "", "ListShuffler"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_ShuffleToNew_Public_Static_List_1_T_List_1_T_Random_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ShuffleToNew_Public_Static_List_1_T_List_1_T_Random_0, IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "", "ListShuffler"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_RandomElement_Public_Static_T_List_1_T_Random_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomElement_Public_Static_T_List_1_T_Random_0, IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "", "ListShuffler"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_RandomIndex_Public_Static_Int32_IList_1_T_Random_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_RandomIndex_Public_Static_Int32_IList_1_T_Random_0, IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "", "ListShuffler"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private sealed class MethodInfoStoreGeneric_Pull_Public_Static_T_List_1_T_Int32_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Pull_Public_Static_T_List_1_T_Int32_0, IL2CPP.GetIl2CppClass("Garverel.GameMain.dll", "", "ListShuffler"))).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 }

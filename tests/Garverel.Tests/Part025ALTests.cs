@@ -197,6 +197,18 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void List_shuffler_calls_the_native_shuffle_and_duplicate_closed_over_the_list_type()
+		{
+			var list = new Il2CppSystem.Collections.Generic.List<int>();
+
+			var calls = NativeCalls.During(() => { list.Shuffle(); list.Duplicate(); });
+
+			Assert.Equal(2, calls.Count);
+			Assert.All(calls, call => Assert.NotEqual(System.IntPtr.Zero, call.Method));
+			Assert.NotEqual(calls[0].Method, calls[1].Method);
+		}
+
+		[Fact]
 		public void An_entity_shown_through_the_entry_hands_init_and_show_to_its_native_entity_base()
 		{
 			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });
