@@ -3,6 +3,8 @@ using System.IO;
 using System.Reflection;
 using System.Text;
 using GameFramework.DataTable;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityGameFramework.Runtime;
 using Xunit;
@@ -107,6 +109,23 @@ namespace Garverel.Tests
 				EngineLoop.Reset();
 				UnityGameFramework.Runtime.GameEntry.Shutdown();
 			}
+		}
+
+		[Fact]
+		public void Bullet_effect_motion_values_set_through_one_wrapper_are_read_by_another_of_the_same_native_row()
+		{
+			IntPtr native = IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GMBulletEffectInfo>.NativeClassPtr);
+			var written = new GMBulletEffectInfo(native);
+			written._MissileSpeed_k__BackingField = 120;
+			written._BarrierDetect_k__BackingField = true;
+			written._Area_k__BackingField = new Il2CppStructArray<int>(new[] { 2, 3 });
+
+			var read = new GMBulletEffectInfo(native);
+
+			Assert.Equal(120, read._MissileSpeed_k__BackingField);
+			Assert.Equal(0, read._MinMissileSpeed_k__BackingField);
+			Assert.True(read._BarrierDetect_k__BackingField);
+			Assert.Equal(new[] { 2, 3 }, read._Area_k__BackingField);
 		}
 
 		[Fact]
