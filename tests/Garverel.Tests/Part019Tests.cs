@@ -7,6 +7,7 @@ using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using AlmeRel.Core.Internal.Error;
+using AlmeRel.Core.Internal.Http;
 using AlmeRel.Core.Standalone.Internal;
 using AlmeRel.Core.Standalone.Internal.Http;
 using Newtonsoft.Json.Linq;
@@ -143,6 +144,22 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public async Task PostForm_calls_on_success_with_the_data_and_on_failure_after_an_error()
+		{
+			using var server = new LoopbackServer((200, "{\"code\":0,\"data\":{\"id\":3}}"), (500, "{\"code\":500,\"data\":null}"));
+			var form = new Il2CppSystem.Collections.Generic.Dictionary<string, string>();
+			JObject data = null;
+			int failures = 0;
+
+			for (int i = 0; i < 2; i++)
+				await new TapHttp().PostForm<JObject>(server.Url + "token", null, null, form, enableAuthorization: false,
+					onSuccess: (Action<JObject>)(d => data = d), onFailure: (Action<AbsTapHttpException>)(e => failures++));
+
+			Assert.Equal(3, data["id"].Value<int>());
+			Assert.Equal(1, failures);
+		}
+
+		[Fact]
 		public void Default_sign_adds_the_hmac_of_method_path_sorted_tap_headers_and_client_token()
 		{
 			ClientTokenGenerator.Token = "token-1";
@@ -158,6 +175,27 @@ namespace Garverel.Tests
 
 				string signed = "POST\n/v1/login?x=1\nx-tap-device:d1\nX-Tap-Ts:100\ntoken-1";
 				string signature = Convert.ToBase64String(new HMACSHA1(Encoding.UTF8.GetBytes("secret-1")).ComputeHash(Encoding.UTF8.GetBytes(signed)));
+				Assert.Equal("TAP1-HMAC-SHA1 token-1:" + signature, request.Headers.GetValues("authorization").Single());
+			}
+			finally
+			{
+				ClientTokenGenerator.Token = null;
+				CredentialsProvider.Secret = null;
+			}
+		}
+
+		[Fact]
+		public void Default_sign_signs_a_request_without_tap_headers_with_an_empty_header_line()
+		{
+			ClientTokenGenerator.Token = "token-1";
+			CredentialsProvider.Secret = "secret-1";
+			try
+			{
+				var request = new HttpRequestMessage(HttpMethod.Get, "http://127.0.0.1/v1/config");
+
+				TapHttpSign.CreateDefaultSign().Sign(request);
+
+				string signature = Convert.ToBase64String(new HMACSHA1(Encoding.UTF8.GetBytes("secret-1")).ComputeHash(Encoding.UTF8.GetBytes("GET\n/v1/config\n\ntoken-1")));
 				Assert.Equal("TAP1-HMAC-SHA1 token-1:" + signature, request.Headers.GetValues("authorization").Single());
 			}
 			finally
