@@ -207,5 +207,19 @@ namespace Garverel.Tests
 			box.Clear();
 			Assert.Equal((0, 0, 0), (pickup.InstanceId, pickup.Slot, box.PlayerId));
 		}
+
+		[Fact]
+		public void Game_timer_keeps_a_finish_callback_for_when_it_finishes_instead_of_running_it_at_once()
+		{
+			var timer = new GameTimer();
+			bool ran = false;
+			Action onFinish = () => ran = true;
+			timer.OnFinish(onFinish);
+			Assert.False(ran);
+			var stored = typeof(GameTimer).GetField("_onFinish", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+			Assert.Same(onFinish, stored.GetValue(timer));
+			timer.Clear();
+			Assert.Null(stored.GetValue(timer));
+		}
 	}
 }

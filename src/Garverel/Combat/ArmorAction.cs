@@ -12,7 +12,7 @@ namespace Garverel.Combat
         private void PreProcess()
         {
             StatusObject status = this.Status._Status;
-            if (status == null)
+            if (status == null || base.parent == null)
             {
                 return;
             }
@@ -80,6 +80,13 @@ namespace Garverel.Combat
                 }
             }
             this.StatusInstanceId = 0;
+        }
+
+        public override void ApplyAction()
+        {
+            // The armor is granted when the action runs; Clear takes it back.
+            base.ApplyAction();
+            this.PreProcess();
         }
 
         public override void Clear()

@@ -43,12 +43,11 @@ namespace Garverel.Combat
         }
 
         /// <summary>
-        /// Invokes the given callback immediately and does not store it; a null callback is
-        /// ignored.
+        /// Stores the given callback for when the timer finishes; it does not run it.
         /// </summary>
         public void OnFinish(Action onFinish)
         {
-            onFinish?.Invoke();
+            _onFinish = onFinish;
         }
 
         public void OnRepeat(Action onRepeat)
