@@ -59,6 +59,7 @@ namespace Garverel
         {
             spawns = new Dictionary<uint, WaitSpawnMessage>();
             unspawns = new Dictionary<uint, bool>();
+            discoveredServers = new Dictionary<long, LANServerResponse>();
 
             NetworkClient.OnConnectedEvent += OnTransportConnected;
             NetworkClient.OnDisconnectedEvent += OnTransportDisconnected;
@@ -226,10 +227,9 @@ namespace Garverel
 
         public void OnDiscoveredServer(LANServerResponse info)
         {
-            // The key is always the first entry in the discovery's own dictionary, not one tied to
-            // this response, so several servers can overwrite one slot. Throws if
-            // discoveredServers was never assigned.
-            discoveredServers[networkDiscovery.discoveredServers.Keys.ToArray()[0]] = info;
+            // Each response is kept under its own server id, as the discovery's own dictionary
+            // keeps it, so several servers answering one search each keep a slot.
+            discoveredServers[info.serverId] = info;
             TransportType transport = NetworkManagerExt.defaultTransportMapping(int.Parse(info.uri.ToString().Split(':')[2].Split('/')[0]));
             SwitchTransport(transport);
         }

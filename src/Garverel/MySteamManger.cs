@@ -166,8 +166,9 @@ namespace Garverel
         // 搜索大厅协程
         public IEnumerator WaitJoinLobby()
         {
-            // A join already in progress takes priority, so no search is started.
-            if (startJoin)
+            // A join already in progress, or a lobby already held (as right after this side
+            // created one), takes priority, so no search is started and the lobby is kept.
+            if (startJoin || inLobby)
             {
                 searchLobby = false;
 

@@ -8,6 +8,10 @@ namespace Garverel
     /// </summary>
     public abstract class WeightRandomUtility
     {
+        // One generator serves every pick: a new one per call is seeded from the tick count, so
+        // picks made within one tick would all draw the same number.
+        private static readonly Il2CppSystem.Random SharedRandom = new Il2CppSystem.Random();
+
         /// <summary>
         /// 权重随机
         /// </summary>
@@ -15,8 +19,8 @@ namespace Garverel
         /// <returns></returns>
         public static int WeightRandom(IList<int> list)
         {
-            // A new Il2CppSystem.Random is created on every call.
-            Il2CppSystem.Random random = new Il2CppSystem.Random();
+            // Every call draws from the one shared Il2CppSystem.Random.
+            Il2CppSystem.Random random = SharedRandom;
 
             // The list is read through Il2CppSystem's ICollection to get its Count.
             var count = list.Cast<ICollection<int>>().Count;
@@ -55,7 +59,7 @@ namespace Garverel
         /// <returns></returns>
         public static int WeightRandom(IList<float> list)
         {
-            Il2CppSystem.Random random = new Il2CppSystem.Random();
+            Il2CppSystem.Random random = SharedRandom;
 
             var count = list.Cast<ICollection<float>>().Count;
 
@@ -92,7 +96,7 @@ namespace Garverel
         /// <returns></returns>
         public static int WeightRandom<T>(IList<T> list, Il2CppSystem.Func<T, int> func)
         {
-            Il2CppSystem.Random random = new Il2CppSystem.Random();
+            Il2CppSystem.Random random = SharedRandom;
 
             var count = list.Cast<ICollection<T>>().Count;
 
@@ -129,7 +133,7 @@ namespace Garverel
         /// <returns></returns>
         public static int WeightRandom<T>(IList<T> list, Il2CppSystem.Func<T, float> func)
         {
-            Il2CppSystem.Random random = new Il2CppSystem.Random();
+            Il2CppSystem.Random random = SharedRandom;
 
             var count = list.Cast<ICollection<T>>().Count;
 

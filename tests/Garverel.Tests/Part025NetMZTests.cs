@@ -39,6 +39,34 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void MySteamManger_stays_in_the_lobby_it_has_just_created()
+		{
+			EngineLoop.Reset();
+			new GameObject("Network", typeof(Mirror.NetworkManager));
+			new GameObject("Coroutines", typeof(SteamManger));
+			var steam = new GameObject("Steam", typeof(MySteamManger)).GetComponent<MySteamManger>();
+			try
+			{
+				EngineLoop.RunFrame();
+				steam.HostLobby();
+				typeof(MySteamManger).GetMethod("OnLobbyCreated", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(steam, new object[] { new Steamworks.LobbyCreated_t { m_eResult = Steamworks.EResult.k_EResultOK, m_ulSteamIDLobby = 42 } });
+				EngineLoop.RunFor(6f, 0.25f);
+
+				Assert.True(steam.inLobby);
+				Assert.Equal(42UL, steam.steamIDLobby);
+				Assert.False(steam.searchLobby);
+			}
+			finally
+			{
+				MySteamManger.Instance = null;
+				SteamManger.I = null;
+				Mirror.NetworkManager.singleton = null;
+				EngineLoop.Reset();
+			}
+		}
+
+		[Fact]
 		public void Ui_hero_shown_through_the_entry_skips_the_native_entity_steps_and_its_role_panel_wakes_through_the_runtime()
 		{
 			Launcher.Program.Run(typeof(ProcedurePreload), _ => { });

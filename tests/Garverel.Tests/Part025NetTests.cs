@@ -150,6 +150,32 @@ namespace Garverel.Tests
 	
 
 		[Fact]
+		public void The_network_component_keeps_each_server_that_answers_one_search_under_its_own_id()
+		{
+			EngineLoop.Reset();
+			MirrorNetworkComponent network = new GameObject("Game Framework").AddComponent<MirrorNetworkComponent>();
+			network.NetworkManagerExt = new GameObject("Network").AddComponent<NetworkRoomManagerExt>();
+			network.networkDiscovery = new GameObject("Discovery").AddComponent<LANNetworkDiscovery>();
+			try
+			{
+				EngineLoop.RunFrame();
+				foreach ((long id, string room, string address) in new[] { (11L, "Room 1", "kcp://192.168.1.2:7777"), (22L, "Room 2", "kcp://192.168.1.3:7777") })
+				{
+					// The runtime's Uri reads back as its text; a native string carries that text here.
+					var response = new LANServerResponse { serverId = id, RoomName = room, uri = new Il2CppSystem.Uri(Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(address)) };
+					network.networkDiscovery.discoveredServers[id] = response;
+					network.OnDiscoveredServer(response);
+				}
+
+				Assert.Equal(new[] { (11L, "Room 1"), (22L, "Room 2") }, network.discoveredServers.Select(pair => (pair.Key, pair.Value.RoomName)).OrderBy(pair => pair.Key));
+			}
+			finally
+			{
+				EngineLoop.Reset();
+			}
+		}
+
+		[Fact]
 		public void A_network_enemy_takes_the_form_it_is_given_and_an_unknown_form_kills_it_into_its_dead_body()
 		{
 			try
