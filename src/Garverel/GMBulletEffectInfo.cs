@@ -902,7 +902,7 @@ namespace Garverel
 
         /// <summary>
         /// Resolves this row's links into the related tables once the row has been read. Each step
-        /// either stores a whole data group or builds a list of groups from an ID array. The
+        /// either stores the rows of one ID or builds a list of groups from an ID array. The
         /// do/while(false) wrapper makes every "break" below end the whole method. A step that
         /// finds no group therefore leaves every later link unset (null). Keep that in mind before
         /// reordering these blocks.
@@ -914,11 +914,13 @@ namespace Garverel
                 do
                 {
                     {
-                        // The whole "Bullet_ID" group is stored; the TargetInfo_Bullet_ID value
-                        // read from the row is not used as a key here. If the group is missing, no
-                        // link after this one is built.
-                        if ((this.m_TargetInfo_Bullet_ID = GMDataSystem.TargetInfo.GetDataGroup("Bullet_ID")) == null)
+                        // The rows of the "Bullet_ID" group keyed by the TargetInfo_Bullet_ID value
+                        // read from the row are stored. If the group is missing, no link after this
+                        // one is built.
+                        var indexAttribute = GMDataSystem.TargetInfo.GetDataGroup("Bullet_ID");
+                        if (indexAttribute == null)
                             break;
+                        indexAttribute.TryGetValue(this.TargetInfo_Bullet_ID, out this.m_TargetInfo_Bullet_ID);
                     }
 
                     {
@@ -946,8 +948,10 @@ namespace Garverel
                     {
                         // A missing "Launch_ID" group stops resolution here. The entity, effect,
                         // sound, target, condition, status, summon and append links all stay null.
-                        if ((this.m_EffectInfo_Launch_ID = GMDataSystem.EffectInfo.GetDataGroup("Launch_ID")) == null)
+                        var indexAttribute = GMDataSystem.EffectInfo.GetDataGroup("Launch_ID");
+                        if (indexAttribute == null)
                             break;
+                        indexAttribute.TryGetValue(this.EffectInfo_Launch_ID, out this.m_EffectInfo_Launch_ID);
                     }
 
                     {
@@ -992,18 +996,24 @@ namespace Garverel
                         // From here on, each missing group stops the method and leaves every later
                         // link null. This applies to the destroy effect, destroy sound, state
                         // target, hit effect, hit sound and summon links.
-                        if ((this.m_EffectInfo_BulletDstroy_ID = GMDataSystem.EffectInfo.GetDataGroup("BulletDstroy_ID")) == null)
+                        var indexAttribute = GMDataSystem.EffectInfo.GetDataGroup("BulletDstroy_ID");
+                        if (indexAttribute == null)
                             break;
+                        indexAttribute.TryGetValue(this.EffectInfo_BulletDstroy_ID, out this.m_EffectInfo_BulletDstroy_ID);
                     }
 
                     {
-                        if ((this.m_SoundInfo_BulletDstroy_ID = GMDataSystem.SoundInfo.GetDataGroup("BulletDstroy_ID")) == null)
+                        var indexAttribute = GMDataSystem.SoundInfo.GetDataGroup("BulletDstroy_ID");
+                        if (indexAttribute == null)
                             break;
+                        indexAttribute.TryGetValue(this.SoundInfo_BulletDstroy_ID, out this.m_SoundInfo_BulletDstroy_ID);
                     }
 
                     {
-                        if ((this.m_TargetInfo_State_ID = GMDataSystem.TargetInfo.GetDataGroup("State_ID")) == null)
+                        var indexAttribute = GMDataSystem.TargetInfo.GetDataGroup("State_ID");
+                        if (indexAttribute == null)
                             break;
+                        indexAttribute.TryGetValue(this.TargetInfo_State_ID, out this.m_TargetInfo_State_ID);
                     }
 
                     {
@@ -1043,18 +1053,24 @@ namespace Garverel
                     }
 
                     {
-                        if ((this.m_EffectInfo_BulletHit_ID = GMDataSystem.EffectInfo.GetDataGroup("BulletHit_ID")) == null)
+                        var indexAttribute = GMDataSystem.EffectInfo.GetDataGroup("BulletHit_ID");
+                        if (indexAttribute == null)
                             break;
+                        indexAttribute.TryGetValue(this.EffectInfo_BulletHit_ID, out this.m_EffectInfo_BulletHit_ID);
                     }
 
                     {
-                        if ((this.m_SoundInfo_BulletHit_ID = GMDataSystem.SoundInfo.GetDataGroup("BulletHit_ID")) == null)
+                        var indexAttribute = GMDataSystem.SoundInfo.GetDataGroup("BulletHit_ID");
+                        if (indexAttribute == null)
                             break;
+                        indexAttribute.TryGetValue(this.SoundInfo_BulletHit_ID, out this.m_SoundInfo_BulletHit_ID);
                     }
 
                     {
-                        if ((this.m_SummonInfo_Monsters_ID = GMDataSystem.SummonInfo.GetDataGroup("Monsters_ID")) == null)
+                        var indexAttribute = GMDataSystem.SummonInfo.GetDataGroup("Monsters_ID");
+                        if (indexAttribute == null)
                             break;
+                        indexAttribute.TryGetValue(this.SummonInfo_Monsters_ID, out this.m_SummonInfo_Monsters_ID);
                     }
 
                     {

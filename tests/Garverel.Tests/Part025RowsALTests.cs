@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Text;
@@ -25,7 +26,7 @@ namespace Garverel.Tests
 			return "\t" + id + "\tnote\t" + string.Join("\t", values);
 		}
 
-		private static byte[] BulletBytes(int id, int bulletType, int[] appendIds)
+		private static byte[] BulletBytes(int id, int bulletType, int[] appendIds, int launchId = 0)
 		{
 			var stream = new MemoryStream();
 			var writer = new BinaryWriter(stream, Encoding.UTF8);
@@ -35,7 +36,7 @@ namespace Garverel.Tests
 				int[] ints = i == 81 ? appendIds : new int[0];
 				switch (BulletColumns[i])
 				{
-					case 'i': writer.Write7BitEncodedInt(i == 0 ? bulletType : 0); break;
+					case 'i': writer.Write7BitEncodedInt(i == 0 ? bulletType : i == 9 ? launchId : 0); break;
 					case 'b': writer.Write(false); break;
 					case 's': writer.Write("arc"); break;
 					default:
@@ -103,6 +104,34 @@ namespace Garverel.Tests
 				Assert.True(((DataRowBase)unlinked).ParseDataRow(bytes, 0, bytes.Length, null));
 				Assert.Equal(2, unlinked.BulletType);
 				Assert.Null(unlinked.GetBulletEffectInfo_Append_IDsList());
+			}
+			finally
+			{
+				EngineLoop.Reset();
+				UnityGameFramework.Runtime.GameEntry.Shutdown();
+			}
+		}
+
+		[Fact]
+		public void A_binary_bullet_effect_row_links_the_effect_row_of_its_own_launch_id()
+		{
+			EngineLoop.Reset();
+			try
+			{
+				new GameObject("Game Framework", typeof(GameEntry), typeof(DataTableComponent));
+				DataTableComponent tables = GameEntry.DataTable;
+				tables.CreateDataTable(typeof(GMTargetInfo));
+				// Effect rows parse natively only, so the two rows go into the table as it holds them.
+				var effects = (SortedDictionary<int, GMEffectInfo>)typeof(DataTable<GMEffectInfo>).GetField("rows", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tables.CreateDataTable(typeof(GMEffectInfo)));
+				effects.Add(3, new GMEffectInfo { m_Id = 3 });
+				effects.Add(7, new GMEffectInfo { m_Id = 7 });
+				byte[] bytes = BulletBytes(12, 2, new int[0], 7);
+
+				var row = new GMBulletEffectInfo();
+				Assert.True(((DataRowBase)row).ParseDataRow(bytes, 0, bytes.Length, null));
+
+				Assert.Equal(7, row.EffectInfo_Launch_ID);
+				Assert.Equal(7, row.GetEffectInfo_Launch_ID().Id);
 			}
 			finally
 			{
