@@ -223,9 +223,9 @@ namespace SpineCtrl
                 _attachMaterialMap.TryGetValue(item.Attachment, out mat);
                 if (mat == null)
                     continue;
-                // Every matching slot overwrites the same renderer material, so the last slot in
-                // draw order with a mapped attachment wins.
-                skeletonAnimation.GetComponent<Renderer>().material = mat;
+                // Each matching slot gets its own material override; the renderer's shared
+                // material is left as it is.
+                skeletonAnimation.CustomSlotMaterials[item] = mat;
             }
         }
     }

@@ -157,6 +157,34 @@ namespace Garverel.Tests
 		}
 
 		[Fact]
+		public void Spine_controller_gives_each_slot_the_material_mapped_to_its_attachment()
+		{
+			var asset = new Spine.Unity.SkeletonDataAsset();
+			var root = new Spine.BoneData(0, "root", null);
+			asset.GetSkeletonData(true).Bones.Add(root);
+			asset.GetSkeletonData(true).Slots.Add(new Spine.SlotData(0, "body", root));
+			asset.GetSkeletonData(true).Slots.Add(new Spine.SlotData(1, "head", root));
+			var spine = new GameObject("Hero");
+			spine.AddComponent<MeshRenderer>();
+			var animation = Spine.Unity.SkeletonAnimation.AddToGameObject(spine, asset);
+			var controller = new SpineCtrl.SpineController();
+			controller.Assemble(spine);
+			Spine.Slot body = animation.Skeleton.Slots.Items[0];
+			Spine.Slot head = animation.Skeleton.Slots.Items[1];
+			body.Attachment = new Spine.RegionAttachment("body");
+			head.Attachment = new Spine.RegionAttachment("head");
+			var bodyMaterial = new Material((Shader)null);
+			var headMaterial = new Material((Shader)null);
+			controller._attachMaterialMap[body.Attachment] = bodyMaterial;
+			controller._attachMaterialMap[head.Attachment] = headMaterial;
+
+			controller.SetSlotMaterial();
+
+			Assert.Same(bodyMaterial, animation.CustomSlotMaterials[body]);
+			Assert.Same(headMaterial, animation.CustomSlotMaterials[head]);
+		}
+
+		[Fact]
 		public void Trends_text_played_anew_while_paused_plays_its_new_clip_at_the_pitch_it_had()
 		{
 			var scroll = new GameObject("Scroll").AddComponent<ScrollRect>();

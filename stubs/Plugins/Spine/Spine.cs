@@ -856,6 +856,9 @@ namespace Spine.Unity
 
 		public SkeletonDataAsset SkeletonDataAsset => skeletonDataAsset;
 
+		/// <summary>Per-slot material overrides; kept, as nothing is drawn.</summary>
+		public Dictionary<Slot, Material> CustomSlotMaterials { get; } = new Dictionary<Slot, Material>();
+
 		public virtual void ClearState() => skeletonInstance?.SetToSetupPose();
 
 		public virtual void Initialize(bool overwrite, bool quiet = false)
