@@ -317,7 +317,7 @@ public class UIHorizontal : MonoBehaviour
         int x = index % columnCount;
         int y = index / columnCount;
 
-        if ((float)itemWidth > this.itemParent.anchorMax.x)
+        if ((float)itemWidth > this.itemParent.rect.width)
         {
             x = (int)((float)(itemWidth*columnCount)/itemParent.anchorMax.x * (float)x);
         }

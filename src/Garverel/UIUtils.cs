@@ -30,11 +30,18 @@ namespace Garverel
         {
             // 等待渲染线程结束
             yield return new WaitForEndOfFrame();
+            // rectT.rect is local to the pivot; the area read is its corners on the screen (an
+            // overlay canvas, whose world corners are screen pixels).
+            Vector3[] corners = new Vector3[4];
+            rectT.GetWorldCorners(corners);
+            Rect screenRect = new Rect(corners[0].x, corners[0].y, corners[2].x - corners[0].x, corners[2].y - corners[0].y);
             //先创建一个的空纹理，大小可根据实现需要来设置
-            Texture2D texture2D = new Texture2D((int)rectT.rect.width, (int)rectT.rect.height);
+            Texture2D texture2D = new Texture2D((int)screenRect.width, (int)screenRect.height);
             //读取屏幕像素信息并存储为纹理数据
-            texture2D.ReadPixels(rectT.rect, 0, 0);
+            texture2D.ReadPixels(screenRect, 0, 0);
             texture2D.Apply();
+            // The capture is handed to whoever drives the coroutine, as its last value.
+            yield return texture2D;
         }
 
         /// <summary>

@@ -185,6 +185,41 @@ namespace Garverel.Tests
 	
 
 		[Fact]
+		public void UIHorizontal_places_the_tiles_of_a_row_one_item_width_apart()
+		{
+			var list = new GameObject("List").AddComponent<UIHorizontal>();
+			var content = (RectTransform)new GameObject("Content").transform;
+			content.sizeDelta = new Vector2(400f, 60f);
+			list.itemParent = content;
+			list.itemObj = new GameObject("Item");
+			list.Init(100, 50, 3, 1);
+
+			list.InitList(3, (item, index) => { });
+
+			Assert.Equal(0f, content.GetChild(0).localPosition.x);
+			Assert.Equal(100f, content.GetChild(1).localPosition.x);
+			Assert.Equal(200f, content.GetChild(2).localPosition.x);
+		}
+
+		[Fact]
+		public void UIUtils_screenshot_coroutine_hands_out_a_capture_of_the_rect_in_screen_pixels()
+		{
+			var panel = (RectTransform)new GameObject("Panel").transform;
+			panel.sizeDelta = new Vector2(120f, 80f);
+			panel.position = new Vector3(300f, 200f, 0f);
+			panel.localScale = new Vector3(2f, 2f, 1f);
+
+			System.Collections.IEnumerator capture = UIUtils.CaptureScreenShot(panel);
+			Assert.True(capture.MoveNext());
+			Assert.True(capture.MoveNext());
+
+			Texture2D shot = Assert.IsType<Texture2D>(capture.Current);
+			Assert.Equal(240, shot.width);
+			Assert.Equal(160, shot.height);
+		}
+	
+
+		[Fact]
 		public void FilesDataManager_writes_a_file_reads_its_lines_back_and_deletes_it()
 		{
 			string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "Part022Files" + System.Guid.NewGuid().ToString("N")) + "/";
