@@ -204,7 +204,7 @@ namespace Garverel
             mImg_BossDamageCount.gameObject.SetActive(bestScore[4] == minScore[4]);
 
 
-            mTMP_Damage.text = TextTools.NumToStringv2(bestScore[0], 100);
+            mTMP_Damage.text = TextTools.NumToStringv2(minScore[0], 100);
             mTMP_TakeDamage.text = TextTools.NumToStringv2(overData.Snapshot.Damage.Total.TotalTake, 100);
             mTMP_DeadCount.text = TextTools.NumToStringv2(overData.Snapshot.Damage.Total.SkillDamage, 100);
             mTMP_HelpCount.text = TextTools.NumToStringv2(overData.Audit.DeadCount, 100);
