@@ -517,7 +517,11 @@ namespace Garverel
 					: Painter.I.Rasterize(weapon.uid);
 				if (weaponPart != null)
 				{
-					localConfig.wpn_MainId = (int)Game.Player.Package.equipGunTable[currentSlot].uid;
+					// Slot 0 is the main weapon and slot 1 the sub, as OnClickWeapon saves them.
+					if (currentSlot == 0)
+						localConfig.wpn_MainId = (int)Game.Player.Package.equipGunTable[currentSlot].uid;
+					else
+						localConfig.wpn_SubId = (int)Game.Player.Package.equipGunTable[currentSlot].uid;
 					// currentSlot picks which config field gets the part type. Slots outside 0 to
 					// 3 save only the weapon id.
 					switch (currentSlot)
