@@ -176,11 +176,12 @@ namespace Garverel
                 }
             }
             
-            // This is the hold-to-remove timer. It keeps running only while the selected slot is
-            // an unlocked, occupied item that may be removed: a relic that is not master, or a
-            // tarot or weapon that is not locked. Any frame where that fails resets it to 0
-            // through the final else branch.
-            if (battleSetRelicItems.Contains(selectItem.Cast<BattleSetRelicItem>()) && selectItem.Cast<BattleSetRelicItem>().relicInfo != null && selectItem.Cast<BattleSetRelicItem>().isUnLock && !selectItem.Cast<BattleSetRelicItem>().isMaster)
+            // This is the hold-to-remove timer. It keeps running only while the left mouse button
+            // (MainForm.LMouseDown) is held and the selected slot is an unlocked, occupied item
+            // that may be removed: a relic that is not master, or a tarot or weapon that is not
+            // locked. Any frame where that fails resets it to 0 through the final else branch.
+            bool isHold = GameEntry.InputAction.InputAction.MainForm.LMouseDown.IsPressed();
+            if (isHold && battleSetRelicItems.Contains(selectItem.Cast<BattleSetRelicItem>()) && selectItem.Cast<BattleSetRelicItem>().relicInfo != null && selectItem.Cast<BattleSetRelicItem>().isUnLock && !selectItem.Cast<BattleSetRelicItem>().isMaster)
             {
                 decomposeTimer += realElapseSeconds;
                 if (decomposeTimer >= decomposeTime)
@@ -192,7 +193,7 @@ namespace Garverel
                     selectItem.GetComponent<Button>().DoClick();
                 }
             }
-            else if (battleSetTartotItems.Contains(selectItem.Cast<BattleSetTarotItem>()) && selectItem.Cast<BattleSetTarotItem>().tarotInfo != null && selectItem.Cast<BattleSetTarotItem>().isUnLock && !selectItem.Cast<BattleSetTarotItem>().isLock)
+            else if (isHold && battleSetTartotItems.Contains(selectItem.Cast<BattleSetTarotItem>()) && selectItem.Cast<BattleSetTarotItem>().tarotInfo != null && selectItem.Cast<BattleSetTarotItem>().isUnLock && !selectItem.Cast<BattleSetTarotItem>().isLock)
             {
                 decomposeTimer += realElapseSeconds;
                 if (decomposeTimer >= decomposeTime)
@@ -202,7 +203,7 @@ namespace Garverel
                     selectItem.GetComponent<Button>().DoClick();
                 }
             }
-            else if (battleSetWeaponItems.Contains(selectItem.Cast<BattleSetWeaponItem>()) && selectItem.Cast<BattleSetWeaponItem>().weaponInfo != null && selectItem.Cast<BattleSetWeaponItem>().isUnLock && !selectItem.Cast<BattleSetWeaponItem>().isLock)
+            else if (isHold && battleSetWeaponItems.Contains(selectItem.Cast<BattleSetWeaponItem>()) && selectItem.Cast<BattleSetWeaponItem>().weaponInfo != null && selectItem.Cast<BattleSetWeaponItem>().isUnLock && !selectItem.Cast<BattleSetWeaponItem>().isLock)
             {
                 decomposeTimer += realElapseSeconds;
                 if (decomposeTimer >= decomposeTime)
@@ -748,7 +749,8 @@ namespace Garverel
         /// <summary>
         /// The order matters. The current relic is appended to the end first, and then the slot is
         /// overwritten with the placeholder relic. InitRelicPanel(5) reads that appended entry as
-        /// the last element.
+        /// the last element. The slot is then rebound to the placeholder, so ClickItem(-1) rebuilds
+        /// the list from the slots with it, and the appended entry, which no slot holds, leaves.
         /// </summary>
         private void DropRelic()
         {
@@ -756,6 +758,9 @@ namespace Garverel
             formData.relicData[currentRelicSlot] = GameEntry.PlayerDataTable.RelicTable.GetRelicInfo(relicPanelItem.placeholderItem.id);
             relicPanelItem.UnLockRelic();
             InitRelicPanel(5,0);
+            battleSetRelicItems[currentRelicSlot].BindData(new RelicInfo(formData.relicData[currentRelicSlot]));
+            battleSetRelicItems[currentRelicSlot].SetIcon(battleSetRelicItems[currentRelicSlot].relicInfo.data.icon);
+            battleSetRelicItems[currentRelicSlot].SetName(battleSetRelicItems[currentRelicSlot].relicInfo.data.relicName);
             ClickItem(ItemType.Relic, -1);
             selectItem.GetComponent<Button>().DoClick();
         }
